@@ -1,0 +1,23 @@
+#if SL
+#else
+#endif
+
+
+using ElteRia.Dal.Core.IO;
+using ElteRia.Dal.Core.Data;
+using ElteRia.Dal.Core.Utils;
+using ElteRia.Dal.Core.Strings;
+using ElteRia.Dal.Core.Data.Models;
+
+
+namespace ElteRia.Win.FastPivotGrid.Data
+{
+  public interface IServerQueryContext : IQueryContext, IQueryParser
+  {
+    IServerGroupInfo[] Columns { get; }
+    IServerGroupInfo[] Rows { get; }
+
+    ServerAreaFieldValues RowValues { get; }
+    ServerAreaFieldValues ColumnValues { get; }
+  }
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel.Design.Serialization;
+
+namespace ElteRia.Win.FastPivotGrid.Printing {
+	/// <summary>
+	/// Default comes first, so an unset value means default alignment rather than Near.
+	/// </summary>
+	public enum HorzAlignment {
+		Default,
+		Near,
+		Center,
+		Far
+	}
+}

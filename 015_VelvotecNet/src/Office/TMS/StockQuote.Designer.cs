@@ -1,0 +1,677 @@
+namespace Velvotec.Net.Office.TMS
+{
+    partial class StockQuote
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StockQuote));
+            this.splitContainerControl1 = new global::ElteRia.Win.FastEditors.SplitContainerControl();
+            this.gridControl1 = new global::ElteRia.Win.FastGrid.GridControl();
+            this.gridView1 = new global::ElteRia.Win.FastGrid.Views.Grid.GridView();
+            this.gridColumn1 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn2 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn3 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn4 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn5 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn6 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn7 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn8 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn9 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridControl2 = new global::ElteRia.Win.FastGrid.GridControl();
+            this.gridView2 = new global::ElteRia.Win.FastGrid.Views.Grid.GridView();
+            this.gridColumn23 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn24 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn25 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.BillNo = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn27 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn28 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn29 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn30 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn31 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.gridColumn32 = new global::ElteRia.Win.FastGrid.Columns.GridColumn();
+            this.barManager1 = new global::ElteRia.Win.FastBars.BarManager(this.components);
+            this.bar1 = new global::ElteRia.Win.FastBars.Bar();
+            this.barButtonItem1 = new global::ElteRia.Win.FastBars.BarButtonItem();
+            this.barButtonItem5 = new global::ElteRia.Win.FastBars.BarButtonItem();
+            this.barButtonItem2 = new global::ElteRia.Win.FastBars.BarButtonItem();
+            this.barButtonItem6 = new global::ElteRia.Win.FastBars.BarButtonItem();
+            this.barDockControlTop = new global::ElteRia.Win.FastBars.BarDockControl();
+            this.barDockControlBottom = new global::ElteRia.Win.FastBars.BarDockControl();
+            this.barDockControlLeft = new global::ElteRia.Win.FastBars.BarDockControl();
+            this.barDockControlRight = new global::ElteRia.Win.FastBars.BarDockControl();
+            this.panelControl1 = new global::ElteRia.Win.FastEditors.PanelControl();
+            this.imageCollection32 = new global::ElteRia.Usl.Core.ImageCollection(this.components);
+            this.fastTabControl1 = new global::ElteRia.Win.FastTab.FastTabControl();
+            this.Wait = new global::ElteRia.Win.FastTab.FastTabPage();
+            this.Have = new global::ElteRia.Win.FastTab.FastTabPage();
+            this.panelControl2 = new global::ElteRia.Win.FastEditors.PanelControl();
+            this.barDockControl3 = new global::ElteRia.Win.FastBars.BarDockControl();
+            this.barDockControl4 = new global::ElteRia.Win.FastBars.BarDockControl();
+            this.barDockControl2 = new global::ElteRia.Win.FastBars.BarDockControl();
+            this.barDockControl1 = new global::ElteRia.Win.FastBars.BarDockControl();
+            this.barManager2 = new global::ElteRia.Win.FastBars.BarManager(this.components);
+            this.bar2 = new global::ElteRia.Win.FastBars.Bar();
+            this.barButtonItem3 = new global::ElteRia.Win.FastBars.BarButtonItem();
+            this.barButtonItem7 = new global::ElteRia.Win.FastBars.BarButtonItem();
+            this.barButtonItem4 = new global::ElteRia.Win.FastBars.BarButtonItem();
+            this.barButtonItem8 = new global::ElteRia.Win.FastBars.BarButtonItem();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
+            this.splitContainerControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fastTabControl1)).BeginInit();
+            this.fastTabControl1.SuspendLayout();
+            this.Wait.SuspendLayout();
+            this.Have.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            this.panelControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager2)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // splitContainerControl1
+            // 
+            this.splitContainerControl1.CollapsePanel = global::ElteRia.Win.FastEditors.SplitCollapsePanel.Panel1;
+            this.splitContainerControl1.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.splitContainerControl1.Location = new global::System.Drawing.Point(1, 48);
+            this.splitContainerControl1.Name = "splitContainerControl1";
+            // 
+            // splitContainerControl1.Panel1
+            // 
+            this.splitContainerControl1.Panel1.Controls.Add(this.gridControl1);
+            this.splitContainerControl1.Panel1.Padding = new global::System.Windows.Forms.Padding(0, 1, 0, 0);
+            this.splitContainerControl1.Panel1.Text = "Panel1";
+            // 
+            // splitContainerControl1.Panel2
+            // 
+            this.splitContainerControl1.Panel2.Controls.Add(this.gridControl2);
+            this.splitContainerControl1.Panel2.Padding = new global::System.Windows.Forms.Padding(0, 1, 0, 0);
+            this.splitContainerControl1.Panel2.Text = "Panel2";
+            this.splitContainerControl1.Size = new global::System.Drawing.Size(904, 413);
+            this.splitContainerControl1.SplitterPosition = 500;
+            this.splitContainerControl1.TabIndex = 0;
+            this.splitContainerControl1.Text = "splitContainerControl1";
+            // 
+            // gridControl1
+            // 
+            this.gridControl1.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.Location = new global::System.Drawing.Point(0, 1);
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new global::System.Drawing.Size(500, 412);
+            this.gridControl1.TabIndex = 11;
+            this.gridControl1.UseEmbeddedNavigator = true;
+            this.gridControl1.ViewCollection.AddRange(new global::ElteRia.Win.FastGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            this.gridControl1.MouseDoubleClick += new global::System.Windows.Forms.MouseEventHandler(this.gridControl1_MouseDoubleClick);
+            // 
+            // gridView1
+            // 
+            this.gridView1.Columns.AddRange(new global::ElteRia.Win.FastGrid.Columns.GridColumn[] {
+            this.gridColumn1,
+            this.gridColumn2,
+            this.gridColumn3,
+            this.gridColumn4,
+            this.gridColumn5,
+            this.gridColumn6,
+            this.gridColumn7,
+            this.gridColumn8,
+            this.gridColumn9});
+            this.gridView1.CustomizationFormBounds = new global::System.Drawing.Rectangle(627, 332, 216, 187);
+            this.gridView1.FixedLineWidth = 1;
+            this.gridView1.FocusRectStyle = global::ElteRia.Win.FastGrid.Views.Grid.DrawFocusRectStyle.None;
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.FieldName = "AutoID";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 0;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "gridColumn2";
+            this.gridColumn2.FieldName = "ClientID";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 1;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "gridColumn3";
+            this.gridColumn3.FieldName = "ClientName";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 2;
+            // 
+            // gridColumn4
+            // 
+            this.gridColumn4.Caption = "gridColumn4";
+            this.gridColumn4.FieldName = "Corporation";
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.Visible = true;
+            this.gridColumn4.VisibleIndex = 3;
+            // 
+            // gridColumn5
+            // 
+            this.gridColumn5.Caption = "gridColumn5";
+            this.gridColumn5.FieldName = "ClientTels";
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.Visible = true;
+            this.gridColumn5.VisibleIndex = 4;
+            // 
+            // gridColumn6
+            // 
+            this.gridColumn6.Caption = "gridColumn6";
+            this.gridColumn6.FieldName = "ClientFaxs";
+            this.gridColumn6.Name = "gridColumn6";
+            this.gridColumn6.Visible = true;
+            this.gridColumn6.VisibleIndex = 5;
+            // 
+            // gridColumn7
+            // 
+            this.gridColumn7.Caption = "gridColumn7";
+            this.gridColumn7.FieldName = "MobilePhone";
+            this.gridColumn7.Name = "gridColumn7";
+            this.gridColumn7.Visible = true;
+            this.gridColumn7.VisibleIndex = 6;
+            // 
+            // gridColumn8
+            // 
+            this.gridColumn8.Caption = "gridColumn8";
+            this.gridColumn8.FieldName = "ClientMail";
+            this.gridColumn8.Name = "gridColumn8";
+            this.gridColumn8.Visible = true;
+            this.gridColumn8.VisibleIndex = 7;
+            // 
+            // gridColumn9
+            // 
+            this.gridColumn9.Caption = "gridColumn9";
+            this.gridColumn9.FieldName = "Operator";
+            this.gridColumn9.Name = "gridColumn9";
+            this.gridColumn9.Visible = true;
+            this.gridColumn9.VisibleIndex = 8;
+            // 
+            // gridControl2
+            // 
+            this.gridControl2.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.gridControl2.Location = new global::System.Drawing.Point(0, 1);
+            this.gridControl2.MainView = this.gridView2;
+            this.gridControl2.Name = "gridControl2";
+            this.gridControl2.Size = new global::System.Drawing.Size(399, 412);
+            this.gridControl2.TabIndex = 11;
+            this.gridControl2.UseEmbeddedNavigator = true;
+            this.gridControl2.ViewCollection.AddRange(new global::ElteRia.Win.FastGrid.Views.Base.BaseView[] {
+            this.gridView2});
+            this.gridControl2.MouseDoubleClick += new global::System.Windows.Forms.MouseEventHandler(this.gridControl2_MouseDoubleClick);
+            // 
+            // gridView2
+            // 
+            this.gridView2.Columns.AddRange(new global::ElteRia.Win.FastGrid.Columns.GridColumn[] {
+            this.gridColumn23,
+            this.gridColumn24,
+            this.gridColumn25,
+            this.BillNo,
+            this.gridColumn27,
+            this.gridColumn28,
+            this.gridColumn29,
+            this.gridColumn30,
+            this.gridColumn31,
+            this.gridColumn32});
+            this.gridView2.CustomizationFormBounds = new global::System.Drawing.Rectangle(627, 332, 216, 187);
+            this.gridView2.FixedLineWidth = 1;
+            this.gridView2.FocusRectStyle = global::ElteRia.Win.FastGrid.Views.Grid.DrawFocusRectStyle.None;
+            this.gridView2.GridControl = this.gridControl2;
+            this.gridView2.GroupCount = 1;
+            this.gridView2.Name = "gridView2";
+            this.gridView2.SortInfo.AddRange(new global::ElteRia.Win.FastGrid.Columns.GridColumnSortInfo[] {
+            new global::ElteRia.Win.FastGrid.Columns.GridColumnSortInfo(this.BillNo, global::ElteRia.Dal.Core.ColumnSortOrder.Ascending)});
+            // 
+            // gridColumn23
+            // 
+            this.gridColumn23.Caption = "gridColumn1";
+            this.gridColumn23.FieldName = "AutoID";
+            this.gridColumn23.Name = "gridColumn23";
+            this.gridColumn23.Visible = true;
+            this.gridColumn23.VisibleIndex = 0;
+            // 
+            // gridColumn24
+            // 
+            this.gridColumn24.Caption = "gridColumn2";
+            this.gridColumn24.FieldName = "PriceType";
+            this.gridColumn24.Name = "gridColumn24";
+            this.gridColumn24.Visible = true;
+            this.gridColumn24.VisibleIndex = 1;
+            // 
+            // gridColumn25
+            // 
+            this.gridColumn25.Caption = "gridColumn3";
+            this.gridColumn25.FieldName = "InDate";
+            this.gridColumn25.Name = "gridColumn25";
+            this.gridColumn25.Visible = true;
+            this.gridColumn25.VisibleIndex = 2;
+            // 
+            // BillNo
+            // 
+            this.BillNo.Caption = "gridColumn4";
+            this.BillNo.FieldName = "BillNo";
+            this.BillNo.Name = "BillNo";
+            // 
+            // gridColumn27
+            // 
+            this.gridColumn27.Caption = "gridColumn5";
+            this.gridColumn27.FieldName = "ClientName";
+            this.gridColumn27.Name = "gridColumn27";
+            this.gridColumn27.Visible = true;
+            this.gridColumn27.VisibleIndex = 3;
+            // 
+            // gridColumn28
+            // 
+            this.gridColumn28.Caption = "gridColumn6";
+            this.gridColumn28.FieldName = "Data_01";
+            this.gridColumn28.Name = "gridColumn28";
+            this.gridColumn28.Visible = true;
+            this.gridColumn28.VisibleIndex = 4;
+            // 
+            // gridColumn29
+            // 
+            this.gridColumn29.Caption = "gridColumn7";
+            this.gridColumn29.FieldName = "Data_03";
+            this.gridColumn29.Name = "gridColumn29";
+            this.gridColumn29.Visible = true;
+            this.gridColumn29.VisibleIndex = 5;
+            // 
+            // gridColumn30
+            // 
+            this.gridColumn30.Caption = "gridColumn8";
+            this.gridColumn30.FieldName = "Data_04";
+            this.gridColumn30.Name = "gridColumn30";
+            this.gridColumn30.Visible = true;
+            this.gridColumn30.VisibleIndex = 6;
+            // 
+            // gridColumn31
+            // 
+            this.gridColumn31.Caption = "gridColumn9";
+            this.gridColumn31.FieldName = "Data_05";
+            this.gridColumn31.Name = "gridColumn31";
+            this.gridColumn31.Visible = true;
+            this.gridColumn31.VisibleIndex = 7;
+            // 
+            // gridColumn32
+            // 
+            this.gridColumn32.Caption = "gridColumn10";
+            this.gridColumn32.FieldName = "Operator";
+            this.gridColumn32.Name = "gridColumn32";
+            this.gridColumn32.Visible = true;
+            this.gridColumn32.VisibleIndex = 8;
+            // 
+            // barManager1
+            // 
+            this.barManager1.Bars.AddRange(new global::ElteRia.Win.FastBars.Bar[] {
+            this.bar1});
+            this.barManager1.DockControls.Add(this.barDockControlTop);
+            this.barManager1.DockControls.Add(this.barDockControlBottom);
+            this.barManager1.DockControls.Add(this.barDockControlLeft);
+            this.barManager1.DockControls.Add(this.barDockControlRight);
+            this.barManager1.Form = this.panelControl1;
+            this.barManager1.Images = this.imageCollection32;
+            this.barManager1.Items.AddRange(new global::ElteRia.Win.FastBars.BarItem[] {
+            this.barButtonItem1,
+            this.barButtonItem2,
+            this.barButtonItem5,
+            this.barButtonItem6});
+            this.barManager1.MaxItemId = 4;
+            // 
+            // bar1
+            // 
+            this.bar1.BarName = "Tools";
+            this.bar1.DockCol = 0;
+            this.bar1.DockRow = 0;
+            this.bar1.DockStyle = global::ElteRia.Win.FastBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new global::ElteRia.Win.FastBars.LinkPersistInfo[] {
+            new global::ElteRia.Win.FastBars.LinkPersistInfo(global::ElteRia.Win.FastBars.BarLinkUserDefines.PaintStyle, this.barButtonItem1, global::ElteRia.Win.FastBars.BarItemPaintStyle.CaptionGlyph),
+            new global::ElteRia.Win.FastBars.LinkPersistInfo(global::ElteRia.Win.FastBars.BarLinkUserDefines.PaintStyle, this.barButtonItem5, global::ElteRia.Win.FastBars.BarItemPaintStyle.CaptionGlyph),
+            new global::ElteRia.Win.FastBars.LinkPersistInfo(global::ElteRia.Win.FastBars.BarLinkUserDefines.PaintStyle, this.barButtonItem2, global::ElteRia.Win.FastBars.BarItemPaintStyle.CaptionGlyph),
+            new global::ElteRia.Win.FastBars.LinkPersistInfo(global::ElteRia.Win.FastBars.BarLinkUserDefines.PaintStyle, this.barButtonItem6, "", true, true, true, 0, null, global::ElteRia.Win.FastBars.BarItemPaintStyle.CaptionGlyph)});
+            this.bar1.Text = "Tools";
+            // 
+            // barButtonItem1
+            // 
+            this.barButtonItem1.Caption = "新建报价";
+            this.barButtonItem1.Id = 0;
+            this.barButtonItem1.ImageIndex = 39;
+            this.barButtonItem1.Name = "barButtonItem1";
+            // 
+            // barButtonItem5
+            // 
+            this.barButtonItem5.Caption = "快速报价";
+            this.barButtonItem5.Id = 2;
+            this.barButtonItem5.ImageIndex = 2;
+            this.barButtonItem5.Name = "barButtonItem5";
+            // 
+            // barButtonItem2
+            // 
+            this.barButtonItem2.Caption = "删除历史";
+            this.barButtonItem2.Id = 1;
+            this.barButtonItem2.ImageIndex = 29;
+            this.barButtonItem2.Name = "barButtonItem2";
+            // 
+            // barButtonItem6
+            // 
+            this.barButtonItem6.Caption = "新增客户";
+            this.barButtonItem6.Id = 3;
+            this.barButtonItem6.ImageIndex = 14;
+            this.barButtonItem6.Name = "barButtonItem6";
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new global::System.Drawing.Point(1, 1);
+            this.barDockControlTop.Size = new global::System.Drawing.Size(904, 47);
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = global::System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new global::System.Drawing.Point(1, 461);
+            this.barDockControlBottom.Size = new global::System.Drawing.Size(904, 0);
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = global::System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new global::System.Drawing.Point(1, 48);
+            this.barDockControlLeft.Size = new global::System.Drawing.Size(0, 413);
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = global::System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new global::System.Drawing.Point(905, 48);
+            this.barDockControlRight.Size = new global::System.Drawing.Size(0, 413);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.BorderStyle = global::ElteRia.Win.FastEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl1.Controls.Add(this.splitContainerControl1);
+            this.panelControl1.Controls.Add(this.barDockControlLeft);
+            this.panelControl1.Controls.Add(this.barDockControlRight);
+            this.panelControl1.Controls.Add(this.barDockControlBottom);
+            this.panelControl1.Controls.Add(this.barDockControlTop);
+            this.panelControl1.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.panelControl1.Location = new global::System.Drawing.Point(0, 0);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Padding = new global::System.Windows.Forms.Padding(1);
+            this.panelControl1.Size = new global::System.Drawing.Size(906, 462);
+            this.panelControl1.TabIndex = 9;
+            // 
+            // imageCollection32
+            // 
+            this.imageCollection32.ImageSize = new global::System.Drawing.Size(32, 32);
+            this.imageCollection32.ImageStream = ((global::ElteRia.Usl.Core.ImageCollectionStreamer)(resources.GetObject("imageCollection32.ImageStream")));
+            // 
+            // fastTabControl1
+            // 
+            this.fastTabControl1.AppearancePage.Header.BackColor = global::System.Drawing.Color.White;
+            this.fastTabControl1.AppearancePage.Header.BackColor2 = global::System.Drawing.Color.CornflowerBlue;
+            this.fastTabControl1.AppearancePage.Header.Options.UseBackColor = true;
+            this.fastTabControl1.AppearancePage.HeaderActive.BackColor = global::System.Drawing.Color.White;
+            this.fastTabControl1.AppearancePage.HeaderActive.BackColor2 = global::System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+            this.fastTabControl1.AppearancePage.HeaderActive.Options.UseBackColor = true;
+            this.fastTabControl1.AppearancePage.HeaderHotTracked.BackColor = global::System.Drawing.Color.White;
+            this.fastTabControl1.AppearancePage.HeaderHotTracked.BackColor2 = global::System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            this.fastTabControl1.AppearancePage.HeaderHotTracked.Options.UseBackColor = true;
+            this.fastTabControl1.BorderStyle = global::ElteRia.Win.FastEditors.Controls.BorderStyles.NoBorder;
+            this.fastTabControl1.BorderStylePage = global::ElteRia.Win.FastEditors.Controls.BorderStyles.NoBorder;
+            this.fastTabControl1.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.fastTabControl1.HeaderAutoFill = global::ElteRia.Usl.Core.DefaultBoolean.True;
+            this.fastTabControl1.HeaderLocation = global::ElteRia.Win.FastTab.TabHeaderLocation.Top;
+            this.fastTabControl1.HeaderOrientation = global::ElteRia.Win.FastTab.TabOrientation.Horizontal;
+            this.fastTabControl1.Location = new global::System.Drawing.Point(0, 0);
+            this.fastTabControl1.Name = "fastTabControl1";
+            this.fastTabControl1.PaintStyleName = "PropertyView";
+            this.fastTabControl1.SelectedTabPage = this.Wait;
+            this.fastTabControl1.Size = new global::System.Drawing.Size(944, 462);
+            this.fastTabControl1.TabIndex = 15;
+            this.fastTabControl1.TabPages.AddRange(new global::ElteRia.Win.FastTab.FastTabPage[] {
+            this.Wait,
+            this.Have});
+            // 
+            // Wait
+            // 
+            this.Wait.Controls.Add(this.panelControl1);
+            this.Wait.Name = "Wait";
+            this.Wait.Size = new global::System.Drawing.Size(906, 462);
+            this.Wait.Text = "未询";
+            // 
+            // Have
+            // 
+            this.Have.Controls.Add(this.panelControl2);
+            this.Have.Name = "Have";
+            this.Have.Size = new global::System.Drawing.Size(906, 462);
+            this.Have.Text = "已询";
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.BorderStyle = global::ElteRia.Win.FastEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl2.Controls.Add(this.barDockControl3);
+            this.panelControl2.Controls.Add(this.barDockControl4);
+            this.panelControl2.Controls.Add(this.barDockControl2);
+            this.panelControl2.Controls.Add(this.barDockControl1);
+            this.panelControl2.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.panelControl2.Location = new global::System.Drawing.Point(0, 0);
+            this.panelControl2.Name = "panelControl2";
+            this.panelControl2.Padding = new global::System.Windows.Forms.Padding(1);
+            this.panelControl2.Size = new global::System.Drawing.Size(906, 462);
+            this.panelControl2.TabIndex = 0;
+            // 
+            // barDockControl3
+            // 
+            this.barDockControl3.CausesValidation = false;
+            this.barDockControl3.Dock = global::System.Windows.Forms.DockStyle.Left;
+            this.barDockControl3.Location = new global::System.Drawing.Point(1, 48);
+            this.barDockControl3.Size = new global::System.Drawing.Size(0, 413);
+            // 
+            // barDockControl4
+            // 
+            this.barDockControl4.CausesValidation = false;
+            this.barDockControl4.Dock = global::System.Windows.Forms.DockStyle.Right;
+            this.barDockControl4.Location = new global::System.Drawing.Point(905, 48);
+            this.barDockControl4.Size = new global::System.Drawing.Size(0, 413);
+            // 
+            // barDockControl2
+            // 
+            this.barDockControl2.CausesValidation = false;
+            this.barDockControl2.Dock = global::System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControl2.Location = new global::System.Drawing.Point(1, 461);
+            this.barDockControl2.Size = new global::System.Drawing.Size(904, 0);
+            // 
+            // barDockControl1
+            // 
+            this.barDockControl1.CausesValidation = false;
+            this.barDockControl1.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.barDockControl1.Location = new global::System.Drawing.Point(1, 1);
+            this.barDockControl1.Size = new global::System.Drawing.Size(904, 47);
+            // 
+            // barManager2
+            // 
+            this.barManager2.Bars.AddRange(new global::ElteRia.Win.FastBars.Bar[] {
+            this.bar2});
+            this.barManager2.DockControls.Add(this.barDockControl1);
+            this.barManager2.DockControls.Add(this.barDockControl2);
+            this.barManager2.DockControls.Add(this.barDockControl3);
+            this.barManager2.DockControls.Add(this.barDockControl4);
+            this.barManager2.Form = this.panelControl2;
+            this.barManager2.Images = this.imageCollection32;
+            this.barManager2.Items.AddRange(new global::ElteRia.Win.FastBars.BarItem[] {
+            this.barButtonItem3,
+            this.barButtonItem4,
+            this.barButtonItem7,
+            this.barButtonItem8});
+            this.barManager2.MaxItemId = 4;
+            // 
+            // bar2
+            // 
+            this.bar2.BarName = "Tools";
+            this.bar2.DockCol = 0;
+            this.bar2.DockRow = 0;
+            this.bar2.DockStyle = global::ElteRia.Win.FastBars.BarDockStyle.Top;
+            this.bar2.LinksPersistInfo.AddRange(new global::ElteRia.Win.FastBars.LinkPersistInfo[] {
+            new global::ElteRia.Win.FastBars.LinkPersistInfo(global::ElteRia.Win.FastBars.BarLinkUserDefines.PaintStyle, this.barButtonItem3, global::ElteRia.Win.FastBars.BarItemPaintStyle.CaptionGlyph),
+            new global::ElteRia.Win.FastBars.LinkPersistInfo(global::ElteRia.Win.FastBars.BarLinkUserDefines.PaintStyle, this.barButtonItem7, global::ElteRia.Win.FastBars.BarItemPaintStyle.CaptionGlyph),
+            new global::ElteRia.Win.FastBars.LinkPersistInfo(global::ElteRia.Win.FastBars.BarLinkUserDefines.PaintStyle, this.barButtonItem4, global::ElteRia.Win.FastBars.BarItemPaintStyle.CaptionGlyph),
+            new global::ElteRia.Win.FastBars.LinkPersistInfo(global::ElteRia.Win.FastBars.BarLinkUserDefines.PaintStyle, this.barButtonItem8, "", true, true, true, 0, null, global::ElteRia.Win.FastBars.BarItemPaintStyle.CaptionGlyph)});
+            this.bar2.Text = "Tools";
+            // 
+            // barButtonItem3
+            // 
+            this.barButtonItem3.Caption = "新建报价";
+            this.barButtonItem3.Id = 0;
+            this.barButtonItem3.ImageIndex = 39;
+            this.barButtonItem3.Name = "barButtonItem3";
+            // 
+            // barButtonItem7
+            // 
+            this.barButtonItem7.Caption = "快速报价";
+            this.barButtonItem7.Id = 2;
+            this.barButtonItem7.ImageIndex = 2;
+            this.barButtonItem7.Name = "barButtonItem7";
+            // 
+            // barButtonItem4
+            // 
+            this.barButtonItem4.Caption = "删除历史";
+            this.barButtonItem4.Id = 1;
+            this.barButtonItem4.ImageIndex = 29;
+            this.barButtonItem4.Name = "barButtonItem4";
+            // 
+            // barButtonItem8
+            // 
+            this.barButtonItem8.Caption = "新增客户";
+            this.barButtonItem8.Id = 3;
+            this.barButtonItem8.ImageIndex = 14;
+            this.barButtonItem8.Name = "barButtonItem8";
+            // 
+            // StockQuote
+            // 
+            this.AutoScaleDimensions = new global::System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new global::System.Drawing.Size(944, 462);
+            this.Controls.Add(this.fastTabControl1);
+            this.Icon = ((global::System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "StockQuote";
+            this.Text = "采购询价";
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
+            this.splitContainerControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            this.panelControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fastTabControl1)).EndInit();
+            this.fastTabControl1.ResumeLayout(false);
+            this.Wait.ResumeLayout(false);
+            this.Have.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            this.panelControl2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.barManager2)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private global::ElteRia.Win.FastEditors.SplitContainerControl splitContainerControl1;
+        private global::ElteRia.Win.FastGrid.Views.Grid.GridView gridView1;
+        private global::ElteRia.Win.FastGrid.GridControl gridControl1;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn1;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn2;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn3;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn4;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn5;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn6;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn7;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn8;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn9;
+        private global::ElteRia.Win.FastGrid.GridControl gridControl2;
+        private global::ElteRia.Win.FastGrid.Views.Grid.GridView gridView2;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn23;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn24;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn25;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn BillNo;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn27;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn28;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn29;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn30;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn31;
+        private global::ElteRia.Win.FastGrid.Columns.GridColumn gridColumn32;
+        private global::ElteRia.Win.FastBars.BarManager barManager1;
+        private global::ElteRia.Win.FastBars.Bar bar1;
+        private global::ElteRia.Win.FastBars.BarDockControl barDockControlTop;
+        private global::ElteRia.Win.FastBars.BarDockControl barDockControlBottom;
+        private global::ElteRia.Win.FastBars.BarDockControl barDockControlLeft;
+        private global::ElteRia.Win.FastBars.BarDockControl barDockControlRight;
+        private global::ElteRia.Win.FastBars.BarButtonItem barButtonItem1;
+        private global::ElteRia.Win.FastBars.BarButtonItem barButtonItem2;
+        private global::ElteRia.Usl.Core.ImageCollection imageCollection32;
+        private global::ElteRia.Win.FastTab.FastTabControl fastTabControl1;
+        private global::ElteRia.Win.FastTab.FastTabPage Wait;
+        private global::ElteRia.Win.FastEditors.PanelControl panelControl1;
+        private global::ElteRia.Win.FastTab.FastTabPage Have;
+        private global::ElteRia.Win.FastEditors.PanelControl panelControl2;
+        private global::ElteRia.Win.FastBars.BarDockControl barDockControl3;
+        private global::ElteRia.Win.FastBars.BarDockControl barDockControl4;
+        private global::ElteRia.Win.FastBars.BarDockControl barDockControl2;
+        private global::ElteRia.Win.FastBars.BarDockControl barDockControl1;
+        private global::ElteRia.Win.FastBars.BarManager barManager2;
+        private global::ElteRia.Win.FastBars.Bar bar2;
+        private global::ElteRia.Win.FastBars.BarButtonItem barButtonItem3;
+        private global::ElteRia.Win.FastBars.BarButtonItem barButtonItem4;
+        private global::ElteRia.Win.FastBars.BarButtonItem barButtonItem5;
+        private global::ElteRia.Win.FastBars.BarButtonItem barButtonItem6;
+        private global::ElteRia.Win.FastBars.BarButtonItem barButtonItem7;
+        private global::ElteRia.Win.FastBars.BarButtonItem barButtonItem8;
+
+        private global::Velvotec.Net.Selection.GridCheckMarksSelection selection;
+        internal global::Velvotec.Net.Selection.GridCheckMarksSelection Selection
+        {
+            get { return selection; }
+        }
+    }
+}
