@@ -1,6 +1,6 @@
 using System.ComponentModel.Design.Serialization;
 
-namespace ElteRia.Win.FastPivotGrid.Printing {
+namespace ElteRia.Usl.Core {
 	/// <summary>
 	/// Default comes first, so an unset value means default alignment rather than Near.
 	/// </summary>

@@ -52,13 +52,13 @@ namespace PelreRen.DataAccessProxy
 		{
 			// Takes DataAccess's lock and then User's. Any other code holding both must lock in
 			// the same order, or two threads can deadlock.
-			lock(typeof(PelreRen.DataAccess.DataAccess))
+			lock(typeof(PelreRen.DataAccessProxy.DataAccess))
 			{
 				lock(typeof(User))
 				{
 					// Keeps DataAccess.Url and User.Url equal. Both are set inside the locks so no
 					// reader sees only one of them changed.
-					PelreRen.DataAccess.DataAccess.Url=strUrl;
+					PelreRen.DataAccessProxy.DataAccess.Url=strUrl;
 					Url=strUrl;
 				}
 			}
