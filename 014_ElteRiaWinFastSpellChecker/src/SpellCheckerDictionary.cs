@@ -52,8 +52,8 @@ namespace ElteRia.Win.FastSpellChecker {
 		}
 		public char[] LoadAlphabetFromStream(Stream stream) {
 			char[] result = null;
-			if(CanOpenFile(AlphabetPath))
-				using(StreamReader reader = new StreamReader(AlphabetPath, Encoding))
+			if(stream != null)
+				using(StreamReader reader = new StreamReader(stream, Encoding))
 					result = reader.ReadToEnd().ToCharArray();
 			return result;
 		}

@@ -1,4 +1,3 @@
-using ElteRia.Eltenia.FastPivotGrid.Core;
 
 using ElteRia.Win.FastPivotGrid.Data;
 
@@ -11,7 +10,6 @@ namespace ElteRia.Win.FastPivotGrid.ViewInfo {
 	using ElteRia.Win.FastEditors.Filtering.LocalaizableCriteriaToStringProcessor;
 	using ElteRia.Win.FastPivotGrid.Data;
 	using ElteRia.Dal.Core.Filtering.Helpers;
-	using ElteRia.Eltenia.FastPivotGrid.Core;
 	internal class PivotCriteriaProcessor : LocalaizableCriteriaToStringProcessorCore {
 		public readonly ElteRia.Win.FastEditors.Controls.Localizer Localizer;
 		static PivotCriteriaProcessor instance = null;
@@ -75,7 +73,7 @@ namespace ElteRia.Win.FastPivotGrid.ViewInfo {
 				return displayText;
 			}
 			catch {
-				return ElteRia.Dal.Core.Filtering.Helpers.CriteriaToStringParameterlessProcessor.ValueToString(null);
+				return ElteRia.Dal.Core.Filtering.Helpers.CriteriaToStringParameterlessProcessor.ValueToString(operand.Value);
 			}
 		}
 		public override object Visit(ElteRia.Dal.Core.Filtering.OperandProperty operand) {

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 
 using ElteRia.Dal.Core.Data;
-using ElteRia.Dal.Core.Controls;
 using ElteRia.Dal.Core.Data.Models;
 
 using ElteRia.Dal.Core.IO;

@@ -6,7 +6,6 @@
 using ElteRia.Dal.Core.IO;
 using ElteRia.Dal.Core.Data;
 using ElteRia.Dal.Core.Utils;
-using ElteRia.Dal.Core.Strings;
 using ElteRia.Dal.Core.Data.Models;
 
 

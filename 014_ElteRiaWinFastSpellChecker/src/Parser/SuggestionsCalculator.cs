@@ -49,7 +49,7 @@ namespace ElteRia.Win.FastSpellChecker.Parser {
 			} else {
 				for (int i = 0; i < suggestions.Count; i++) {
 					char firstSykbol = suggestions[i].Suggestion[0];
-					if (Char.IsUpper(firstSykbol) && Char.IsLower(suggestions[i].Suggestion[0])) {
+					if (Char.IsUpper(firstSykbol) && Char.IsLower(word[0])) {
 						suggestions[i].Suggestion = suggestions[i].Suggestion.Remove(0, 1);
 						suggestions[i].Suggestion = suggestions[i].Suggestion.Insert(0, Char.ToLower(firstSykbol, helper.Culture).ToString());
 					}
