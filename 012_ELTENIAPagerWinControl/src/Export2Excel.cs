@@ -371,11 +371,9 @@ namespace ELTENIA.Pager.WinControl
             {
                 for (int j = 0; j <= myTemplateValues.GetUpperBound(1); j++)
                 {
-                    // The step is computed with integer division and depends only on the row index
-                    // i. For a 2×3 array, Length is 6, 100 / 6 is 16, and rows 0 and 1 report 0
-                    // and 16. When Length is over 100, every step reports 0, and the final 100
-                    // comes from the caller after saving.
-                    iProgressBarStep = 100 / myTemplateValues.Length * i;
+                    // The step counts the cells up to and including this one. For a 2×3 array,
+                    // Length is 6 and the cells report 16, 33, 50, 66, 83 and 100.
+                    iProgressBarStep = 100 * (i * (myTemplateValues.GetUpperBound(1) + 1) + j + 1) / myTemplateValues.Length;
                     ProgressEventArgs prg = new ProgressEventArgs(iProgressBarStep);
                     OnProgressChange(prg);///引发事件
 

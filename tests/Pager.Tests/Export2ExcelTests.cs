@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ELTENIA.Pager.WinControl;
+using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace Pager.Tests
+{
+    public class Export2ExcelTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "pager-" + Guid.NewGuid().ToString("N"));
+
+        public Export2ExcelTests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        private static DataView View(string columns, params string[] rows)
+        {
+            DataTable t = new DataTable();
+            foreach (string c in columns.Split(','))
+            {
+                t.Columns.Add(c);
+            }
+            foreach (string r in rows)
+            {
+                t.Rows.Add(r.Split(','));
+            }
+            return t.DefaultView;
+        }
+
+        /// <summary>
+        /// Runs an export with a timer that closes any message box it shows: under Mono
+        /// killProcess() throws for a process that ends while it reads the process names,
+        /// and the export then waits on "不能结束进程".
+        /// </summary>
+        private static void Run(Action export)
+        {
+            using (Timer timer = new Timer { Interval = 500 })
+            {
+                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
+                timer.Start();
+                export();
+            }
+        }
+
+        private static Excel.Workbook Open(string path)
+        {
+            return new Excel.ApplicationClass().Workbooks.Open(
+                path, 0, false, 5, "", "", false, Excel.XlPlatform.xlWindows, "", true, false, 0, true, false, false);
+        }
+
+        private static Excel.Range Cell(Excel.Workbook book, int sheet, int row, int column)
+        {
+            return (Excel.Range)((Excel.Worksheet)book.Sheets[sheet]).Cells[row, column];
+        }
+
+        [Fact]
+        public void ExportsTwoViewsWithHeaderStylesAndTwoBlankRowsBetween()
+        {
+            string path = Path.Combine(dir, "报价.xls");
+            DataView goods = View("货号,品名", "A1,杯子", "B2,茶壶");
+            goods.Sort = "货号 DESC";
+            DataView clients = View("客户,国家", "张三,");
+            clients.Table.Rows[0]["国家"] = DBNull.Value;
+            Export2Excel export = new Export2Excel();
+            List<int> progress = new List<int>();
+            export.OnProgressHandler += (s, e) => progress.Add(e.ProgressValue);
+
+            Run(() => export.ExportToExcel(new List<DataView> { goods, clients }, path, "货品"));
+
+            Excel.Workbook book = Open(path);
+            Assert.Equal("货品", ((Excel.Worksheet)book.Sheets[1]).Name);
+            Assert.Equal("品名", Cell(book, 1, 1, 2).Value2);
+            Assert.Equal("blackLitter0", Cell(book, 1, 1, 2).Style);
+            Assert.Equal("B2", Cell(book, 1, 2, 1).Value2);
+            Assert.Equal("杯子", Cell(book, 1, 3, 2).Value2);
+            Assert.Equal("redLitter0", Cell(book, 1, 3, 2).Style);
+            Assert.Null(Cell(book, 1, 4, 1).Value2);
+            Assert.Null(Cell(book, 1, 5, 1).Value2);
+            Assert.Equal("客户", Cell(book, 1, 6, 1).Value2);
+            Assert.Equal("", Cell(book, 1, 7, 2).Value2);
+            Assert.Equal(14.0, book.Styles["blackLitter0"].Font.Size);
+            Assert.Equal(16777215, book.Styles["blackLitter0"].Font.Color);
+            Assert.Equal(new[] { 40, 60, 100, 100 }, progress);
+        }
+
+        [Fact]
+        public void ExportAgainToTheSameSheetClearsOldRowsAndKeepsTheirStyle()
+        {
+            string path = Path.Combine(dir, "goods.xls");
+            Run(() => new Export2Excel().ExportToExcel(View("Code", "a", "b", "c"), path, "Goods"));
+
+            Run(() => new Export2Excel().ExportToExcel(View("Code", "x"), path, "Goods"));
+
+            Excel.Workbook book = Open(path);
+            Assert.Equal(1, book.Sheets.Count);
+            Assert.Equal("x", Cell(book, 1, 2, 1).Value2);
+            Assert.Null(Cell(book, 1, 4, 1).Value2);
+            Assert.Equal("redLitter0", Cell(book, 1, 4, 1).Style);
+        }
+
+        [Fact]
+        public void ExportToAnotherSheetNameAppendsItAfterTheOthers()
+        {
+            string path = Path.Combine(dir, "book.xls");
+            Run(() => new Export2Excel().ExportToExcel(View("Code", "a"), path, "One"));
+            Run(() => new Export2Excel().ExportToExcel(View("Code", "b"), path, "Two"));
+
+            Run(() => new Export2Excel().ExportToExcel(View("Code", "c"), path, "Three"));
+
+            Excel.Workbook book = Open(path);
+            Assert.Equal(3, book.Sheets.Count);
+            Assert.Equal("Three", ((Excel.Worksheet)book.Sheets[3]).Name);
+            Assert.Equal("c", Cell(book, 3, 2, 1).Value2);
+            Assert.Equal("a", Cell(book, 1, 2, 1).Value2);
+        }
+
+        private string Template()
+        {
+            string templatePath = Path.Combine(dir, "template.xls");
+            Excel.Workbook template = new Excel.ApplicationClass().Workbooks.Add(Excel.XlWBATemplate.xlWBATWorksheet);
+            ((Excel.Range)((Excel.Worksheet)template.Sheets[1]).Cells[1, 1]).Value2 = "客户反馈";
+            template.Close(true, templatePath, Type.Missing);
+            return templatePath;
+        }
+
+        [Fact]
+        public void TemplateIsFilledFromB3AndSavedUnderPath()
+        {
+            string path = Path.Combine(dir, "审核.xls");
+            string templatePath = Template();
+
+            Run(() => new Export2Excel().UseTemplate(path, templatePath, new string[,] { { "a", "b", "c" }, { "d", "e", "f" } }));
+
+            Excel.Workbook book = Open(path);
+            Assert.Equal("审核项目汇总", ((Excel.Worksheet)book.Sheets[1]).Name);
+            Assert.Equal("客户反馈", Cell(book, 1, 1, 1).Value2);
+            Assert.Equal("a", Cell(book, 1, 3, 2).Value2);
+            Assert.Equal("f", Cell(book, 1, 4, 4).Value2);
+            Assert.Equal("Sheet1", ((Excel.Worksheet)Open(templatePath).Sheets[1]).Name);
+        }
+
+        [Fact]
+        public void TemplateProgressRisesWithEveryCellToHundred()
+        {
+            string[,] values = new string[101, 2];
+            for (int i = 0; i < 101; i++)
+            {
+                values[i, 0] = values[i, 1] = i.ToString();
+            }
+            Export2Excel export = new Export2Excel();
+            List<int> progress = new List<int>();
+            export.OnProgressHandler += (s, e) => progress.Add(e.ProgressValue);
+
+            Run(() => export.UseTemplate(Path.Combine(dir, "out.xls"), Template(), values));
+
+            Assert.Equal(203, progress.Count);
+            Assert.Equal(0, progress[0]);
+            Assert.Equal(50, progress[100]);
+            Assert.Equal(100, progress[201]);
+            for (int k = 1; k < progress.Count; k++)
+            {
+                Assert.True(progress[k] >= progress[k - 1]);
+            }
+        }
+
+        [Fact]
+        public void TemplateThatCannotBeSavedRaisesNoFinalProgress()
+        {
+            Export2Excel export = new Export2Excel();
+            List<int> progress = new List<int>();
+            export.OnProgressHandler += (s, e) => progress.Add(e.ProgressValue);
+            string path = Path.Combine(dir, "missing", "out.xls");
+
+            Run(() => export.UseTemplate(path, Template(), new string[,] { { "a" } }));
+
+            Assert.False(File.Exists(path));
+            Assert.Single(progress);
+        }
+    }
+}
