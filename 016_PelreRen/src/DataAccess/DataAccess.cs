@@ -188,7 +188,7 @@ namespace PelreRen.DataAccess
 					string  path = AppDomain.CurrentDomain.BaseDirectory + "sa.txt";
 					try
 					{
-						lgfile= new FileStream(path, FileMode.OpenOrCreate,FileAccess.Write);
+						lgfile= new FileStream(path, FileMode.Create,FileAccess.Write);
 						sw    = new StreamWriter(lgfile);
 						sw.WriteLine(strPassword);
 					}
@@ -539,7 +539,7 @@ namespace PelreRen.DataAccess
 				{
 					if (connect.State == ConnectionState.Open){connect.Close();}
 				}
-				long Number=Convert.ToInt32(command.Parameters["@ID"].Value);
+				long Number=Convert.ToInt64(command.Parameters["@ID"].Value);
 				return Number;
 			}
 
@@ -839,12 +839,14 @@ namespace PelreRen.DataAccess
 					Type PrimaryKeyDataType=dsChange.Tables[mainTable].Columns[mainPrimaryKey].DataType;
 					foreach (DataRow dr in dtMain.Rows)
 					{
+						///删除的行已由SaveChild_DeleteDataRecord处理
+						if (dr.RowState==DataRowState.Deleted) {continue;}
 						string strFieldList="";
 						strSql="";
 						///生成有主键的SQL加条件的记录数SQL
 						string strSelectSQL="select  " + mainPrimaryKey + " from " + mainTable + "  where " + mainPrimaryKey + " = ";
 
-						string strPrimaryKeyValue=dr[mainPrimaryKey].ToString();
+						string strPrimaryKeyValue=Convert.ToString(dr[mainPrimaryKey],System.Globalization.CultureInfo.InvariantCulture);
 						string strWhereExpression="  where " + mainPrimaryKey+" = ";
 
 						///如果主键是字符型
@@ -875,12 +877,12 @@ namespace PelreRen.DataAccess
 									}
 									else
 									{
-										strValue="'" +dr[dc.ColumnName].ToString().Replace("'","''")+ "'";
+										strValue="'" +Convert.ToString(dr[dc.ColumnName],System.Globalization.CultureInfo.InvariantCulture).Replace("'","''")+ "'";
 									}
 								}
 								else
 								{
-									strValue=dr[dc.ColumnName].ToString();
+									strValue=Convert.ToString(dr[dc.ColumnName],System.Globalization.CultureInfo.InvariantCulture);
 									if (dc.DataType==typeof(Boolean))
 									{
 										if (strValue.ToLower()=="false"){strValue="0";}
@@ -951,7 +953,9 @@ namespace PelreRen.DataAccess
 						///生成有主键的SQL加条件的记录数SQL
 						strSelectPrmSql="select  " + mainPrimaryKey + " from " + mainTable + "  where " + mainPrimaryKey + " = ";
 
-						string strPrimaryKeyValue=dr[mainPrimaryKey].ToString();
+						///删除的行只能读原值
+						object objKey=(dr.RowState==DataRowState.Deleted) ? dr[mainPrimaryKey,DataRowVersion.Original] : dr[mainPrimaryKey];
+						string strPrimaryKeyValue=Convert.ToString(objKey,System.Globalization.CultureInfo.InvariantCulture);
 
 						///如果主键是字符型
 						if (PrimaryKeyDataType==typeof(string) || PrimaryKeyDataType==typeof(Guid) || PrimaryKeyDataType==typeof(DateTime))

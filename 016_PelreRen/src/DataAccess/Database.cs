@@ -99,7 +99,7 @@ namespace PelreRen.DataAccess
 		/// <param name="TableName">表名</param>
 		/// <param name="connection">数据库连接</param>
 		/// <param name="transaction">事务</param>
-		/// <param name="deleted">删除标志</param>
+		/// <param name="deleted">删除标志: true 只发送删除的行, false 只发送增加和修改的行</param>
 		/// <returns>影响的行数</returns>
 		protected int UpdateDataSet(DataSet dsChange, string TableName, DbConnection connection, DbTransaction transaction, ref bool deleted)
 		{
@@ -128,6 +128,7 @@ namespace PelreRen.DataAccess
 			DataCommandBuilder.DataAdapter = DataAdapter;
 
 			DataAdapter.SelectCommand.Transaction = transaction;
+			DataAdapter.SelectCommand.CommandTimeout = Command_Timeout;
 			DbCommand DataCommand = DataCommandBuilder.GetInsertCommand();
 			DataCommand.CommandTimeout = Command_Timeout;
 			DataCommand.Transaction = transaction;
@@ -140,24 +141,21 @@ namespace PelreRen.DataAccess
 			DataCommand.CommandTimeout = Command_Timeout;
 			DataCommand.Transaction = transaction;
 
-			// Rebuilds the builder's cached schema after the three generated commands were fetched
-			// and given the transaction and timeout; the adapter's Update then uses the commands
-			// as prepared here.
+			// RefreshSchema discards the three commands fetched above; the adapter's Update has the
+			// builder generate them again, copying transaction and timeout from the SelectCommand,
+			// which is why both are set on the SelectCommand too.
 			DataCommandBuilder.RefreshSchema();
 			// do the update
 
-			if (dsChange.Tables[TableName].GetChanges(DataRowState.Added) != null)
+			if (!deleted && dsChange.Tables[TableName].GetChanges(DataRowState.Added) != null)
 			{
 				RecordAffected += DataAdapter.Update(dsChange.Tables[TableName].GetChanges(DataRowState.Added));
 			}
-			// Deleted rows are sent at most once per save, because the shared deleted flag becomes
-			// true after the first table that has any and later tables skip their deletions.
-			if (!deleted && dsChange.Tables[TableName].GetChanges(DataRowState.Deleted) != null)
+			if (deleted && dsChange.Tables[TableName].GetChanges(DataRowState.Deleted) != null)
 			{
 				RecordAffected += DataAdapter.Update(dsChange.Tables[TableName].GetChanges(DataRowState.Deleted));
-				deleted = true;
 			}
-			if (dsChange.Tables[TableName].GetChanges(DataRowState.Modified) != null)
+			if (!deleted && dsChange.Tables[TableName].GetChanges(DataRowState.Modified) != null)
 			{
 				RecordAffected += DataAdapter.Update(dsChange.Tables[TableName].GetChanges(DataRowState.Modified));
 			}
@@ -192,6 +190,16 @@ namespace PelreRen.DataAccess
 			}
 			try
 			{
+				//删除: 先从表后主表
+				deleted = true;
+				foreach (DataRelation dr in dsChange.Tables[MainTableName].ChildRelations)
+				{
+					RecordAffected += UpdateDataSet(dsChange, dr.ChildTable.TableName, connection, transaction, ref deleted);
+				}
+				RecordAffected += UpdateDataSet(dsChange, MainTableName, connection, transaction, ref deleted);
+
+				//增加和修改: 先主表后从表
+				deleted = false;
 				RecordAffected += UpdateDataSet(dsChange, MainTableName, connection, transaction, ref deleted);
 
 				//更新主从表

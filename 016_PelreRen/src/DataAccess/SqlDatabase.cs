@@ -76,9 +76,10 @@ namespace PelreRen.DataAccess
 					} 
 				}
 				
-				// If no column matched, nothing is trimmed and the result is "Select  From [T]".
-				if (ReturnSql.EndsWith(","))
-					ReturnSql = ReturnSql.Substring(0,ReturnSql.Length-1);
+				// No column matched: the table is not in the database.
+				if (!ReturnSql.EndsWith(","))
+					return null;
+				ReturnSql = ReturnSql.Substring(0,ReturnSql.Length-1);
 				
 				ReturnSql +=" From ";
 

@@ -443,7 +443,7 @@ namespace PelreRen.DataAccess
 			}
 			lock (typeof(User))
 			{
-				if (IsExistAccount(DatabaseName))
+				if (IsExistAccount(strDatabaseName))
 				{
 					throw new Exception("数据库(账套)" + strDatabaseName + "已经存在");
 				}
@@ -486,7 +486,7 @@ namespace PelreRen.DataAccess
 					{
 						Directory.CreateDirectory(strPath);
 					}
-					strFile = strPath + "\\" + "Account.xml";
+					strFile = Path.Combine(strPath, "Account.xml");
 					if (File.Exists(strFile))
 					{
 						File.Delete(strFile);
@@ -557,7 +557,7 @@ namespace PelreRen.DataAccess
 					{
 						Directory.CreateDirectory(strPath);
 					}
-					strFile = strPath + "\\" + "Account.xml";
+					strFile = Path.Combine(strPath, "Account.xml");
 					if (File.Exists(strFile))
 					{
 						File.Delete(strFile);
@@ -616,7 +616,7 @@ namespace PelreRen.DataAccess
 							{
 								Directory.CreateDirectory(strPath);
 							}
-							AccountDataSet.WriteXml(strPath + "\\" + "Account.xml");
+							AccountDataSet.WriteXml(Path.Combine(strPath, "Account.xml"));
 							alAccount.Remove(u);
 						}
 						catch (Exception ex)
@@ -639,7 +639,7 @@ namespace PelreRen.DataAccess
 				throw new Exception(strTemp);
 			}
 			string strDatabaseName = DatabaseName.Trim();
-			if (DatabaseName == "")
+			if (strDatabaseName == "")
 			{
 				throw new Exception(strTemp);
 			}

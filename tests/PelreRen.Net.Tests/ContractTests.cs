@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using PelreRen.Net.Data;
+using PelreRen.Net.Forms.Class;
+using PelreRen.Net.Forms.Manage;
+using Xunit;
+
+namespace PelreRen.Net.Tests
+{
+	/// <summary>
+	/// Needs the SQL Server replacement: bash stubs/SqlServer/start.sh
+	/// </summary>
+	public class ContractTests
+	{
+		private static InnerMaster Master(string billID, string remark)
+		{
+			// as InnerQuote.SaveData fills it for a new bill
+			InnerMaster value = new InnerMaster();
+			value.BillID = billID;
+			value.Client = ConfigDatabase.getSngRecordString("select min(AutoID) from WT_CRM_Client")[0];
+			value.Orderda = DateTime.Parse("2026-03-05");
+			value.BatchNo = billID;
+			value.Remark = remark;
+			value.Creator = billID;
+			value.CreateDate = DateTime.Parse("2026-03-05");
+			value.Auditor = "";
+			value.CheckDate = DateTime.Parse("1900-01-01");
+			return value;
+		}
+
+		private static InnerDetail Line(string number, decimal price1, int box)
+		{
+			InnerDetail d = new InnerDetail();
+			d.FillID = "S01";
+			d.Number = number;
+			d.WareID = "W-" + number;
+			d.CnName = "样品" + number;
+			d.CnPack = "纸箱";
+			d.CnUnit = "个";
+			d.PackSl = 12;
+			d.Pack_l = 40.5m;
+			d.Price1 = price1;
+			d.Price2 = price1 * 2;
+			d.Price3 = 2;
+			d.BoxSum = 1;
+			d.SumBox = 12;
+			d.Box_No = box.ToString();
+			return d;
+		}
+
+		private static string NewPrefix()
+		{
+			return "PIT" + (DateTime.Now.Ticks % 1000000000).ToString() + "-26";
+		}
+
+		[Fact]
+		public void SavedContractReadsBackAndNumbersOn()
+		{
+			string prefix = NewPrefix();
+			string billID = prefix + "041";
+			InnerManage manage = new InnerManage();
+			manage.SaveBill(Master(billID, "first"), new List<InnerDetail> { Line("AB120001", 1.5m, 1), Line("AB120002", 3m, 2) });
+
+			DataTable head = manage.GetInnerQuoteBySQL(billID);
+			Assert.Equal(billID, head.Rows[0]["BillID"].ToString());
+			Assert.Equal(Master(billID, "").Client, head.Rows[0]["Client"].ToString());
+			Assert.Equal("first", head.Rows[0]["Remark"].ToString());
+
+			DataTable lines = manage.GetInnerQuoteDetail(billID);
+			Assert.Equal(2, lines.Rows.Count);
+			Assert.Equal("AB120001", lines.Rows[0]["Number"].ToString());
+			Assert.Equal("样品AB120001", lines.Rows[0]["CnName"].ToString());
+			Assert.Equal(3m, Convert.ToDecimal(lines.Rows[0]["sPrice"]));
+			Assert.Equal(2m, Convert.ToDecimal(lines.Rows[0]["Profit"]));
+			Assert.Equal(40.5m, Convert.ToDecimal(lines.Rows[0]["Pack_l"]));
+			Assert.Equal("AB120002", lines.Rows[1]["Number"].ToString());
+
+			// InnerQuote.CheckOrderNumber counts and numbers on from WI_TMS_BillOrder
+			string selectsql = " from WI_TMS_BillOrder where left(BillID," + prefix.Length + ") = '" + prefix + "'";
+			Assert.Equal(1, Convert.ToInt32(ConfigDatabase.executeScale("select count(*) " + selectsql)));
+			Assert.Equal("42", Convert.ToString(ConfigDatabase.executeScale("select max(Right(BillID,3)+1) " + selectsql)));
+		}
+
+		[Fact]
+		public void SavingAgainKeepsTheBillAndReplacesItsLines()
+		{
+			string billID = NewPrefix() + "001";
+			InnerManage manage = new InnerManage();
+			manage.SaveBill(Master(billID, "first"), new List<InnerDetail> { Line("AB120001", 1.5m, 1), Line("AB120002", 3m, 2) });
+			manage.SaveBill(Master(billID, "second"), new List<InnerDetail> { Line("AB120003", 5m, 1) });
+
+			DataTable head = manage.GetInnerQuoteBySQL(billID);
+			Assert.Equal(1, head.Rows.Count);
+			Assert.Equal("second", head.Rows[0]["Remark"].ToString());
+			DataTable lines = manage.GetInnerQuoteDetail(billID);
+			Assert.Equal(1, lines.Rows.Count);
+			Assert.Equal("AB120003", lines.Rows[0]["Number"].ToString());
+		}
+
+		[Fact]
+		public void PickedGoodsAndPriceLinesAreRead()
+		{
+			// InnerQuote.fillGoodsData: mode 1 from the price library, else from the goods
+			GoodsManage goods = new GoodsManage();
+			string[] product = ConfigDatabase.getSngRecordString("select AutoID, Number, Price1 from View_Products where AutoID=(select min(AutoID) from View_Products)");
+			GoodsDetail g = goods.GetGoodsByID(product[0]);
+			Assert.Equal(product[0], g.MainID);
+			Assert.Equal(product[1], g.Number);
+			Assert.Equal(Convert.ToDecimal(product[2]), g.Price1);
+
+			string[] price = ConfigDatabase.getSngRecordString("select AutoID, Number, Belong from WI_TMS_PriceList where AutoID=(select min(AutoID) from WI_TMS_PriceList)");
+			GoodsDetail p = goods.GetPriceByID(price[0]);
+			Assert.Equal(price[2], p.MainID);
+			Assert.Equal(price[1], p.Number);
+		}
+	}
+}
