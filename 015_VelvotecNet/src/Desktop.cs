@@ -47,10 +47,10 @@ namespace Velvotec.Net {
                     break;
 
                 case "QuickQuote":
-                    if (!ContainMDIChild(typeof(QuickQuote).ToString()))
-                        StartWinForm(typeof(QuickQuote).ToString());
+                    if (!ContainMDIChild(typeof(InnerQuote).ToString()))
+                        StartWinForm(typeof(InnerQuote).ToString());
                     else
-                        EchoOpenForm(typeof(QuickQuote).ToString());
+                        EchoOpenForm(typeof(InnerQuote).ToString());
                     break;
 
                 case "OuterQuote":
@@ -195,7 +195,7 @@ namespace Velvotec.Net {
                 this.ribbonPageGroup4.Visible = false;
             }
             Edition.Caption = "当前版本：V2.0.0.0　QQ群：10000000";
-            barUser.Caption = "当前用户：" + PelreRen.Net.Core.LoginInfo.CurrentUser.UserName;
+            barUser.Caption = "当前用户：" + LoginInfo.CurrentUser.UserName;
             barDate.Caption = "当前日期：" + DateTime.Now.ToString("yyyy-MM-dd");
         }
 
@@ -248,7 +248,7 @@ namespace Velvotec.Net {
         }
 
         private void SiteManage_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e) {
-            OnlyOpenForm(typeof(SiteAdmin.SiteAdmin).ToString());
+            OnlyOpenForm(typeof(SiteAdmin.SmapleEdit).ToString());
         }
 
         private void ElteRiaSoft_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e) {
@@ -397,15 +397,15 @@ namespace Velvotec.Net {
         }
 
         private void StartWebForm(string xForm) {
-            if (PelreRen.Net.Core.LoginInfo.CurrentUser .Account == "") {   //没有登录，将显示登陆窗口
+            if (LoginInfo.CurrentUser .Account == "") {   //没有登录，将显示登陆窗口
                 Web_Login login = new Web_Login();
                 login.ShowDialog();
                 if (login.DialogResult != DialogResult.OK) {
                     return;
                 }
             }  
-            int val = Convert.ToInt32(myService.executeScale("select count(*) from U_VipMember where LoginID = '" + SqlText(PelreRen.Net.Core.LoginInfo.CurrentUser.Account) + "' "));
-            int valTime = Convert.ToInt32(myService.executeScale("select count(*) from U_VipMember where LoginID = '" + SqlText(PelreRen.Net.Core.LoginInfo.CurrentUser.Account) + "' and (ServiceTime > '" + DateTime.Now.ToString("yyyy-MM-dd") + "') "));
+            int val = Convert.ToInt32(myService.executeScale("select count(*) from U_VipMember where LoginID = '" + SqlText(LoginInfo.CurrentUser.Account) + "' "));
+            int valTime = Convert.ToInt32(myService.executeScale("select count(*) from U_VipMember where LoginID = '" + SqlText(LoginInfo.CurrentUser.Account) + "' and (ServiceTime > '" + DateTime.Now.ToString("yyyy-MM-dd") + "') "));
             if (val > 0) {
                 bar_vip.Enabled = true;
                 bar_grade.Enabled = true;
@@ -414,14 +414,14 @@ namespace Velvotec.Net {
                 barEditItemVip.Enabled = true;
                 barEditItemVip.EditValue = 3;
             }              
-            barStaticItem1.Caption = PelreRen.Net.Core.LoginInfo.CurrentUser.Account;
+            barStaticItem1.Caption = LoginInfo.CurrentUser.Account;
 
             if (xForm == "Site") {
-                string pClient1 = myService.getSngRecordString("select ISPClient from U_UserInfo where LoginName='" + SqlText(PelreRen.Net.Core.LoginInfo.CurrentUser.Account) + "'")[0];
+                string pClient1 = myService.getSngRecordString("select ISPClient from U_UserInfo where LoginName='" + SqlText(LoginInfo.CurrentUser.Account) + "'")[0];
                 string FirstMax = myService.getSngRecordString("select Max(AutoID) from View_Products where FillID='" + SqlText(pClient1) + "'")[0];
                 System.Diagnostics.Process ps1 = new System.Diagnostics.Process();
                 ps1.StartInfo.FileName = "IEXPLORE.EXE";
-                ps1.StartInfo.Arguments = "http://www.sample-store.example/SiteSearch/SitePages/Default.aspx?s=" + FirstMax + "&UserID=" + PelreRen.Net.Core.LoginInfo.CurrentUser.Account;
+                ps1.StartInfo.Arguments = "http://www.sample-store.example/SiteSearch/SitePages/Default.aspx?s=" + FirstMax + "&UserID=" + LoginInfo.CurrentUser.Account;
                 ps1.Start();
                 return;
             }
@@ -462,7 +462,7 @@ namespace Velvotec.Net {
             if (connectform.DialogResult != DialogResult.OK) {
                 return;
             } else {
-                this.Close();
+                ExitReset();
             }
         }
         private void UpLoadDown_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e) {
@@ -597,7 +597,7 @@ namespace Velvotec.Net {
                 Application.Exit();
 
                 Process ps = new Process();
-                ps.StartInfo.FileName = Application.StartupPath + "\\Velvotec.Net.exe";
+                ps.StartInfo.FileName = Path.Combine(Application.StartupPath, "Velvotec.Net.exe");
                 ps.StartInfo.Arguments = "/Velvotec.Net";
                 ps.Start();
                 

@@ -3,10 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 
-using Velvotec.Net.BaseData;
 using PelreRen.Net.Data;
-using PelreRen.Net.DAL;
-using PelreRen.Net.DAL.Commands;
 
 namespace Velvotec.Net
 {

@@ -7,10 +7,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using System.IO;
-using PelreRen.Net.App;
-using PelreRen.Net.Toolkit;
 using PelreRen.Net.Core;
-using PelreRen.Net.Updater;
 
 namespace Velvotec.Net
 {
@@ -165,7 +162,7 @@ namespace Velvotec.Net
             }
 
             //解压数据
-            var dataSet = DataSetCompression.DecompressionDataSet(buff);
+            var dataSet = UnZipDataClass.DecompressionDataSet(buff);
 
             //获取数据总条数
             TotalRecordCount = myService.executeScale(string.Format(

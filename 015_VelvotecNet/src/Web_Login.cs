@@ -5,11 +5,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Velvotec.Net.BaseData;
 using ElteRia.Win.FastEditors;
 
 using Velvotec.Net.WeiteSite;
-using PelreRen.Net.Toolkit;
 namespace Velvotec.Net
 {
     public class Web_Login : FastForm

@@ -1,9 +1,7 @@
 #region Usings
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using ElteRia.Win.FastReports.Export.Pdf;
 using ElteRia.Win.FastReports.Native;
-using ElteRia.Win.FastReports.Utils;
 using ElteRia.Win.FastPrinting.Native;
 using ElteRia.Usl.Core.Serializing;
 using DesignerSerializationVisibility = System.ComponentModel.DesignerSerializationVisibility;

@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 
 using ElteRia.Usl.Core.Design;
-using ElteRia.Usl.Core.Registrator;
 using ElteRia.Usl.Core.Serializing;
-using ElteRia.Eltenia.FastRichEdit.Core;
-using ElteRia.Win.FastEditors.Design;
 
 namespace ElteRia.Win.FastReports.UI
 {

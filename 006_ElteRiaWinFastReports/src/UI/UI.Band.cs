@@ -1,15 +1,7 @@
 using System.Drawing.Design;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ElteRia.Win.FastReports.Forms;
-using ElteRia.Win.FastReports.Export.Pdf;
-using ElteRia.Win.FastReports.Styles;
-using ElteRia.Win.FastReports.Export.Xml;
-using ElteRia.Win.FastReports.Utils;
-using ElteRia.Win.FastReports.Export.Html;
-using BIForm = ElteRia.Win.FastReports.Forms.BehaviorForm;
 using ElteRia.Usl.Core.Serializing;
-using ElteRia.Usl.Core.Design.PropertyGrid;
 
 namespace ElteRia.Win.FastReports.UI
 {
@@ -45,7 +37,7 @@ namespace ElteRia.Win.FastReports.UI
     [EditorBrowsable(EditorBrowsableState.Never)]
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     [FastSerializableProperty(FastSerializationVisibility.Never)]
-    public override string OnPrintOnPage { get { return parentChanged; } set { } }
+    public override string OnPrintOnPage { get { return printOnPage; } set { } }
 
     /// <summary>
     /// This class inherits every hidden event from the truncated scripts and additionally hides the

@@ -3,9 +3,6 @@ using System.Drawing.Design;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using ElteRia.Usl.Core.Serializing;
-using ElteRia.Usl.Core.Math;
-using ElteRia.Usl.Core.Utils;
-using ElteRia.Usl.Core.Graphics;
 
 namespace ElteRia.Win.FastReports.UI
 {

@@ -13,7 +13,6 @@ using ElteRia.Win.FastGrid.Views.Base;
 using ElteRia.Usl.Core;
 using ElteRia.Win.FastEditors;
 using ElteRia.Win.FastEditors.Controls;
-using ElteRia.Dal.Core;
 using ElteRia.Win.FastTreeList;
 using ElteRia.Win.FastTreeList.Nodes;
 

@@ -5,14 +5,8 @@ using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
 using System.Data.SqlClient;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraBars;
-using ElteRia.Win.FastGrid.Core;
-using ElteRia.Win.FastGrid.GridView;
 using ElteRia.Win.FastEditors;
 using ElteRia.Usl.Core;
-using ElteRia.Dal.Core;
-using ElteRia.Eltenia.FastPrinting.Core;
 
 
 namespace Velvotec.Net.Office

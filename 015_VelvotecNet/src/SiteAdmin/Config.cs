@@ -85,7 +85,7 @@ namespace Velvotec.Net.SiteAdmin
             // if the file is missing or is not well-formed XML, and then the form is never built.
             XmlDocument xmlDoc = new XmlDocument();
             //加载Xml文件
-            xmlDoc.Load(@"D:\Program Files\PelreRen.Mis\Config\DraneVex.xml");
+            xmlDoc.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "DraneVex.xml"));
             // Fields are taken by position from the decoded string. For example, "Data
             // Source=srv;Initial catalog=db;User ID=sa;Password=pw;..." split on '=' gives
             // "srv;Initial catalog" at index 1, and cutting that at ';' leaves "srv". Indexes 2, 3
@@ -133,7 +133,7 @@ namespace Velvotec.Net.SiteAdmin
         {
             XmlDocument xmlDoc = new XmlDocument();
             //加载Xml文件
-            xmlDoc.Load(@"D:\Program Files\PelreRen.Mis\Config\DraneVex.xml");
+            xmlDoc.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "DraneVex.xml"));
 
             XmlNode xn0 = xmlDoc.GetElementsByTagName("db_NativeLink")[0];
             // The key order here must match the indexes the constructor splits on: Data Source is
@@ -160,7 +160,7 @@ namespace Velvotec.Net.SiteAdmin
 
             // Save runs only after every element has been set. If any lookup throws first, the
             // file on disk keeps its old content.
-            xmlDoc.Save(@"D:\Program Files\PelreRen.Mis\Config\DraneVex.xml");
+            xmlDoc.Save(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "DraneVex.xml"));
         }
 
         /// <summary>

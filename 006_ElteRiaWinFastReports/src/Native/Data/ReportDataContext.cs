@@ -3,7 +3,6 @@ using Microsoft.Win32;
 using ElteRia.Win.FastReports.UI;
 using ElteRia.Win.FastReports.Native.DataOperation;
 using ElteRia.Win.FastReports.Native.CalculatedFields;
-using ElteRia.Win.FastReports.Native.CalculatedFields.FunctionalOperation;
 using ElteRia.Dal.Core.Browsing;
 
 namespace ElteRia.Win.FastReports.Native.Data {

@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using ElteRia.Usl.Core;
-using ElteRia.Usl.Core.Native;
 using ElteRia.Usl.Core.Serializing;
-using ElteRia.Usl.Core.XtraSerializers;
-using ElteRia.Usl.Core.Localization;
 using ElteRia.Win.FastPivotGrid;
 using ElteRia.Win.FastPivotGrid.Data;
 

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using ElteRia.Usl.Core;
 using ElteRia.Usl.Core.Design;
 using ElteRia.Usl.Core.Serializing;
-using ElteRia.Usl.Core.Localization;
 using ElteRia.Win.FastPivotGrid;
 using ElteRia.Win.FastPivotGrid.Data;
 

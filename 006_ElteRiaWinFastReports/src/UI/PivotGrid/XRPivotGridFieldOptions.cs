@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ElteRia.Usl.Core;
-using ElteRia.Usl.Core.Localization;
 using ElteRia.Win.FastPivotGrid;
 using ElteRia.WebUtils;
 

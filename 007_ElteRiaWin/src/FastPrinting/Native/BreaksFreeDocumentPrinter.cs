@@ -66,7 +66,7 @@ namespace ElteRia.Win.FastPrinting.Native {
 					return prototype;
 			}
 			static Font CreateFont(Font prototype, FontStyle fontStyle) {
-				return new Font(prototype, fontStyle);
+				return new Font(prototype, prototype.Style | fontStyle);
 			}
 			static FontStyle? GetFontStyle(TextRunBase textRun) {
 				FontStyle fontStyle = FontStyle.Regular;

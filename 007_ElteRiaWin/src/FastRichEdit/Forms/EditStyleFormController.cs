@@ -13,6 +13,7 @@ namespace ElteRia.Win.FastRichEdit.Forms {
 		private readonly IRichEditControl control;
 		public EditStyleFormController(EditStyleFormControllerParameters parameters) {
 			Guard.ArgumentNotNull(parameters, "parameters");
+			Guard.ArgumentNotNull(parameters.Style, "style");
 			this.parameters = parameters;
 			this.control = parameters.EditStyleControl;
 			this.paragraphSourceStyle = parameters.Style;

@@ -11,7 +11,6 @@ namespace Velvotec.Net.Office.RPT
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using PelreRen.Net.App;
     using PelreRen.Net.Data;
 
     /// <summary>
@@ -236,7 +235,6 @@ namespace Velvotec.Net.Office.RPT
             }
             ((XRControl) this).Report.DataSource = ds;
             ((XRControl) this).Report.DataMember = "报价主表";
-            this.xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期");
             this.xrTableCell6.DataBindings.Add("Text", ds, "报价主表.报价编号");
             XRSummary summary1 = new XRSummary();
             summary1.FormatString = "{0}";
@@ -274,7 +272,7 @@ namespace Velvotec.Net.Office.RPT
             this.xrTc08.DataBindings.Add("Text", ds, "报价主表.明细表.毛重净重");
             this.xrTc09.DataBindings.Add("Text", ds, "报价主表.明细表.体积材积");
             this.xrTc10.DataBindings.Add("Text", ds, "报价主表.明细表.报价");
-            this.xrTc11.DataBindings.Add("Text", ds, "报价主表.明细表.中文备注");
+            this.xrTc11.DataBindings.Add("Text", ds, lang == 0 ? "报价主表.明细表.中文备注" : "报价主表.明细表.英文备注");
             cls.Close();
         }
 

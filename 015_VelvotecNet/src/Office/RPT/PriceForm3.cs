@@ -158,7 +158,6 @@ namespace Velvotec.Net.Office.RPT
 
             this.Report.DataSource = ds;
             this.Report.DataMember = "报价主表";
-            this.xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期");
             this.xrTableCell6.DataBindings.Add("Text", ds, "报价主表.报价编号");
 
             #region 总报价金额计算
@@ -208,7 +207,7 @@ namespace Velvotec.Net.Office.RPT
             this.xrTableCell23.DataBindings.Add("Text", ds, "报价主表.明细表.体积");
             this.xrTableCell25.DataBindings.Add("Text", ds, "报价主表.明细表.材积");
             this.xrTableCell28.DataBindings.Add("Text", ds, "报价主表.明细表.报价");
-            this.xrTableCell30.DataBindings.Add("Text", ds, "报价主表.明细表.中文备注");
+            this.xrTableCell30.DataBindings.Add("Text", ds, lang == 0 ? "报价主表.明细表.中文备注" : "报价主表.明细表.英文备注");
 
             // The wait dialog closes only after loading and binding have finished.
             cls.Close();

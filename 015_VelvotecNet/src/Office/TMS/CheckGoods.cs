@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ElteRia.Usl.Core;
-using PelreRen.Net.App;
 using PelreRen.Net.Data;
 using ElteRia.Dal.Core;
 using ElteRia.Win.FastEditors;

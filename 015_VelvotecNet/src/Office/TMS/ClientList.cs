@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
 using ElteRia.Win.FastEditors;
 
-using PelreRen.Net.Forms;
 
 namespace Velvotec.Net.Office.TMS
 {

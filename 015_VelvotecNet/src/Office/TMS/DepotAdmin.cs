@@ -12,7 +12,6 @@ using ElteRia.Win.FastEditors.Controls;
 using ElteRia.Win.FastEditors.Repository;
 using ElteRia.Win.FastGrid;
 using ElteRia.Win.FastGrid.Columns;
-using ElteRia.Win.FastGrid.Repository;
 using ElteRia.Win.FastGrid.Views.Grid;
 using ElteRia.Win.FastGrid.Views.Grid.ViewInfo;
 using Velvotec.Net.Office.TMS;

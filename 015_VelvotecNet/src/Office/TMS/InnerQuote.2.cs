@@ -4,23 +4,16 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.Utils;
 
 using ElteRia.Win.FastBars;
 using ElteRia.Win.FastEditors;
 using ElteRia.Win.FastGrid;
-using ElteRia.Win.FastLayout;
-using ElteRia.Win.FastLayout.Constants;
-using ElteRia.Win.FastLayout.Controls;
-using ElteRia.Win.FastLayout.Interfaces;
 using ElteRia.Win.FastNavBar;
 using ElteRia.Win.FastReports;
-using ElteRia.Win.FastReports.Extensions;
 using ElteRia.Win.FastTab;
 using ElteRia.Win.FastTreeList;
 
 using PelreRen.Net.Data;
-using PelreRen.Net.Forms;
 using PelreRen.Net.Forms.Class;
 using PelreRen.Net.Forms.Manage;
 

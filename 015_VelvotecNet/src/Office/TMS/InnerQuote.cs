@@ -7,12 +7,8 @@ using ElteRia.Win.FastGrid;
 using ElteRia.Win.FastGrid.Views.Grid;
 using ElteRia.Dal.Core;
 using PelreRen.Net.Data;
-using PelreRen.Net.Toolkit;
-using PelreRen.Net.Updater;
 using PelreRen.Net.Forms.Manage;
-using PelreRen.Net.Forms.Windows;
 using ElteRia.Win.FastEditors.Repository;
-using ElteRia.Win.FastEditors.ViewInfo;
 
 namespace Velvotec.Net.Office.TMS
 {
@@ -560,7 +556,7 @@ namespace Velvotec.Net.Office.TMS
         public static string CheckOrderNumber(string type, string cid)
         {
             //year
-            string year = Security.CurrentlyDate(3).Substring(2, 2);
+            string year = Configs.CurrentlyDate(3).Substring(2, 2);
             //用户，编号的第三和第四位表示发票员
             string userid = LoginInfo.CurrentUser.LoginID.Substring(2);
             //select

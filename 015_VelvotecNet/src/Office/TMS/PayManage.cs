@@ -6,12 +6,7 @@ using System.Data.SqlClient;
 
 using ElteRia.Usl.Core;
 
-using PelreRen.Net.App;
 using PelreRen.Net.Data;
-using PelreRen.Net.Forms;
-using PelreRen.Net.Toolkit;
-using PelreRen.Net.Core;
-using PelreRen.Net.Updater;
 
 using ElteRia.Win.FastBars;
 using ElteRia.Win.FastEditors;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PelreRen.Net.Forms;
 using PelreRen.Net.Forms.Manage;
 using Velvotec.Net.WeiteSite;
 using ElteRia.Win.FastEditors;
@@ -15,15 +14,12 @@ using ElteRia.Win.FastTreeList;
 using ElteRia.Usl.Core;
 using ElteRia.Win.FastGrid;
 using ElteRia.Win.FastGrid.Columns;
-using ElteRia.Win.FastGrid.Selection;
 using ElteRia.Win.FastGrid.Views.Grid;
 using ElteRia.Win.FastGrid.Views.Grid.ViewInfo;
 using Velvotec.Net.Selection;
 using ElteRia.Win.FastTreeList.Nodes;
 using Velvotec.Net.TMS;
 using ElteRia.Win.FastEditors.Repository;
-using Velvotec.Net.Db;
-using ElteRia.Win.FastGrid.Views.Layout;
 using PelreRen.DataAccessProxy;
 
 namespace Velvotec.Net.Office.TMS

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using PelreRen.Net.Data;
-using PelreRen.Net.Forms;
 using ElteRia.Usl.Core;
 using ElteRia.Dal.Core;
 using ElteRia.Win.FastEditors;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Configuration;
 
 using PelreRen.Net.Data;
-using PelreRen.ClientData.Security;
 using PelreRen.DataAccessProxy;
 using ElteRia.Dal.Core;
 using ElteRia.Win.FastNavBar;
@@ -16,9 +15,8 @@ using ElteRia.Win.FastTreeList.Nodes;
 using ElteRia.Usl.Core;
 using ElteRia.Win.FastEditors.Controls;
 using ElteRia.Win.FastEditors.Repository;
-using ElteRia.Win.FastGrid.Controls;
+using Velvotec.Net.Selection;
 using ElteRia.Win.FastGrid.Views.Base;
-using PelreRen.Net.App;
 using ElteRia.Win.FastGrid.Columns;
 using ElteRia.Win.FastGrid.Views.Grid.ViewInfo;
 using Velvotec.Net.WeiteSite;

@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Windows.Forms;
+using ElteRia.Dal.Core.Filtering;
+using ElteRia.Usl.Core;
+using ElteRia.Win.FastPrinting;
+using ElteRia.Win.FastReports.Native;
+using ElteRia.Win.FastReports.Native.Data;
+using ElteRia.Win.FastReports.Native.Parameters;
+using ElteRia.Win.FastReports.Parameters;
+using ElteRia.Win.FastReports.UI;
+using Xunit;
+
+namespace ElteRia.Reports.Tests {
+	// The report parts of 006 (bands, runtime, data context, styles, storage, subreport, parameters, scripts) at work in a report.
+	public class ReportPartsTests {
+		static XRLabel Label(string text, float y) {
+			XRLabel label = new XRLabel();
+			label.Text = text;
+			label.LocationFloat = new PointFloat(0, y);
+			label.SizeF = new SizeF(300, 20);
+			return label;
+		}
+		static FastReport RowsReport(int rows, float detailHeight) {
+			DataTable table = new DataTable("Items");
+			table.Columns.Add("Name");
+			for(int i = 0; i < rows; i++) table.Rows.Add("item" + i);
+			FastReport report = new FastReport();
+			report.DataSource = table;
+			DetailBand detail = new DetailBand();
+			detail.HeightF = detailHeight;
+			XRLabel name = Label("", 0);
+			name.DataBindings.Add("Text", null, "Name");
+			detail.Controls.Add(name);
+			report.Bands.Add(detail);
+			return report;
+		}
+		static List<Page> Pages(FastReport report) {
+			report.CreateDocument();
+			return FastReportAccessor.GetReportDocument(report).Pages;
+		}
+		static TextBrick Find(Page page, string text) {
+			foreach(VisualBrick brick in page.Bricks) {
+				TextBrick t = brick as TextBrick;
+				if(t != null && t.Text == text) return t;
+			}
+			return null;
+		}
+
+		[Fact]
+		public void MarginBandsPrintOnEveryPage() {
+			FastReport report = RowsReport(5, 400);
+			TopMarginBand top = new TopMarginBand();
+			top.Controls.Add(Label("letterhead", 10));
+			BottomMarginBand bottom = new BottomMarginBand();
+			XRPageInfo pageInfo = new XRPageInfo();
+			pageInfo.SizeF = new SizeF(50, 20);
+			bottom.Controls.Add(pageInfo);
+			report.Bands.AddRange(new Band[] { top, bottom });
+			report.Margins = new Margins(50, 50, 100, 100);
+
+			List<Page> pages = Pages(report);
+			// 900 of body per Letter page: two 400 rows a page.
+			Assert.Equal(3, pages.Count);
+			for(int i = 0; i < pages.Count; i++) {
+				Assert.Equal(10f, Find(pages[i], "letterhead").Rect.Y);
+				Assert.Equal(1000f, Find(pages[i], (i + 1).ToString()).Rect.Y);
+			}
+		}
+
+		[Fact]
+		public void BandsPrintInKindOrderNotInAddedOrder() {
+			FastReport report = RowsReport(1, 50);
+			report.Bands[0].Controls.Add(Label("detail", 20));
+			PageHeaderBand pageHeader = new PageHeaderBand();
+			pageHeader.HeightF = 30;
+			pageHeader.Controls.Add(Label("page header", 0));
+			ReportHeaderBand reportHeader = new ReportHeaderBand();
+			reportHeader.HeightF = 30;
+			reportHeader.Controls.Add(Label("report header", 0));
+			report.Bands.AddRange(new Band[] { pageHeader, reportHeader });
+
+			Page page = Pages(report)[0];
+			float r = Find(page, "report header").Rect.Y, p = Find(page, "page header").Rect.Y, d = Find(page, "detail").Rect.Y;
+			Assert.True(r < p && p < d, r + " " + p + " " + d);
+		}
+
+		[Fact]
+		public void DetailReportRunsOverTheChildRowsAndRepeatsItsHeaderOnNewPages() {
+			DataSet ds = new DataSet();
+			DataTable orders = ds.Tables.Add("Orders");
+			orders.Columns.Add("Id", typeof(int));
+			orders.Rows.Add(1);
+			orders.Rows.Add(2);
+			DataTable lines = ds.Tables.Add("Lines");
+			lines.Columns.Add("Order", typeof(int));
+			lines.Columns.Add("Name");
+			for(int i = 0; i < 12; i++) lines.Rows.Add(1, "one" + i);
+			lines.Rows.Add(2, "two");
+			ds.Relations.Add(new DataRelation("Rel", orders.Columns["Id"], lines.Columns["Order"], false));
+
+			FastReport report = new FastReport();
+			DetailBand master = new DetailBand();
+			master.HeightF = 20;
+			master.Controls.Add(new XRPageBreak());
+			DetailReportBand detailReport = new DetailReportBand();
+			detailReport.DataSource = ds;
+			detailReport.DataMember = "Orders.Rel";
+			DetailBand line = new DetailBand();
+			line.HeightF = 100;
+			XRLabel name = Label("", 0);
+			name.DataBindings.Add("Text", ds, "Orders.Rel.Name");
+			line.Controls.Add(name);
+			GroupHeaderBand header = new GroupHeaderBand();
+			header.HeightF = 20;
+			header.RepeatEveryPage = true;
+			header.Controls.Add(Label("column header", 0));
+			detailReport.Bands.AddRange(new Band[] { line, header });
+			report.Bands.AddRange(new Band[] { master, detailReport });
+			report.DataSource = ds;
+			report.DataMember = "Orders";
+
+			List<Page> pages = Pages(report);
+			// Order 1: 20 + 20 + 12 × 100 in a body of 900 takes two pages; order 2 starts a third.
+			Assert.Equal(3, pages.Count);
+			Assert.True(Find(pages[0], "column header").Rect.Y < Find(pages[0], "one0").Rect.Y);
+			Assert.NotNull(Find(pages[1], "column header"));
+			Assert.NotNull(Find(pages[1], "one11"));
+			Assert.NotNull(Find(pages[2], "two"));
+			Assert.Null(Find(pages[2], "one0"));
+		}
+
+		class CountingContext : ReportPrintContext {
+			public readonly List<IReport> Reports = new List<IReport>();
+			public override IReportPrintTool CreateTool(IReport report) {
+				Reports.Add(report);
+				return null;
+			}
+		}
+		class QuoteReport : FastReport { }
+		class EnglishQuoteReport : QuoteReport { }
+
+		[Fact]
+		public void PrintToolComesFromTheNearestRegisteredReportType() {
+			CountingContext context = new CountingContext();
+			ReportRuntime.RegisterPrintContext(context, typeof(QuoteReport));
+			EnglishQuoteReport english = new EnglishQuoteReport();
+
+			Assert.Null(ReportRuntime.CreatePrintTool(english));
+			Assert.Same(english, context.Reports[0]);
+			// Other reports get the Windows Forms preview tool.
+			using(IReportPrintTool tool = ReportRuntime.CreatePrintTool(new FastReport()))
+				Assert.NotNull(tool);
+			Assert.Single(context.Reports);
+			Assert.Throws<ArgumentException>(() => ReportRuntime.RegisterPrintContext(context, typeof(string)));
+		}
+
+		[Fact]
+		public void DesignToolWithoutTheDesignerAssemblyCannotShow() {
+			using(IReportDesignTool tool = ReportRuntime.CreateDesignTool(new FastReport()))
+				Assert.Throws<NotSupportedException>(() => tool.ShowDesigner());
+		}
+
+		[Fact]
+		public void DataContextFollowsTheParentRowThroughTheRelation() {
+			DataSet ds = new DataSet();
+			DataTable orders = ds.Tables.Add("Orders");
+			orders.Columns.Add("Id", typeof(int));
+			orders.Rows.Add(1);
+			orders.Rows.Add(2);
+			DataTable lines = ds.Tables.Add("Lines");
+			lines.Columns.Add("Order", typeof(int));
+			lines.Rows.Add(2);
+			lines.Rows.Add(2);
+			ds.Relations.Add(new DataRelation("Rel", orders.Columns["Id"], lines.Columns["Order"], false));
+			FastReport report = new FastReport();
+			ReportDataContext context = new ReportDataContext(report);
+
+			Assert.True(context.HasOwner(report));
+			Assert.Equal(0, context[ds, "Orders.Rel"].Count);
+			context[ds, "Orders"].Position = 1;
+			Assert.Equal(2, context[ds, "Orders.Rel"].Count);
+			Assert.Throws<ArgumentNullException>(() => new ReportDataContext(null));
+		}
+
+		[Fact]
+		public void StyleValuesAndPriorityFlagsThroughTheAccessors() {
+			XRControlStyle style = new XRControlStyle();
+			PropertyCalculateHelper.Borders.Set(style, BorderSide.All);
+			Assert.True(PropertyCalculateHelper.Borders.IsSet(style));
+			Assert.Equal(BorderSide.All, PropertyCalculateHelper.Borders.Get(style));
+			PropertyCalculateHelper.Borders.Reset(style);
+			Assert.False(PropertyCalculateHelper.Borders.IsSet(style));
+			Assert.False(PropertyCalculateHelper.Borders.IsSet(null));
+
+			StylePriority priority = new StylePriority();
+			Assert.True(PropertyCalculateHelper.Font.Get(priority));
+			priority.UseFont = false;
+			Assert.False(PropertyCalculateHelper.Font.Get(priority));
+			// A border width must come boxed as float.
+			Assert.Throws<InvalidCastException>(() => PropertyCalculateHelper.BorderWidth.Set(style, 1));
+		}
+
+		class StoredReport : FastReport { }
+
+		[Fact]
+		public void SubreportLoadsItsStoredReportBeforePrinting() {
+			string url = Path.Combine(Path.GetTempPath(), "ElteRia.Reports.Tests-" + Guid.NewGuid().ToString("N") + ".repx");
+			try {
+				StoredReport stored = new StoredReport();
+				stored.Name = "stored";
+				ReportStorageService.SetData(stored, url);
+				Assert.True(ReportStorageService.IsValidUrl(url));
+
+				XRSubreport subreport = new XRSubreport();
+				subreport.ReportSourceUrl = url;
+				subreport.SizeF = new SizeF(100, 50);
+				FastReport report = RowsReport(1, 60);
+				report.Bands[0].Controls.Add(subreport);
+				Pages(report);
+				FastReport loaded = subreport.ReportSource;
+				Assert.IsType<StoredReport>(loaded);
+				Assert.Equal("stored", loaded.Name);
+				// A second print reloads the layout into the same report.
+				Pages(report);
+				Assert.Same(loaded, subreport.ReportSource);
+			} finally {
+				File.Delete(url);
+			}
+			Assert.False(ReportStorageService.IsValidUrl(url));
+			Assert.Empty(ReportStorageService.GetData(""));
+		}
+
+		[Fact]
+		public void ParameterValuesFillTheCriteriaPlaceholders() {
+			OperandParameter known = new OperandParameter("Client", null), unknown = new OperandParameter("Other", "kept");
+			CriteriaOperator criteria = new BinaryOperator(new OperandProperty("ClientID"), known, BinaryOperatorType.Equal);
+			ParameterCollection parameters = new ParameterCollection();
+			parameters.Add(new Parameter { Name = "Client", Value = "C001" });
+
+			ParametersValueSetter.Process(new InOperator(new OperandProperty("x"), new CriteriaOperator[] { criteria, unknown }), parameters);
+
+			Assert.Equal("C001", known.Value);
+			Assert.Equal("kept", unknown.Value);
+		}
+
+		[Fact]
+		public void EventScriptSignatureComesFromTheNamedEvent() {
+			EventScriptAttribute script = new EventScriptAttribute(typeof(XRPivotGrid), "PrintCell");
+			Assert.Equal(typeof(EventArgs), script.MethodInfo.GetParameters()[1].ParameterType);
+			Assert.Throws<NullReferenceException>(() => new EventScriptAttribute(typeof(XRPivotGrid), "NoSuchEvent").MethodInfo);
+		}
+	}
+}

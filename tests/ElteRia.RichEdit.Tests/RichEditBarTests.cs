@@ -1,0 +1,156 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using ElteRia.Win.FastBars;
+using ElteRia.Win.FastRichEdit;
+using ElteRia.Win.FastRichEdit.API.Native;
+using ElteRia.Win.FastRichEdit.Internal;
+using ElteRia.Win.FastRichEdit.Localization;
+using ElteRia.Win.FastRichEdit.UI;
+using Xunit;
+
+namespace ElteRia.RichEdit.Tests {
+	[Collection("WinForms")]
+	public class RichEditBarTests {
+		class MailMergeBarComponent : RichEditCommandBarComponent {
+			public MailMergeBarComponent() { ItemBuilders.Add(new RichEditMailMergeItemBuilder()); }
+		}
+		static List<BarItem> Items(MailMergeBarComponent component) {
+			return ((IRichEditBarItemContainer)component).GetBarItems();
+		}
+
+		[Fact]
+		public void MergeFieldMenuListsCustomizedFieldsWithoutDuplicates() {
+			using(RichEditControl control = new RichEditControl()) {
+				DataTable table = new DataTable();
+				table.Columns.Add("Client");
+				table.Columns.Add("Price");
+				control.DocumentModel.DataSource = table;
+				control.CustomizeMergeFields += (s, e) => e.MergeFieldsNames = e.MergeFieldsNames.Concat(new[] { new MergeFieldName("Date", "日期") }).ToArray();
+				InsertMergeFieldItem item = new InsertMergeFieldItem();
+				item.RichEditControl = control;
+				PopupMenu menu = (PopupMenu)item.DropDownControl;
+				menu.ShowPopup(Point.Empty);
+				menu.ShowPopup(Point.Empty);
+				Assert.Equal(new[] { "Client", "Price", "日期" }, menu.ItemLinks.Select(l => l.Item.Caption));
+				Assert.Equal(BarButtonStyle.DropDown, item.ButtonStyle);
+				item.Dispose();
+				Assert.Empty(menu.ItemLinks);
+			}
+		}
+
+		[Fact]
+		public void MergeFieldMenuStaysEmptyWithoutFields() {
+			using(RichEditControl control = new RichEditControl()) {
+				InsertMergeFieldItem item = new InsertMergeFieldItem();
+				PopupMenu menu = (PopupMenu)item.DropDownControl;
+				item.RichEditControl = control;
+				menu.ShowPopup(Point.Empty);
+				Assert.Empty(menu.ItemLinks);
+			}
+		}
+
+		[Fact]
+		public void BarComponentBindsItemsToItsControl() {
+			using(MailMergeBarComponent component = new MailMergeBarComponent()) {
+				RichEditControl first = new RichEditControl(), second = new RichEditControl();
+				component.RichEditControl = first;
+				List<BarItem> items = Items(component);
+				Assert.Equal(new[] { typeof(InsertMergeFieldItem), typeof(ShowAllFieldCodesItem), typeof(ShowAllFieldResultsItem), typeof(ToggleViewMergedDataItem) }, items.Select(i => i.GetType()));
+				Assert.All(items, i => Assert.Same(first, ((IRichEditControlBarItem)i).RichEditControl));
+				int disposed = 0;
+				items.ForEach(i => i.Disposed += delegate { disposed++; });
+				component.RichEditControl = second;
+				Assert.Equal(4, disposed);
+				Assert.All(Items(component), i => Assert.Same(second, ((IRichEditControlBarItem)i).RichEditControl));
+				second.Dispose();
+				Assert.Null(component.RichEditControl);
+				Assert.Empty(Items(component));
+				first.Dispose();
+			}
+		}
+
+		[Fact]
+		public void BarComponentBuildsItemsAtEndInit() {
+			using(MailMergeBarComponent component = new MailMergeBarComponent())
+			using(RichEditControl control = new RichEditControl()) {
+				component.BeginInit();
+				component.RichEditControl = control;
+				Assert.Empty(Items(component));
+				component.EndInit();
+				Assert.Equal(4, Items(component).Count);
+				control.Dispose();
+				Assert.Empty(Items(component));
+			}
+		}
+
+		[Fact]
+		public void ParagraphBuilderOrdersItemsAndHoldsEightSpacingItems() {
+			List<BarItem> items = new List<BarItem>();
+			new RichEditParagraphItemBuilder().PopulateItems(items);
+			Assert.Equal(12, items.Count);
+			Assert.IsType<ToggleParagraphAlignmentLeftItem>(items[0]);
+			ChangeParagraphLineSpacingItem spacing = Assert.IsType<ChangeParagraphLineSpacingItem>(items[4]);
+			Assert.Equal(8, spacing.SubItems.Count);
+			Assert.IsType<SetSingleParagraphSpacingItem>(spacing.SubItems[0]);
+			Assert.IsType<RemoveSpacingAfterParagraphItem>(spacing.SubItems[7]);
+			Assert.IsType<ShowParagraphFormItem>(items[11]);
+		}
+
+		[Fact]
+		public void TableOfContentsBuilderAddsHeadingLevelsZeroToNine() {
+			List<BarItem> items = new List<BarItem>();
+			new RichEditTableOfContentsItemBuilder().PopulateItems(items);
+			AddParagraphsToTableOfContentItem add = Assert.IsType<AddParagraphsToTableOfContentItem>(items[2]);
+			Assert.Equal(Enumerable.Range(0, 10), add.SubItems.Cast<SetParagraphHeadingLevelItem>().Select(i => i.OutlineLevel));
+		}
+
+		[Fact]
+		public void CaptionsBuilderNestsCaptionKinds() {
+			List<BarItem> items = new List<BarItem>();
+			new RichEditCaptionsItemBuilder().PopulateItems(items);
+			Assert.Equal(3, items.Count);
+			Assert.Equal(new[] { typeof(InsertFiguresCaptionItems), typeof(InsertTablesCaptionItems), typeof(InsertEquationsCaptionItems) },
+				((InsertCaptionPlaceholderItem)items[0]).SubItems.Select(i => i.GetType()));
+			Assert.Equal(3, ((InsertTableOfFiguresPlaceholderItem)items[1]).SubItems.Count);
+			Assert.IsType<UpdateTableOfContentsItem>(items[2]);
+		}
+
+		[Fact]
+		public void BarCreatorsShareReferencesPage() {
+			RichEditBarCreator toc = new RichEditTableOfContentsBarCreator(), captions = new RichEditCaptionsBarCreator(), mail = new RichEditMailMergeBarCreator();
+			Assert.Equal(typeof(ReferencesRibbonPage), toc.SupportedRibbonPageType);
+			Assert.Equal(toc.SupportedRibbonPageType, captions.SupportedRibbonPageType);
+			Assert.IsType<ReferencesRibbonPage>(captions.CreateRibbonPageInstance());
+			Assert.IsType<CaptionsRibbonPageGroup>(captions.CreateRibbonPageGroupInstance());
+			Assert.IsType<TableOfContentsBar>(toc.CreateBar());
+			Assert.Equal(mail.SupportedRibbonPageGroupType, mail.CreateRibbonPageGroupInstance().GetType());
+			Assert.Equal("Mail Merge", mail.CreateRibbonPageGroupInstance().Text);
+			List<BarItem> items = new List<BarItem>();
+			mail.PopulateItems(items);
+			Assert.IsType<InsertMergeFieldItem>(items[0]);
+			Assert.Null(toc.CreateRibbonPageCategoryInstance());
+		}
+
+		class ChineseLocalizer : RichEditExtensionsLocalizer {
+			public override string GetLocalizedString(RichEditExtensionsStringId id) {
+				return id == RichEditExtensionsStringId.Caption_PageMailings ? "邮件" : base.GetLocalizedString(id);
+			}
+		}
+
+		[Fact]
+		public void RibbonPagesTakeLocalizedCaptions() {
+			MailingsRibbonPage mailings = new MailingsRibbonPage();
+			Assert.Equal("Mailings", mailings.Text);
+			Assert.Equal("References", new ReferencesRibbonPage().Text);
+			Assert.Equal("Mine", new MailMergeRibbonPageGroup("Mine").Text);
+			RichEditExtensionsLocalizer.Active = new ChineseLocalizer();
+			try {
+				mailings.Update();
+				Assert.Equal("邮件", mailings.Text);
+			}
+			finally { RichEditExtensionsLocalizer.Active = null; }
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Velvotec.Net;
+using Xunit;
+
+namespace Velvotec.Tests
+{
+    // Needs the SQL Server replacement with the seed rows (bash stubs/SqlServer/start.sh).
+    public class LoginTests
+    {
+        [Fact]
+        public void SeedAdministratorLogsInWithRightPasswordOnly()
+        {
+            Assert.True(UserManage.CheckRegUser(0, "admin|123456"));
+            Assert.False(UserManage.CheckRegUser(0, "admin|654321"));
+        }
+    }
+}

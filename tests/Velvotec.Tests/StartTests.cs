@@ -1,0 +1,43 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Velvotec.Net;
+using Xunit;
+
+namespace Velvotec.Tests
+{
+    // WinForms: run under xvfb-run; needs the SQL Server replacement with the seed rows.
+    public class StartTests
+    {
+        [Fact]
+        public void LoginFillsCurrentUserAndEdition()
+        {
+            using (Connect connect = new Connect())
+            {
+                ((ElteRia.Win.FastEditors.ComboBoxEdit)Field(connect, "edition")).EditValue = "生产管家";
+                Field(connect, "userName").Text = "admin";
+                Field(connect, "passWord").Text = "123456";
+                typeof(Connect).GetMethod("Login_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(connect, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal(DialogResult.OK, connect.DialogResult);
+                Assert.Equal(2, connect.Edition);
+                Assert.Equal("100", LoginInfo.CurrentUser.LoginID);
+                Assert.Equal("admin", LoginInfo.CurrentUser.UserName);
+                Assert.Equal(DateTime.Today, LoginInfo.CurrentUser.LoginDate.Date);
+            }
+        }
+
+        [Fact]
+        public void ChineseInstallsTheEditorTexts()
+        {
+            new Velvotec.Net.Language.Chinese();
+            Assert.Equal("剪切(&T)", ElteRia.Win.FastEditors.Controls.Localizer.Active.GetLocalizedString(ElteRia.Win.FastEditors.Controls.StringId.BarEditMenuCut));
+        }
+
+        private static Control Field(Connect connect, string name)
+        {
+            return (Control)typeof(Connect).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(connect);
+        }
+    }
+}
