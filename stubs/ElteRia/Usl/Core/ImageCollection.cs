@@ -15,6 +15,28 @@ namespace ElteRia.Usl.Core {
 			if(container != null) container.Add(this);
 		}
 		public Size ImageSize { get; set; }
+		// The helpers below take an ImageList or an ImageCollection.
+		static System.Collections.IList GetImages(object images) {
+			ImageCollection collection = images as ImageCollection;
+			if(collection != null) return collection.Images;
+			System.Windows.Forms.ImageList list = images as System.Windows.Forms.ImageList;
+			return list == null ? null : list.Images;
+		}
+		public static int GetImageListImageCount(object images) {
+			System.Collections.IList list = GetImages(images);
+			return list == null ? 0 : list.Count;
+		}
+		public static bool IsImageListImageExists(object images, int index) { return index >= 0 && index < GetImageListImageCount(images); }
+		public static Size GetImageListSize(object images) {
+			ImageCollection collection = images as ImageCollection;
+			if(collection != null) return collection.ImageSize;
+			System.Windows.Forms.ImageList list = images as System.Windows.Forms.ImageList;
+			return list == null ? Size.Empty : list.ImageSize;
+		}
+		public static void DrawImageListImage(ElteRia.Usl.Core.Drawing.GraphicsCache cache, object images, int index, Rectangle bounds) {
+			if(!IsImageListImageExists(images, index)) return;
+			cache.Graphics.DrawImage((Image)GetImages(images)[index], bounds);
+		}
 		public void BeginInit() { }
 		public void EndInit() { }
 		public ImageCollectionImages Images { get; private set; }

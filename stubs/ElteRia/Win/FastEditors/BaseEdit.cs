@@ -281,12 +281,12 @@ namespace ElteRia.Win.FastEditors {
 		}
 	}
 	public class ProgressBarControl : BaseEdit {
-		public ProgressBarControl() : base(new ProgressBar(), new RepositoryItemProgressBar()) { }
+		public ProgressBarControl() : base(new PaintedProgressBar(), new RepositoryItemProgressBar()) { }
 		public RepositoryItemProgressBar Properties { get { return (RepositoryItemProgressBar)PropertiesCore; } }
 		public override object EditValue {
-			get { return ((ProgressBar)inner).Value; }
+			get { return ((PaintedProgressBar)inner).Value; }
 			set {
-				ProgressBar bar = (ProgressBar)inner;
+				PaintedProgressBar bar = (PaintedProgressBar)inner;
 				bar.Minimum = Properties.Minimum;
 				bar.Maximum = Properties.Maximum;
 				int v = value == null || value is DBNull ? 0 : Convert.ToInt32(value);

@@ -15,6 +15,7 @@ namespace ElteRia.Win.FastEditors {
 			appearance.Changed += delegate { AppearanceHelper.Apply(appearance, this); };
 		}
 		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+		protected virtual bool GetAllowSkin() { return false; }
 		public AppearanceObject Appearance { get { return appearance; } }
 		public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
 		public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
@@ -109,6 +110,13 @@ namespace ElteRia.Win.FastEditors {
 	public class GroupControl : GroupBox, ISupportInitialize {
 		UserLookAndFeel lookAndFeel = new UserLookAndFeel();
 		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+		// The space between the frame and the docked children.
+		public DockPaddingEdges DockPadding { get { return new DockPaddingEdges(this); } }
+		public class DockPaddingEdges {
+			readonly Control owner;
+			internal DockPaddingEdges(Control owner) { this.owner = owner; }
+			public int All { get { return owner.Padding.All; } set { owner.Padding = new Padding(value); } }
+		}
 		public void BeginInit() { }
 		public void EndInit() { }
 	}

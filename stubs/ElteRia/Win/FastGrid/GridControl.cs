@@ -127,9 +127,7 @@ namespace ElteRia.Win.FastGrid {
 		}
 		List<string[]> IPrintable.GetPrintLines() { return View == null ? new List<string[]>() : View.VisibleText(); }
 		public void ShowPrintPreview() {
-			PrintableComponentLink link = new PrintableComponentLink();
-			link.Component = this;
-			link.ShowPreview(null);
+			ElteRia.Win.FastPrinting.Native.PrintHelperBase.ShowPreview(this);
 		}
 	}
 }

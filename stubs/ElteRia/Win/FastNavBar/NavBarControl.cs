@@ -93,7 +93,14 @@ namespace ElteRia.Win.FastNavBar {
 				header.ImageAlign = ContentAlignment.MiddleLeft;
 				header.TextImageRelation = TextImageRelation.ImageBeforeText;
 				header.Width = Math.Max(100, Width - 24);
-				header.Click += delegate { group.Expanded = !group.Expanded; };
+				header.Click += delegate { group.Expanded = !group.Expanded; header.Invalidate(); };
+				// The group's open/close chevrons at the right of its header.
+				header.Paint += (s, e) => {
+					using(ElteRia.Usl.Core.Drawing.GraphicsCache cache = new ElteRia.Usl.Core.Drawing.GraphicsCache(e)) {
+						Rectangle r = new Rectangle(header.Width - 20, (header.Height - 16) / 2, 16, 16);
+						new ElteRia.Usl.Core.Drawing.ExplorerBarOpenCloseButtonObjectPainter().DrawObject(new ElteRia.Usl.Core.Drawing.ExplorerBarOpenCloseButtonInfoArgs(cache, r, new ElteRia.Usl.Core.AppearanceObject(), ElteRia.Usl.Core.Drawing.ObjectState.Normal, group.Expanded));
+					}
+				};
 				panel.Controls.Add(header);
 				foreach(NavBarItemLink l in group.ItemLinks) {
 					NavBarItemLink link = l;

@@ -10,6 +10,7 @@ using System.Text;
 using System.Windows.Forms;
 using ElteRia.Usl.Core;
 using ElteRia.Usl.LookAndFeel;
+using ElteRia.Win.FastPrintingLinks;
 
 namespace ElteRia.Win.FastPrinting {
 	// A control whose visible columns and rows can be printed: the first line is the header.
@@ -26,33 +27,45 @@ namespace ElteRia.Win.FastPrinting {
 		public void BeginInit() { }
 		public void EndInit() { }
 	}
-	public class PrintingSystem : PrintingSystemBase {
+	public class PrintingSystem : PrintingSystemBase, IPrintingSystem {
 		readonly List<object> links = new List<object>();
 		public PrintingSystem() { }
 		public PrintingSystem(IContainer container) { if(container != null) container.Add(this); }
 		public List<object> Links { get { return links; } }
-		// SpreadsheetML workbook of the printed lines, which spreadsheet programs open as .xls.
-		public void ExportToXls(string filePath) {
-			StringBuilder sb = new StringBuilder();
-			sb.Append("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<?mso-application progid=\"Excel.Sheet\"?>\n");
-			sb.Append("<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">\n<Worksheet ss:Name=\"Sheet1\"><Table>\n");
-			foreach(string[] line in Lines) {
-				sb.Append("<Row>");
-				foreach(string cell in line) {
-					double d;
-					bool number = double.TryParse(cell, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d);
-					sb.Append("<Cell><Data ss:Type=\"" + (number ? "Number" : "String") + "\">" + SecurityElement.Escape(cell) + "</Data></Cell>");
-				}
-				sb.Append("</Row>\n");
-			}
-			sb.Append("</Table></Worksheet>\n</Workbook>\n");
-			File.WriteAllText(filePath, sb.ToString(), new UTF8Encoding(false));
-		}
-		// A PDF with one JPEG image per page.
-		public void ExportToPdf(string filePath) {
-			using(FileStream fs = new FileStream(filePath, FileMode.Create))
-				PdfWriter.Write(fs, Pages);
-		}
+		public void ExportToXls(string filePath) { PrintExport.Write(this, "Xls", filePath, null); }
+		public void ExportToXls(Stream stream) { PrintExport.Write(this, "Xls", stream, null); }
+		public void ExportToXls(string filePath, XlsExportOptions options) { PrintExport.Write(this, "Xls", filePath, options); }
+		public void ExportToXls(Stream stream, XlsExportOptions options) { PrintExport.Write(this, "Xls", stream, options); }
+		public void ExportToXlsx(string filePath) { PrintExport.Write(this, "Xlsx", filePath, null); }
+		public void ExportToXlsx(Stream stream) { PrintExport.Write(this, "Xlsx", stream, null); }
+		public void ExportToXlsx(string filePath, XlsxExportOptions options) { PrintExport.Write(this, "Xlsx", filePath, options); }
+		public void ExportToXlsx(Stream stream, XlsxExportOptions options) { PrintExport.Write(this, "Xlsx", stream, options); }
+		public void ExportToImage(string filePath) { PrintExport.Write(this, "Image", filePath, null); }
+		public void ExportToImage(Stream stream) { PrintExport.Write(this, "Image", stream, null); }
+		public void ExportToImage(string filePath, ImageExportOptions options) { PrintExport.Write(this, "Image", filePath, options); }
+		public void ExportToImage(Stream stream, ImageExportOptions options) { PrintExport.Write(this, "Image", stream, options); }
+		public void ExportToRtf(string filePath) { PrintExport.Write(this, "Rtf", filePath, null); }
+		public void ExportToRtf(Stream stream) { PrintExport.Write(this, "Rtf", stream, null); }
+		public void ExportToHtml(string filePath) { PrintExport.Write(this, "Html", filePath, null); }
+		public void ExportToHtml(Stream stream) { PrintExport.Write(this, "Html", stream, null); }
+		public void ExportToHtml(string filePath, HtmlExportOptions options) { PrintExport.Write(this, "Html", filePath, options); }
+		public void ExportToHtml(Stream stream, HtmlExportOptions options) { PrintExport.Write(this, "Html", stream, options); }
+		public void ExportToMht(string filePath) { PrintExport.Write(this, "Mht", filePath, null); }
+		public void ExportToMht(Stream stream) { PrintExport.Write(this, "Mht", stream, null); }
+		public void ExportToMht(string filePath, MhtExportOptions options) { PrintExport.Write(this, "Mht", filePath, options); }
+		public void ExportToMht(Stream stream, MhtExportOptions options) { PrintExport.Write(this, "Mht", stream, options); }
+		public void ExportToPdf(string filePath) { PrintExport.Write(this, "Pdf", filePath, null); }
+		public void ExportToPdf(Stream stream) { PrintExport.Write(this, "Pdf", stream, null); }
+		public void ExportToPdf(string filePath, PdfExportOptions options) { PrintExport.Write(this, "Pdf", filePath, options); }
+		public void ExportToPdf(Stream stream, PdfExportOptions options) { PrintExport.Write(this, "Pdf", stream, options); }
+		public void ExportToText(string filePath) { PrintExport.Write(this, "Text", filePath, null); }
+		public void ExportToText(Stream stream) { PrintExport.Write(this, "Text", stream, null); }
+		public void ExportToText(string filePath, TextExportOptions options) { PrintExport.Write(this, "Text", filePath, options); }
+		public void ExportToText(Stream stream, TextExportOptions options) { PrintExport.Write(this, "Text", stream, options); }
+		public void ExportToCsv(string filePath) { PrintExport.Write(this, "Csv", filePath, null); }
+		public void ExportToCsv(Stream stream) { PrintExport.Write(this, "Csv", stream, null); }
+		public void ExportToCsv(string filePath, CsvExportOptions options) { PrintExport.Write(this, "Csv", filePath, options); }
+		public void ExportToCsv(Stream stream, CsvExportOptions options) { PrintExport.Write(this, "Csv", stream, options); }
 	}
 	static class PdfWriter {
 		public static void Write(Stream stream, List<Bitmap> pages) {
@@ -118,16 +131,20 @@ namespace ElteRia.Win.FastPrinting {
 			});
 		}
 	}
-	public class PrintableComponentLink : Component {
+	public class PrintableComponentLink : PrintableComponentLinkBase {
 		const int PageWidth = 827, PageHeight = 1169, Margin = 50, RowHeight = 22;
 		readonly ImageCollection imageCollection = new ImageCollection();
 		public PrintableComponentLink() { }
 		public PrintableComponentLink(IContainer container) { if(container != null) container.Add(this); }
-		public object Component { get; set; }
+		public override object Component { get; set; }
 		public PrintingSystem PrintingSystem { get; set; }
-		public PrintingSystemBase PrintingSystemBase { get; set; }
+		public override PrintingSystemBase PrintingSystemBase { get; set; }
 		public ImageCollection ImageCollection { get { return imageCollection; } }
 		public bool Landscape { get; set; }
+		public System.Drawing.Printing.PaperKind PaperKind { get; set; }
+		public Size CustomPaperSize { get; set; }
+		public string PaperName { get; set; }
+		public System.Drawing.Printing.Margins Margins { get; set; }
 		public event CreateAreaEventHandler CreateReportHeaderArea;
 		PrintingSystemBase PrintSystem {
 			get {
@@ -136,7 +153,8 @@ namespace ElteRia.Win.FastPrinting {
 			}
 		}
 		// Lays the component's lines out on pages: the report header area, then the column header and the rows.
-		public void CreateDocument() {
+		public void CreateDocument(bool buildPagesInBackground) { CreateDocument(); }
+		public override void CreateDocument() {
 			PrintingSystemBase ps = PrintSystem;
 			IPrintable printable = Component as IPrintable;
 			ps.Lines = printable == null ? new List<string[]>() : printable.GetPrintLines();
@@ -202,6 +220,27 @@ namespace ElteRia.Win.FastPrinting {
 				x += widths[c];
 			}
 		}
+		// Sends the laid-out pages to the printer of that name (the default printer for an empty name).
+		public void Print(string printerName) {
+			List<Bitmap> pages = PrintSystem.Pages;
+			using(System.Drawing.Printing.PrintDocument document = new System.Drawing.Printing.PrintDocument()) {
+				if(!string.IsNullOrEmpty(printerName)) document.PrinterSettings.PrinterName = printerName;
+				int index = 0;
+				document.PrintPage += (s, e) => {
+					e.Graphics.DrawImage(pages[index], e.PageBounds);
+					e.HasMorePages = ++index < pages.Count;
+				};
+				document.Print();
+			}
+		}
+		// Asks for the printer first.
+		public void PrintDlg() {
+			using(PrintDialog dialog = new PrintDialog()) {
+				dialog.UseEXDialog = true;
+				if(dialog.ShowDialog() == DialogResult.OK) Print(dialog.PrinterSettings.PrinterName);
+			}
+		}
+		public void ShowRibbonPreview(UserLookAndFeel lookAndFeel) { ShowPreview(lookAndFeel); }
 		// A window with the laid-out pages, one at a time.
 		public void ShowPreview(UserLookAndFeel lookAndFeel) {
 			CreateDocument();
@@ -228,6 +267,10 @@ namespace ElteRia.Win.FastPrinting {
 			bar.Items.Add("<", null, delegate { if(index > 0) { index--; show(); } });
 			bar.Items.Add(label);
 			bar.Items.Add(">", null, delegate { if(index < pages.Count - 1) { index++; show(); } });
+			// Without a printer the reason is shown (Mono: no printers are installed).
+			bar.Items.Add("打印", null, delegate {
+				try { Print(""); } catch(Exception ex) { MessageBox.Show(form, ex.Message, form.Text); }
+			});
 			form.Controls.Add(view);
 			form.Controls.Add(bar);
 			show();

@@ -18,9 +18,13 @@ namespace ElteRia.Win.FastTabbedMdi {
 				Form child = (Form)tabs.SelectedTab.Tag;
 				if(!child.IsDisposed) child.Activate();
 			};
-			ContextMenuStrip menu = new ContextMenuStrip();
-			menu.Items.Add("关闭", null, delegate { CloseSelected(); });
-			tabs.ContextMenuStrip = menu;
+			// The tab menu, drawn by the suite's Office 2003 menu item painter.
+			ElteRia.Usl.Core.Menu.WSPopupMenu menu = new ElteRia.Usl.Core.Menu.WSPopupMenu();
+			menu.Items.Add(new ElteRia.Usl.Core.Menu.WSMenuItem("关闭", delegate { CloseSelected(); }));
+			tabs.MouseUp += delegate(object s, MouseEventArgs e) {
+				if(e.Button == MouseButtons.Right)
+					((ElteRia.Usl.Core.Menu.IWSDropDownControl)menu).Show(new ElteRia.Usl.Core.Menu.WSMenuManager(new ElteRia.Usl.Core.Menu.WSOffice2003MenuItemPainter()), tabs, e.Location);
+			};
 			tabs.MouseUp += delegate(object s, MouseEventArgs e) { if(e.Button == MouseButtons.Middle) CloseSelected(); };
 		}
 		public FastTabbedMdiManager(IContainer container) : this() { if(container != null) container.Add(this); }

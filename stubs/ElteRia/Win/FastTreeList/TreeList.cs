@@ -143,16 +143,7 @@ namespace ElteRia.Win.FastTreeList {
 			}
 			return lines;
 		}
-		void Export(bool pdf, string filePath) {
-			PrintingSystem ps = new PrintingSystem();
-			PrintableComponentLink link = new PrintableComponentLink();
-			link.PrintingSystem = ps;
-			link.Component = this;
-			link.CreateDocument();
-			if(pdf) ps.ExportToPdf(filePath);
-			else ps.ExportToXls(filePath);
-		}
-		public void ExportToXls(string filePath) { Export(false, filePath); }
-		public void ExportToPdf(string filePath) { Export(true, filePath); }
+		public void ExportToXls(string filePath) { ElteRia.Win.FastPrinting.Native.PrintHelperBase.ExportToXls(this, filePath); }
+		public void ExportToPdf(string filePath) { ElteRia.Win.FastPrinting.Native.PrintHelperBase.ExportToPdf(this, filePath); }
 	}
 }

@@ -128,7 +128,7 @@ namespace ElteRia.Usl.Core.Drawing {
 						// only when Percent is 1 or more, so partial progress shows whole chunks
 						// only.
 						if(r.X <= limit && r.X + chunkSize > limit) {
-							r.Width = limit - r.X - BrokenIndent;
+							r.Width = r.X + chunkSize - limit;
 							r.X = limit;
 							if(r.Width < 1 || e.Percent < 1) {
 								break;
@@ -172,7 +172,7 @@ namespace ElteRia.Usl.Core.Drawing {
 					else {
 						r.Y -= chunkSize + BrokenIndent;
 						if(r.Y <= limit && r.Y + chunkSize > limit) {
-							r.Height = limit - r.Y - BrokenIndent;
+							r.Height = r.Y + chunkSize - limit;
 							r.Y = limit;
 							if(r.Height < 1 || e.Percent < 1) {
 								break;

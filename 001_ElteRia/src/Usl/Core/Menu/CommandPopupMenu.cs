@@ -144,7 +144,7 @@ namespace ElteRia.Usl.Core.Menu
         }
         /// <summary>
         /// parentMenu is left unchanged when the match is a direct child of menu. A match found
-        /// inside a submenu sets it to that child of menu on return.
+        /// inside a submenu, however deep, sets it to the submenu that holds the match.
         /// </summary>
         internal static WSMenuItem GetWSMenuItemInternal(WSPopupMenu menu, T id, bool recursive, ref WSPopupMenu parentMenu)
         {
@@ -182,10 +182,13 @@ namespace ElteRia.Usl.Core.Menu
                             if (object.Equals(cPopupMenu.Id, id))
                                 return cPopupMenu;
                         }
+                        WSPopupMenu ownerBefore = parentMenu;
                         item = GetWSMenuItemInternal(popupMenuItem, id, recursive, ref parentMenu);
                         if (item != null)
                         {
-                            parentMenu = popupMenuItem;
+                            // A deeper call has already set the submenu that holds the match.
+                            if (parentMenu == ownerBefore)
+                                parentMenu = popupMenuItem;
                             return item;
                         }
                     }

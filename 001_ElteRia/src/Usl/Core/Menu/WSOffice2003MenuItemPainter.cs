@@ -17,7 +17,7 @@ namespace ElteRia.Usl.Core.Menu {
 			this.DrawImage(item, e, info, false);
 		}
 		protected virtual Brush GetItemForeBrush(WSMenuItem item, WSDrawItemEventArgs e) {
-			return e.Cache.GetSolidBrush(Office2003Colors.Default[item.Enabled ? Office2003Color.WindowText : Office2003Color.GrayText]);
+			return e.Cache.GetSolidBrush(Office2003Colors.Default[item.Enabled ? Office2003Color.Text : Office2003Color.TextDisabled]);
 		}
 		protected virtual Brush GetImageBackBrush(WSMenuItem item, GraphicsCache cache, Rectangle bounds, bool selected) {
 			WSMenuCheckItem ci = item as WSMenuCheckItem;

@@ -68,6 +68,9 @@ namespace ElteRia.Win.FastPrinting.Native {
 			link.VerticalContentSplitting = VerticalContentSplitting;
 			link.PrintingSystemBase = PrintingSystem;
 			link.Component = printable;
+			// Paired with the OnEndActivity of the print, preview or export that uses the link.
+			if(printable is IPrintableEx)
+				((IPrintableEx)printable).OnStartActivity();
 			link.CreateDocument();
 			return link;
 		}
@@ -76,7 +79,12 @@ namespace ElteRia.Win.FastPrinting.Native {
 		/// </summary>
 		protected void InvokePrintableLinkMember(string memberName, IPrintable printable, object[] args) {
 			ElteRia.Win.FastPrinting.ILink link = CreateLink(printable);
-			if(link != null) InvokeMethod(link, memberName, args);
+			if(link == null) return;
+			try {
+				InvokeMethod(link, memberName, args);
+			} finally {
+				OnEndActivity(printable);
+			}
 		}
 		private static object InvokeMethod(object obj, string name, object[] args) {
 			Type objectType = obj.GetType();
@@ -94,7 +102,12 @@ namespace ElteRia.Win.FastPrinting.Native {
 			// ps is read straight from the field because CreateLink has just created it through
 			// the PrintingSystem property. The method is matched by name and by the runtime types
 			// in args, so each overload's array must fit a PrintingSystem signature.
-			if(link != null) ps.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, ps, args);
+			if(link == null) return;
+			try {
+				ps.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, ps, args);
+			} finally {
+				OnEndActivity(printable);
+			}
 		}
 		public void ExportToXls(IPrintable printable, string filePath) {
 			InvokePSMember("ExportToXls", printable, new object[] { filePath });
@@ -197,7 +210,7 @@ namespace ElteRia.Win.FastPrinting.Native {
 		}
 
 		/// <summary>
-		/// Lets the printable react once print or preview has returned. Exports do not call this.
+		/// Lets the printable react once the print, preview or export that started it has returned.
 		/// </summary>
 		static void OnEndActivity(IPrintable printable) {
 			if(printable is IPrintableEx)
@@ -205,7 +218,6 @@ namespace ElteRia.Win.FastPrinting.Native {
 		}
 		public void Print(IPrintable printable) {
 			InvokePrintableLinkMember("Print", printable, new object[] { "" });
-			OnEndActivity(printable);
 		}
 		public void ShowPreview(IPrintable printable) {
 			ShowPreview(printable, false);
@@ -226,7 +238,6 @@ namespace ElteRia.Win.FastPrinting.Native {
 		public void ShowPreview(IPrintable printable, UserLookAndFeel lookAndFeel, bool showRibbonPreview) {
 			// The flag picks which link method runs. Both receive the same look and feel argument.
 			InvokePrintableLinkMember(showRibbonPreview ? "ShowRibbonPreview" : "ShowPreview", printable, new object[] { lookAndFeel });
-			OnEndActivity(printable);
 		}
 	}
 }

@@ -106,7 +106,7 @@ namespace ElteRia.Win.FastPrinting.Native {
             Type printableComponentLink = printableLink.GetType();
             printableComponentLink.InvokeMember("PrintingSystem", BindingFlags.SetProperty, null, printableLink, new object[] { ps });
             printableComponentLink.InvokeMember("Component", BindingFlags.SetProperty, null, printableLink, new object[] { printable });
-            // The matching OnEndActivity is called only from InvokePSMember, after an export.
+            // The matching OnEndActivity follows the print, preview or export that uses the link.
             if (printable is IPrintableEx)
                 ((IPrintableEx)printable).OnStartActivity();
             printableComponentLink.InvokeMember("CreateDocument", BindingFlags.InvokeMethod, null, printableLink, new object[] { createInBackgroundThread });
@@ -252,22 +252,29 @@ namespace ElteRia.Win.FastPrinting.Native {
         protected static object InvokePrintableLinkMember(string memberName, IPrintable printable, object[] args) {
             object printableLink = CreateLink(printable, false);
             if (printableLink != null) {
-                printableLink.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, printableLink, args);
+                try {
+                    printableLink.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, printableLink, args);
+                } finally {
+                    OnEndActivity(printable);
+                }
             }
             return printableLink;
         }
         /// <summary>
-        /// OnEndActivity runs after the export, and also when no link was created. An exception
-        /// from the export skips it.
+        /// OnEndActivity runs after the export, also when it throws, and only when a link was
+        /// created (and OnStartActivity called).
         /// </summary>
         static object InvokePSMember(string memberName, IPrintable printable, object[] args) {
             object printableLink = CreateLink(printable, false);
             if (printableLink != null) {
                 // Uses the shared ps field, which is the instance CreateLink just filled, so the
                 // export covers the document built above.
-                ps.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, ps, args);
+                try {
+                    ps.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, ps, args);
+                } finally {
+                    OnEndActivity(printable);
+                }
             }
-            OnEndActivity(printable);
             return printableLink;
         }
         public static object ShowPreview(IPrintable printable) {
@@ -296,7 +303,11 @@ namespace ElteRia.Win.FastPrinting.Native {
         /// CreatePS, so ThrowExceptionIfPrintingNotAvailable has no effect here.
         /// </summary>
         public static object CreateDocument(IPrintable printable, IPrintingSystem ps) {
-            return CreateLink(printable, ps, false);
+            object printableLink = CreateLink(printable, ps, false);
+            // Building the document is the whole activity here.
+            if (printableLink != null)
+                OnEndActivity(printable);
+            return printableLink;
         }
     }
 }

@@ -4,7 +4,7 @@ using ElteRia.Usl.Core;
 
 namespace ElteRia.Win.FastEditors.Controls {
 	public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-	public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ok, Plus, Minus, Redo, Undo, Delete, Search, Clear, Ellipsis, Combo }
+	public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ok, Plus, Minus, Redo, Undo, Delete, Search, Clear, Ellipsis, Combo, SpinUp, SpinDown, SpinLeft, SpinRight }
 	public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 	public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
 	public class EditorButton {

@@ -135,6 +135,8 @@ namespace ElteRia.Win.FastPrinting {
 		readonly List<Page> pages = new List<Page>();
 		public string Name { get; set; }
 		public List<Page> Pages { get { return pages; } }
+		// Drops the pages; the print helpers call it before every new document.
+		public void Dispose() { pages.Clear(); }
 	}
 
 	// A band as printed: margin bands repeat on every page.
