@@ -42,8 +42,7 @@ namespace Velvotec.Net
                 dr = ds.Tables[0].Rows[i];
                 strServerPath = dr["Number"].ToString().Trim();
 
-                strPicPath = string.Format("{0}\\{1}\\{2}.jpg",
-                       ConfigDatabase.ReadXml("downPicDir"), strServerPath.Substring(0, strServerPath.Length - 4).PadRight(strServerPath.Length, '0'), strServerPath);
+                strPicPath = Path.Combine(ConfigDatabase.ReadXml("downPicDir"), strServerPath.Substring(0, strServerPath.Length - 4).PadRight(strServerPath.Length, '0'), strServerPath + ".jpg");
                 try
                 {
                     //判断指定条码商品图片是否存在  

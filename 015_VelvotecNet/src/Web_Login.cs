@@ -307,7 +307,7 @@ namespace Velvotec.Net
             System.Net.NetworkInformation.Ping p = new System.Net.NetworkInformation.Ping();
             try
             {
-                System.Net.NetworkInformation.PingReply pr = p.Send("www.sampleportal.example");
+                System.Net.NetworkInformation.PingReply pr = p.Send(new Uri(PelreRen.Net.Data.ConfigDatabase.ReadXml("siteElteRia")).Host);
                 if (pr.Status != System.Net.NetworkInformation.IPStatus.Success)
                 {
                     Login_Info();
@@ -361,7 +361,7 @@ namespace Velvotec.Net
         {
             System.Diagnostics.Process UP = new System.Diagnostics.Process();
             UP.StartInfo.FileName = "IEXPLORE.EXE";
-            UP.StartInfo.Arguments = "http://www.sampleportal.example/SiteSearch/Register.html";
+            UP.StartInfo.Arguments = new Uri(new Uri(PelreRen.Net.Data.ConfigDatabase.ReadXml("siteElteRia")), "SiteSearch/Register.html").ToString();
             UP.Start();
         }
         /// <summary>

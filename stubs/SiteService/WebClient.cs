@@ -20,11 +20,11 @@ namespace Velvotec.Net.DraneVex
 		}
 
 		/// <summary>
-		/// 站点图片库: 设置 downPicDir 指向的本机目录
+		/// 站点图片库: 设置 downPicDir 指向的本机目录下的 loadimg (程序的 ClientSite/loadimg)
 		/// </summary>
 		private static string PicDir
 		{
-			get { return ConfigDatabase.ReadXml("downPicDir"); }
+			get { return Path.Combine(ConfigDatabase.ReadXml("downPicDir"), "loadimg"); }
 		}
 
 		public DataSet fillDataSet(string sql)

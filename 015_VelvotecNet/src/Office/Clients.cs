@@ -1049,19 +1049,16 @@ namespace Velvotec.Net.Office
 			{
 				if (this.treeList1.Nodes.Count > 0)
 				{
-					// Only the collection in treeList1.Nodes is walked. If several nodes are
-					// selected, the last one wins.
-					foreach (TreeListNode node in this.treeList1.Nodes)
+					// The focused node at any depth counts; a node with child nodes is a region,
+					// not a country.
+					TreeListNode node = this.treeList1.FocusedNode;
+					if (node != null && node.ParentNode == null)
 					{
-						if (node.Selected == true)
-						{
-							DataRowView drv = this.treeList1.GetDataRecordByNode(node) as DataRowView;
-							// The two values are joined with '|' and split apart again below. For
-							// example, "AB" and "Name" become "AB|Name", giving [0]="AB" and
-							// [1]="Name". A '|' inside ForShort would shift both parts. A DBNull
-							// in Chinese makes the string cast throw.
-							ctryinfo = drv["ForShort"].ToString() + "|" + (string)drv["Chinese"];
-						}
+						DataRowView drv = this.treeList1.GetDataRecordByNode(node) as DataRowView;
+						// The two values are joined with '|' and split apart again below. For
+						// example, "AB" and "Name" become "AB|Name", giving [0]="AB" and
+						// [1]="Name". A '|' inside ForShort would shift both parts.
+						ctryinfo = drv["ForShort"].ToString() + "|" + Convert.ToString(drv["Chinese"]);
 					}
 				}
 				if (ctryinfo != null)
@@ -1101,13 +1098,11 @@ namespace Velvotec.Net.Office
 			{
 				if (this.treeList2.Nodes.Count > 0)
 				{
-					foreach (TreeListNode node in this.treeList2.Nodes)
+					TreeListNode node = this.treeList2.FocusedNode;
+					if (node != null)
 					{
-						if (node.Selected == true)
-						{
-							DataRowView drv = this.treeList2.GetDataRecordByNode(node) as DataRowView;
-							ctryinfo = drv["AutoID"].ToString() + "|" + (string)drv["Chinese"];
-						}
+						DataRowView drv = this.treeList2.GetDataRecordByNode(node) as DataRowView;
+						ctryinfo = drv["AutoID"].ToString() + "|" + Convert.ToString(drv["Chinese"]);
 					}
 				}
 				if (ctryinfo != null)
@@ -1132,7 +1127,7 @@ namespace Velvotec.Net.Office
 		}
 		private void RefFactory_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
-
+			
 		}
 		private void PntFactory_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
@@ -1153,12 +1148,18 @@ namespace Velvotec.Net.Office
 		{
 			System.Data.DataSet ds = null;
 			string strSql = "select AutoID, ClientID,ClientName,ClientArea, ClientLevel, ClientNexus, ClientSource, Corporation,ClientTels,ClientFaxs,ClientMail,MobilePhone,Address,PostCode from WT_CRM_Client where ClientType='Clients'";
+			// The same Operator condition as LoadClients.
+			string sqlwhere = string.Format(" and Operator = '{0}'", ("" + LoginInfo.CurrentUser.UserName).Replace("'", "''"));
+			if (new UserManage().CheckPurview(Convert.ToInt32(LoginInfo.CurrentUser.LoginID), "TMS_ClientInfo_V1") > -1)
+			{
+				sqlwhere = null;
+			}
 
 			WaitDialogForm frmWait = new WaitDialogForm("请等待......", "数据正在加载中：", new System.Drawing.Size(200, 50));
 
 			// Customers are matched on ClientArea equal to the focused node's Chinese text, newest
 			// AutoID first. Quotes in that text are doubled.
-			ds = PelreRen.Net.Data.ConfigDatabase.fillDataSet(string.Format("{0} and ClientArea='{1}' order by AutoID desc ", strSql, Convert.ToString(e.Node["Chinese"]).Replace("'", "''")));
+			ds = PelreRen.Net.Data.ConfigDatabase.fillDataSet(string.Format("{0} and ClientArea='{1}' order by AutoID desc ", strSql, Convert.ToString(e.Node["Chinese"]).Replace("'", "''"), sqlwhere));
 
 			// This binds the table itself, while LoadClients binds its DefaultView.
 			this.gridControl1.DataSource = ds.Tables[0];
@@ -1183,8 +1184,8 @@ namespace Velvotec.Net.Office
 					// The double-click has already focused the clicked row, so FocusedRowHandle is
 					// the row under the mouse.
 					string AutoID = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "AutoID").ToString();
-					// The wait dialog is handed to CustomsEdit. This handler closes it only in the
-					// catch block.
+					// The wait dialog is handed to CustomsEdit. This handler closes it off a data
+					// row and in the catch block.
 					new Customs().CustomsEdit(AutoID,wait);
 				}
 			}
@@ -1204,9 +1205,13 @@ namespace Velvotec.Net.Office
 				if (e.Button == MouseButtons.Left && e.Clicks == 2 && info.InRow)
 				{
 					string AutoID = this.gridView2.GetRowCellValue(this.gridView2.FocusedRowHandle, "AutoID").ToString();
-					// The wait dialog is handed to FactoryEdit. This handler closes it only in the
-					// catch block.
+					// The wait dialog is handed to FactoryEdit. This handler closes it off a data
+					// row and in the catch block.
 					new Factory().FactoryEdit(AutoID, wait);
+				}
+				else
+				{
+					wait.Close();
 				}
 			}
 			catch (System.Exception ex)

@@ -37,6 +37,10 @@ namespace Velvotec.Net.SiteAdmin
 
             // Both buttons stay disabled while loading and are enabled again at the end.
             m_form.barButtonItem1.Enabled = m_form.barButtonItem2.Enabled = false;
+            m_form.lvGoods.Columns[0].Text = "样品编号";
+            m_form.lvGoods.Columns[1].Text = "录样日期";
+            m_form.lvGoods.Columns[2].Text = "中文品名";
+            m_form.lvGoods.Columns[3].Text = "英文品名";
             if (m_form.Numbers.Text.Length > 0)
             {
                 string numbers = m_form.Numbers.Text.ToUpper();
@@ -68,32 +72,29 @@ namespace Velvotec.Net.SiteAdmin
             DateTime beginDate;
             // TryParse only checks that the value reads as a date. The raw EditValue text is what
             // goes into the clause.
-            if (!string.IsNullOrEmpty(m_form.barEditItem1.EditValue.ToString()) && DateTime.TryParse(m_form.barEditItem1.EditValue.ToString(), out beginDate))
+            if (!string.IsNullOrEmpty(Convert.ToString(m_form.barEditItem1.EditValue)) && DateTime.TryParse(Convert.ToString(m_form.barEditItem1.EditValue), out beginDate))
             {
                 // The begin bound is inclusive and the end bound below is exclusive, giving
                 // [begin, end) on MendDate.
-                cmdText += string.Format(" and [MendDate]>='{0}'", m_form.barEditItem1.EditValue.ToString());
+                cmdText += string.Format(" and [MendDate]>='{0}'", Convert.ToString(m_form.barEditItem1.EditValue));
             }
 
             DateTime endDate;
-            if (!string.IsNullOrEmpty(m_form.barEditItem2.EditValue.ToString()) && DateTime.TryParse(m_form.barEditItem2.EditValue.ToString(), out endDate))
+            if (!string.IsNullOrEmpty(Convert.ToString(m_form.barEditItem2.EditValue)) && DateTime.TryParse(Convert.ToString(m_form.barEditItem2.EditValue), out endDate))
             {
-                cmdText += string.Format(" and [MendDate]<'{0}'", m_form.barEditItem2.EditValue.ToString());
+                cmdText += string.Format(" and [MendDate]<'{0}'", Convert.ToString(m_form.barEditItem2.EditValue));
             }
 
-            if (!string.IsNullOrEmpty(cmdText))
+            if (!string.IsNullOrEmpty(wh))
             {
-                if (!string.IsNullOrEmpty(wh))
-                {
-                    // Every clause starts with " and ", so Substring(4) drops the leading " and"
-                    // and the rest can follow "where". For example, " and Number In ('A1')"
-                    // becomes " Number In ('A1')".
-                    cmdText = wh.Substring(4);
-                }
-                else
-                {
-                    cmdText = cmdText.Substring(4);
-                }
+                // Every clause starts with " and ", so Substring(4) drops the leading " and"
+                // and the rest can follow "where". For example, " and Number In ('A1')"
+                // becomes " Number In ('A1')".
+                cmdText = wh.Substring(4);
+            }
+            else if (!string.IsNullOrEmpty(cmdText))
+            {
+                cmdText = cmdText.Substring(4);
             }
 
             m_form.toolStripStatusLabel1.Text = "正在连接本地数据库...";
@@ -224,7 +225,7 @@ namespace Velvotec.Net.SiteAdmin
             localComm.CommandType = CommandType.Text;
             localComm.Connection = localConn;
             m_form.toolStripProgressBar2.Value = 0;
-            foreach (ListViewItem m_item in m_form.lvGoods.Items)
+            foreach (ListViewItem m_item in m_form.lvGoods.Items.Cast<ListViewItem>().ToArray())
             {
                 str = "Select [Number], [WareID], ISNULL([RootID], 0) AS [RootID], ISNULL([SortID], 0) AS [SortID], ISNULL([CnUnit], N'') AS [CnUnit], ISNULL([EnUnit], N'') AS [EnUnit],";
                 str += "ISNULL([CnPack], N'') AS [CnPack], ISNULL([EnPack], N'') AS [EnPack],ISNULL([CnName], N'') AS [CnName], ISNULL([EnName], N'') AS [EnName], ISNULL([PackLh], 0) AS [PackLh],";
@@ -255,14 +256,14 @@ namespace Velvotec.Net.SiteAdmin
 
             //更新最后更新时间！
             string dt = DateTime.Today.ToString("yyyy-MM-dd");
-            // Writes the local date as yyyy-MM-dd under "lastupdate" in the executable's own
+            // Writes the local date as yyyy-MM-dd under "lastupDate" in the executable's own
             // .config appSettings. The key is added the first time and overwritten after that.
             Configuration cfa = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
             AppSettingsSection sec = (AppSettingsSection)cfa.GetSection("appSettings");
-            if (sec.Settings["lastupdate"] == null)
-                sec.Settings.Add("lastupdate", dt);
+            if (sec.Settings["lastupDate"] == null)
+                sec.Settings.Add("lastupDate", dt);
             else
-                sec.Settings["lastupdate"].Value = dt;
+                sec.Settings["lastupDate"].Value = dt;
             cfa.Save();
             m_form.toolStripStatusLabel1.Text = "数据更新完毕。";
             m_form.barButtonItem2.Enabled = false;
@@ -458,6 +459,7 @@ namespace Velvotec.Net.SiteAdmin
 
             m_form.barButtonItem3.Enabled = true;
             m_form.barButtonItem4.Enabled = false;
+            m_form.barButtonItem1.Enabled = true;
         }
     }
 }

@@ -78,6 +78,10 @@ namespace Velvotec.Net.SiteAdmin
             string strsqltxt = null;
             string text = string.Empty;
             m_form.toolStripButton1.Enabled = m_form.toolStripButton3.Enabled = false;
+            m_form.lvGoods.Columns[0].Text = "样品编号";
+            m_form.lvGoods.Columns[1].Text = "样品更新日期";
+            m_form.lvGoods.Columns[2].Text = "中文品名";
+            m_form.lvGoods.Columns[3].Text = "英文品名";
             if (m_form.Numbers.Text.Length > 0)
             {
                 string NumberTemp = m_form.Numbers.Text.ToUpper().Replace("'", "");
@@ -100,7 +104,7 @@ namespace Velvotec.Net.SiteAdmin
                 }
                 if (m_form.Fill_m.Text.Length > 0)
                 {
-                    strsqltxt += string.Format(" and ClientFaxs like '%{0}%'", m_form.Fill_m.Text.Replace("'", ""));
+                    strsqltxt += string.Format(" and MobilePhone like '%{0}%'", m_form.Fill_m.Text.Replace("'", ""));
                 }
                 if (m_form.Ware_l.Text.Length > 0)
                 {
@@ -144,11 +148,11 @@ namespace Velvotec.Net.SiteAdmin
                     strsqltxt += string.Format(" and CnPack like '{0}'", m_form.CnPack.Text.Replace("'", ""));
                 }
 
-                if (Convert.ToInt32(m_form.Price1.Text) > 0)
+                if (m_form.Price1.Value > 0)
                 {
                     strsqltxt += string.Format(" and Price1 like '{0}%'", m_form.Price1.Text.Replace("'", ""));
                 }
-                if (Convert.ToInt32(m_form.Price2.Text) > 0)
+                if (m_form.Price2.Value > 0)
                 {
                     strsqltxt += string.Format(" and Price2 like '{0}%'", m_form.Price2.Text.Replace("'", ""));
                 }
@@ -168,25 +172,22 @@ namespace Velvotec.Net.SiteAdmin
             }
             DateTime dateTemp;
 
-            if (!string.IsNullOrEmpty(m_form.barEditItem1.EditValue.ToString()) && DateTime.TryParse(m_form.barEditItem1.EditValue.ToString(), out dateTemp))
+            if (!string.IsNullOrEmpty(Convert.ToString(m_form.barEditItem1.EditValue)) && DateTime.TryParse(Convert.ToString(m_form.barEditItem1.EditValue), out dateTemp))
             {
-                text += string.Format(" and [MendDate]>='{0}'", m_form.barEditItem1.EditValue.ToString());
+                text += string.Format(" and [MendDate]>='{0}'", Convert.ToString(m_form.barEditItem1.EditValue));
             }
-            if (!string.IsNullOrEmpty(m_form.barEditItem2.EditValue.ToString()) && DateTime.TryParse(m_form.barEditItem2.EditValue.ToString(), out dateTemp))
+            if (!string.IsNullOrEmpty(Convert.ToString(m_form.barEditItem2.EditValue)) && DateTime.TryParse(Convert.ToString(m_form.barEditItem2.EditValue), out dateTemp))
             {
-                text += string.Format(" and [MendDate]<'{0}'", m_form.barEditItem2.EditValue.ToString());
+                text += string.Format(" and [MendDate]<'{0}'", Convert.ToString(m_form.barEditItem2.EditValue));
             }
 
-            if (!string.IsNullOrEmpty(text))
+            if (!string.IsNullOrEmpty(strsqltxt))
             {
-                if (!string.IsNullOrEmpty(strsqltxt))
-                {
-                    text = strsqltxt.Substring(4);
-                }
-                else
-                {
-                    text = text.Substring(4);
-                }
+                text = strsqltxt.Substring(4);
+            }
+            else if (!string.IsNullOrEmpty(text))
+            {
+                text = text.Substring(4);
             }
 
             m_form.toolStripStatusLabel1.Text = "正在连接本地数据库...";
@@ -198,7 +199,7 @@ namespace Velvotec.Net.SiteAdmin
             GetLocal.CommandType = CommandType.Text;
             GetLocal.Connection = SqlAppDB;
 
-            strsqltxt = "Select count(*) from [WI_TMS_Goods]";
+            strsqltxt = "Select count(*) from [View_Products]";
 
             if (!string.IsNullOrEmpty(text))
             {
@@ -211,7 +212,7 @@ namespace Velvotec.Net.SiteAdmin
             m_form.toolStripProgressBar2.Maximum = cnt;
             m_form.toolStripProgressBar2.Value = 0;
 
-            strsqltxt = "Select [WI_TMS_Goods].[Number], ISNULL([MendDate], '1900-01-01 00:00:00') AS [MendDate], ISNULL([CnName], N'') AS [CnName], ISNULL([EnName], '') AS [EnName] FROM [WI_TMS_Goods] ";
+            strsqltxt = "Select [View_Products].[Number], ISNULL([MendDate], '1900-01-01 00:00:00') AS [MendDate], ISNULL([CnName], N'') AS [CnName], ISNULL([EnName], '') AS [EnName] FROM [View_Products] ";
             if (!string.IsNullOrEmpty(text))
             {
                 strsqltxt = strsqltxt + " where " + text;
@@ -307,7 +308,7 @@ namespace Velvotec.Net.SiteAdmin
             m_form.toolStripProgressBar2.Value = 0;
             while (m_form.lvGoods.Items.Count > 0)
             {
-                strsqltxt = "Select [Number], ISNULL([RootID], 0) AS [RootID], ISNULL([SortID], 0) AS [SortID], ISNULL([Price1], 0.0000) AS [Price1], ISNULL([CnName], N'') AS [CnName], ISNULL([EnName], N'') AS [EnName], ISNULL([CnUnit], N'') AS [CnUnit], ISNULL([EnUnit], '') AS [EnUnit],ISNULL([CnPack], N'') AS [CnPack], ISNULL([EnPack], N'') AS [EnPack], ISNULL([PackLh], 0) AS [PackLh],ISNULL([PackSl], 0) AS [PackSl], ISNULL([PackMz], 0.0000) AS [PackMz], ISNULL([PackJz], 0.0000) AS [PackJz],ISNULL([Ware_l], 0.0000) AS [Ware_l], ISNULL([Ware_w], 0.0000) AS [Ware_w], ISNULL([Ware_h], 0.0000) AS [Ware_h],ISNULL([PackDs], 0.0000) AS [PackDs], ISNULL([Pack_l], 0.0000) AS [Pack_l],ISNULL([Pack_w], 0.0000) AS [Pack_w], ISNULL([Pack_h], 0.0000) AS [Pack_h],ISNULL([Explain], 0.0000) AS [Explain], ISNULL([Remarks], 0.0000) AS [Remarks],ISNULL([PackTj], 0.0000) AS [PackTj], ISNULL([PackCj], 0.0000) AS [PackCj], ISNULL([ImageUrl], N'') AS [ImageUrl], ISNULL([MendDate], '1900-01-01 00:00:00') AS [MendDate] FROM [WI_TMS_Goods] where [Number]=@Number";
+                strsqltxt = "Select [Number], ISNULL([RootID], 0) AS [RootID], ISNULL([SortID], 0) AS [SortID], ISNULL([Price1], 0.0000) AS [Price1], ISNULL([CnName], N'') AS [CnName], ISNULL([EnName], N'') AS [EnName], ISNULL([CnUnit], N'') AS [CnUnit], ISNULL([EnUnit], '') AS [EnUnit],ISNULL([CnPack], N'') AS [CnPack], ISNULL([EnPack], N'') AS [EnPack], ISNULL([PackLh], 0) AS [PackLh],ISNULL([PackSl], 0) AS [PackSl], ISNULL([PackMz], 0.0000) AS [PackMz], ISNULL([PackJz], 0.0000) AS [PackJz],ISNULL([Ware_l], 0.0000) AS [Ware_l], ISNULL([Ware_w], 0.0000) AS [Ware_w], ISNULL([Ware_h], 0.0000) AS [Ware_h],ISNULL([PackDs], 0.0000) AS [PackDs], ISNULL([Pack_l], 0.0000) AS [Pack_l],ISNULL([Pack_w], 0.0000) AS [Pack_w], ISNULL([Pack_h], 0.0000) AS [Pack_h],ISNULL([Explain], N'') AS [Explain], ISNULL([Remarks], N'') AS [Remarks],ISNULL([PackTj], 0.0000) AS [PackTj], ISNULL([PackCj], 0.0000) AS [PackCj], ISNULL([ImageUrl], N'') AS [ImageUrl], ISNULL([MendDate], '1900-01-01 00:00:00') AS [MendDate] FROM [WI_TMS_Goods] where [Number]=@Number";
 
                 GetLocal.CommandText = strsqltxt;
                 GetLocal.Parameters.Clear();
@@ -365,13 +366,13 @@ namespace Velvotec.Net.SiteAdmin
             }
             var _config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Windows.Forms.Application.ExecutablePath);
             var appSettings = (System.Configuration.AppSettingsSection)_config.GetSection("appSettings");
-            if (appSettings.Settings["lastupdate"] == null)
+            if (appSettings.Settings["lastupDate"] == null)
             {
-                appSettings.Settings.Add("lastupdate", LastUpDate);
+                appSettings.Settings.Add("lastupDate", LastUpDate);
             }
             else
             {
-                appSettings.Settings["lastupdate"].Value = LastUpDate;
+                appSettings.Settings["lastupDate"].Value = LastUpDate;
             }
             _config.Save();
 

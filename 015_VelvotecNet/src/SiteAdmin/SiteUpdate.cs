@@ -140,10 +140,8 @@ namespace Velvotec.Net.SiteAdmin
         /// <param name="e"></param>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            // Each click starts its own thread, so repeated clicks can run at the same time.
             GetLocalGoods gg = new GetLocalGoods(this);
-            System.Threading.Thread th = new System.Threading.Thread(gg.ReaderGoods);
-            th.Start();
+            gg.ReaderGoods();
         }
         /// <summary>
         /// 样品编号：更新数据
@@ -153,8 +151,7 @@ namespace Velvotec.Net.SiteAdmin
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             GetLocalGoods gg = new GetLocalGoods(this);
-            System.Threading.Thread th = new System.Threading.Thread(gg.UpdateGoods);
-            th.Start();
+            gg.UpdateGoods();
         }
 
         /// <summary>
@@ -163,8 +160,7 @@ namespace Velvotec.Net.SiteAdmin
         private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
         {
             GetLocalGoods gg = new GetLocalGoods(this);
-            System.Threading.Thread th = new System.Threading.Thread(gg.ReaderGoods);
-            th.Start();
+            gg.ReaderGoods();
         }
 
         /// <summary>
@@ -173,8 +169,7 @@ namespace Velvotec.Net.SiteAdmin
         private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
         {
             GetLocalGoods gg = new GetLocalGoods(this);
-            System.Threading.Thread th = new System.Threading.Thread(gg.UpdateGoods);
-            th.Start();
+            gg.UpdateGoods();
         }
 
         /// <summary>
@@ -183,15 +178,13 @@ namespace Velvotec.Net.SiteAdmin
         private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
         {
             GetLocalGoods gg = new GetLocalGoods(this);
-            System.Threading.Thread th = new System.Threading.Thread(gg.ReaderClass);
-            th.Start();
+            gg.ReaderClass();
         }
 
         private void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e)
         {
             GetLocalGoods gg = new GetLocalGoods(this);
-            System.Threading.Thread th = new System.Threading.Thread(gg.UpdateGallery);
-            th.Start();
+            gg.UpdateGallery();
         }
 
         private void checkAll_Click(object sender, EventArgs e)

@@ -1452,23 +1452,18 @@ namespace Velvotec.Net.SiteAdmin
 		//更新产品信息
 		private void toolStripButton1_Click(object sender, System.EventArgs e)
 		{
-			// Also wired to the UpDateGoods button. Every click creates a new worker object and
-			// thread, and nothing here blocks a second run while one is still going.
+			// Also wired to the UpDateGoods button.
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			// These are foreground threads by default, so the process keeps running until they
-			// finish, even after the window is closed.
-			Thread mThread = new Thread(new ThreadStart(obj.UpdateGoods));		
-			mThread.Start();
+			obj.UpdateGoods();
 		}
 
 		/// <summary>
-		/// Starts UpdateGallery on its own thread. The same method is used by barButtonItem4.
+		/// Runs UpdateGallery. The same method is used by barButtonItem4.
 		/// </summary>
 		private void toolStripButton2_Click(object sender, System.EventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.UpdateGallery));		
-			mThread.Start();
+			obj.UpdateGallery();
 		}
 
 		/// <summary>
@@ -1478,17 +1473,15 @@ namespace Velvotec.Net.SiteAdmin
 		private void toolStripButton3_Click(object sender, System.EventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.ReaderGoods));		
-			mThread.Start();
+			obj.ReaderGoods();
 		}
 
 		//获取分类
 		private void getClass_Click(object sender, System.EventArgs e)
 		{
-			// Starts ReaderClass on a new thread. The same method is used by barButtonItem3.
+			// Runs ReaderClass. The same method is used by barButtonItem3.
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.ReaderClass));		
-			mThread.Start();
+			obj.ReaderClass();
 		}
 
 		/// <summary>
@@ -1498,8 +1491,7 @@ namespace Velvotec.Net.SiteAdmin
 		private void barButtonItem1_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.ReaderGoods));		
-			mThread.Start();
+			obj.ReaderGoods();
 		}
 
 		/// <summary>
@@ -1509,22 +1501,19 @@ namespace Velvotec.Net.SiteAdmin
 		private void barButtonItem2_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.UpdateGoods));		
-			mThread.Start();
+			obj.UpdateGoods();
 		}
 
 		private void barButtonItem3_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.ReaderClass));		
-			mThread.Start();
+			obj.ReaderClass();
 		}
 
 		private void barButtonItem4_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.UpdateGallery));		
-			mThread.Start();
+			obj.UpdateGallery();
 		}
 	}
 }

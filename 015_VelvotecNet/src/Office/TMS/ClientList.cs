@@ -14,7 +14,7 @@ namespace Velvotec.Net.Office.TMS
     {
         private System.ComponentModel.IContainer components = null;
         private ElteRia.Win.FastEditors.LabelControl labelControl1;
-        private ElteRia.Win.FastEditors.TextEdit textEdit1;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit1;
         private ElteRia.Win.FastEditors.LabelControl labelControl2;
         private ElteRia.Win.FastEditors.TextEdit textEdit2;
         private ElteRia.Win.FastEditors.LabelControl labelControl3;
@@ -27,26 +27,26 @@ namespace Velvotec.Net.Office.TMS
         private ElteRia.Win.FastEditors.LabelControl labelControl10;
         private ElteRia.Win.FastEditors.LabelControl labelControl11;
         private ElteRia.Win.FastEditors.LabelControl labelControl12;
-        private ElteRia.Win.FastEditors.TextEdit textEdit11;
-        private ElteRia.Win.FastEditors.TextEdit textEdit12;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit11;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit12;
         private ElteRia.Win.FastEditors.LabelControl labelControl13;
         private ElteRia.Win.FastEditors.LabelControl labelControl14;
         private ElteRia.Win.FastEditors.LabelControl labelControl15;
         private ElteRia.Win.FastEditors.LabelControl labelControl16;
         private ElteRia.Win.FastEditors.LabelControl labelControl17;
         private ElteRia.Win.FastEditors.LabelControl labelControl18;
-        private ElteRia.Win.FastEditors.TextEdit textEdit13;
-        private ElteRia.Win.FastEditors.TextEdit textEdit14;
-        private ElteRia.Win.FastEditors.TextEdit textEdit15;
-        private ElteRia.Win.FastEditors.TextEdit textEdit16;
-        private ElteRia.Win.FastEditors.TextEdit textEdit17;
-        private ElteRia.Win.FastEditors.TextEdit textEdit18;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit13;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit14;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit15;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit16;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit17;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit18;
         private ElteRia.Win.FastEditors.LabelControl labelControl19;
         private ElteRia.Win.FastEditors.LabelControl labelControl20;
         private ElteRia.Win.FastEditors.LabelControl labelControl21;
         private ElteRia.Win.FastEditors.LabelControl labelControl22;
-        private ElteRia.Win.FastEditors.TextEdit textEdit19;
-        private ElteRia.Win.FastEditors.TextEdit textEdit21;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit19;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit21;
         private ElteRia.Win.FastEditors.LabelControl labelControl23;
         private ElteRia.Win.FastEditors.LabelControl labelControl24;
         private ElteRia.Win.FastEditors.LabelControl labelControl25;
@@ -64,7 +64,7 @@ namespace Velvotec.Net.Office.TMS
         private ElteRia.Win.FastEditors.TextEdit textEdit29;
         private ElteRia.Win.FastEditors.TextEdit textEdit30;
         private ElteRia.Win.FastEditors.SimpleButton News;
-        private ElteRia.Win.FastEditors.SimpleButton Mend;
+        protected ElteRia.Win.FastEditors.SimpleButton Mend;
         private ElteRia.Win.FastEditors.SimpleButton Exit;
         private ElteRia.Win.FastEditors.MemoEdit memoEdit1;
         private ElteRia.Win.FastEditors.MemoEdit memoEdit2;
@@ -72,7 +72,7 @@ namespace Velvotec.Net.Office.TMS
         private ElteRia.Win.FastEditors.LabelControl labelControl32;
         private ElteRia.Win.FastEditors.LabelControl labelControl33;
         private ElteRia.Win.FastEditors.LabelControl labelControl34;
-        private ElteRia.Win.FastEditors.TextEdit textEdit20;
+        protected ElteRia.Win.FastEditors.TextEdit textEdit20;
         private ElteRia.Win.FastEditors.TextEdit textEdit22;
         private ElteRia.Win.FastEditors.TextEdit textEdit31;
         private ElteRia.Win.FastEditors.TextEdit textEdit32;
@@ -82,12 +82,12 @@ namespace Velvotec.Net.Office.TMS
         /// </summary>
         private ElteRia.Win.FastEditors.ComboBoxEdit textEdit3;
         private ElteRia.Win.FastEditors.ComboBoxEdit textEdit4;
-        private ElteRia.Win.FastEditors.ComboBoxEdit textEdit7;
+        protected ElteRia.Win.FastEditors.ComboBoxEdit textEdit7;
         private ElteRia.Win.FastEditors.ComboBoxEdit textEdit8;
-        private ElteRia.Win.FastEditors.ComboBoxEdit textEdit10;
-        private ElteRia.Win.FastEditors.ButtonEdit textEdit9;
-        private ElteRia.Win.FastEditors.ButtonEdit textEdit6;
-        private ElteRia.Win.FastEditors.ButtonEdit textEdit5;
+        protected ElteRia.Win.FastEditors.ComboBoxEdit textEdit10;
+        protected ElteRia.Win.FastEditors.ButtonEdit textEdit9;
+        protected ElteRia.Win.FastEditors.ButtonEdit textEdit6;
+        protected ElteRia.Win.FastEditors.ButtonEdit textEdit5;
 
         /// 
         /// 清理所有正在使用的资源。

@@ -31,7 +31,11 @@ namespace Velvotec.Net.Office.TMS {
             if (gridView1.RowCount > 0) {
                 InnerMaster value = new InnerMaster();
                 value.BillID = textEdit1.Text;
-                // A client must be chosen first; a null EditValue throws here.
+                // A client must be chosen first; without one nothing is saved.
+                if (textEdit12.EditValue == null) {
+                    MessageBox.Show("请选择客户", "示例软件 提示您", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return false;
+                }
                 value.Client = textEdit12.EditValue.ToString();
                 // The order date text must parse as a date.
                 value.Orderda = DateTime.Parse(textEdit2.Text);
@@ -58,7 +62,7 @@ namespace Velvotec.Net.Office.TMS {
                 }
                 value.BatchNo = textEdit1.Text;
                 value.Remark = textEdit1.Text;
-                value.Creator = textEdit1.Text;
+                value.Creator = textEdit18.Text;
                 value.CreateDate = DateTime.Parse(textEdit19.Text);
                 value.Auditor = "";
                 // A new bill is stored unaudited, with an empty auditor and this fixed check date.
@@ -171,8 +175,8 @@ namespace Velvotec.Net.Office.TMS {
                     MessageBox.Show("保存成功");
                 }
             }
-            // This always returns true, so the save on closing never cancels the close, and an
-            // empty grid returns true without saving.
+            // Only a missing client returns false (the close is then cancelled); an empty grid
+            // returns true without saving.
             return true;
         }
 
@@ -357,11 +361,14 @@ namespace Velvotec.Net.Office.TMS {
             {
                 fastTabControl2.SelectedTabPage = fastTabPage4;
                 string number = gridView1.GetRowCellValue(e.FocusedRowHandle, "Number").ToString();
+                if (number.Length < 4) {
+                    return;
+                }
                 // The folder name is the item number with its last four characters replaced by
                 // zeros, e.g. "123456789" gives "123450000", so the photo is
-                // "123450000\123456789.jpg" under downPicDir. Numbers shorter than four characters
-                // make Substring throw.
-                dirPic = string.Format(@"{0}\{1}\{2}.jpg", ConfigDatabase.ReadXml("downPicDir"), number.Substring(0, number.Length - 4).PadRight(number.Length, '0'), number);
+                // "123450000/123456789.jpg" under downPicDir. Numbers shorter than four characters
+                // (a blank new row) show nothing.
+                dirPic = string.Format(@"{0}/{1}/{2}.jpg", ConfigDatabase.ReadXml("downPicDir"), number.Substring(0, number.Length - 4).PadRight(number.Length, '0'), number);
                 // Single quotes are doubled so the number stays inside the SQL string literal. The
                 // indexes below follow this column list: PackDs (19), Price2 (26) and Timber (27)
                 // are fetched but not shown.

@@ -237,6 +237,10 @@ namespace Velvotec.Net.Office.TMS
             // The new-quote defaults always run first, even when opening an existing quote. The
             // edit branch then overwrites the number with the stored BillID.
             AddInnerQuoteBill(QuoteModel.AddsPriceParameters);
+            // The pick lists get their data sources before the edit branch sets
+            // textEdit12.EditValue.
+            InnerMoney();
+            InnerClient();
             if (!string.IsNullOrEmpty(QuoteModel.EditPriceParameters))
             {
                 this.Text = "查看合同-" + QuoteModel.EditPriceParameters;
@@ -249,14 +253,10 @@ namespace Velvotec.Net.Office.TMS
                 // A quote not yet saved has nothing to print or edit, so both buttons stay off.
                 PntQuote.Enabled = false;
                 EditQuote.Enabled = false;
+                gridControl1.DataSource = IniBindTable();
             }
 
-            // The pick lists get their data sources only after the edit branch has already set
-            // textEdit12.EditValue.
-            InnerMoney();
-            InnerClient();
             loadGridSet();
-            gridControl1.DataSource = IniBindTable();
         }
 
         #region 新增合同
@@ -291,8 +291,12 @@ namespace Velvotec.Net.Office.TMS
             // The client is set before the number. If setting it raises the client change handler,
             // that handler generates a fresh number, and the next line puts the stored BillID
             // back.
-            textEdit12.EditValue = dt.Rows[0]["Client"].ToString();
+            textEdit12.EditValue = Convert.ToInt32(dt.Rows[0]["Client"]);
             textEdit1.Text = dt.Rows[0]["BillID"].ToString();
+            textEdit2.EditValue = dt.Rows[0]["Orderda"];
+            textEdit19.EditValue = dt.Rows[0]["CreateDate"];
+            textEdit18.Text = dt.Rows[0]["Creator"].ToString();
+            textEdit20.Text = dt.Rows[0]["Auditor"].ToString();
             // A non-blank textEdit20 is taken as the passed state. Then only un-pass is offered,
             // and saving and passing are blocked until it is reverted.
             if (textEdit20.Text.Trim() != "")

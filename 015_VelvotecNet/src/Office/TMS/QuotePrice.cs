@@ -1,13 +1,11 @@
-using ElteRia.Win.FastEditors;
-
 namespace Velvotec.Net.Office.TMS
 {
     /// <summary>
-    /// 客户询价报价管理
+    /// 报价管理：所有用户的报价单和内贸合同（同 QuoteAdmin）
     /// </summary>
-    public class QuotePrice : FastForm
+    public class QuotePrice : QuoteAdmin
     {
-        public QuotePrice()
+        public QuotePrice() : base(false)
         {
             this.Name = "QuotePrice";
             this.Text = "报价管理";

@@ -119,7 +119,7 @@ namespace Velvotec.Net.Office.TMS
             treeList1.Columns[0].Visible = false;
             treeList1.Columns[1].Visible = false;
             treeList1.Columns[1].Caption = "编号";
-            treeList1.Columns[2].Caption = "国家名称";
+            treeList1.Columns[2].Caption = "客户名称";
             treeList1.KeyFieldName = "AutoID";
             treeList1.OptionsBehavior.Editable = false;
             treeList1.OptionsSelection.EnableAppearanceFocusedCell = false;
@@ -129,7 +129,7 @@ namespace Velvotec.Net.Office.TMS
             treeList2.Columns[0].Visible = false;
             treeList2.Columns[1].Visible = false;
             treeList2.Columns[1].Caption = "编号";
-            treeList2.Columns[2].Caption = "国家名称";
+            treeList2.Columns[2].Caption = "客户名称";
             treeList2.KeyFieldName = "AutoID";
             treeList2.OptionsBehavior.Editable = false;
             treeList2.OptionsSelection.EnableAppearanceFocusedCell = false;
@@ -731,6 +731,7 @@ namespace Velvotec.Net.Office.TMS
             this.gridControl2.UseEmbeddedNavigator = true;
             this.gridControl2.ViewCollection.AddRange(new BaseView[] {
             this.gridView2});
+            this.gridControl2.MouseDoubleClick += new MouseEventHandler(this.gridControl2_MouseDoubleClick);
             // gridView2
             this.gridView2.Columns.AddRange(new GridColumn[] {
             this.gridColumn23,

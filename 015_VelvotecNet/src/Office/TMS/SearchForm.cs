@@ -189,7 +189,7 @@ namespace Velvotec.Net.Office.TMS
             this.groupControl1.Name = "groupControl1";
             this.groupControl1.Size = new System.Drawing.Size(280, 60);
             this.groupControl1.TabIndex = 10;
-            this.groupControl1.Text = "按录入日期";
+            this.groupControl1.Text = "按修改日期";
             // 
             // groupControl2
             // 
@@ -201,7 +201,7 @@ namespace Velvotec.Net.Office.TMS
             this.groupControl2.Name = "groupControl2";
             this.groupControl2.Size = new System.Drawing.Size(280, 61);
             this.groupControl2.TabIndex = 11;
-            this.groupControl2.Text = "按修改日期";
+            this.groupControl2.Text = "按录入日期";
             // 
             // panelControl1
             // 

@@ -288,7 +288,7 @@ namespace Velvotec.Net.Office.TMS
                 strWhere += officeID.ToString() + ",";
             }
 
-            this.sortWhere = string.Format(" and SortID in ({0} 0) ", strWhere);
+            this.sortWhere = strWhere == "" ? "" : string.Format(" and SortID in ({0} 0) ", strWhere);
             wf.Close();
         }
         private void GetCheckedOfficeID(TreeListNode parentNode)
@@ -320,7 +320,7 @@ namespace Velvotec.Net.Office.TMS
             if (e.FocusedRowHandle >= 0)
             {
                 string ware = gridView1.GetRowCellValue(e.FocusedRowHandle, "Number").ToString();
-                string imgurl = ConfigDatabase.ReadXml("downPicDir") + "\\" + ware.Substring(0, ware.Length - 4).PadRight(ware.Length, '0') + "\\" + ware + ".jpg";
+                string imgurl = System.IO.Path.Combine(ConfigDatabase.ReadXml("downPicDir"), ware.Substring(0, ware.Length - 4).PadRight(ware.Length, '0'), ware + ".jpg");
                 pictureBox1.WaitOnLoad = false;
                 pictureBox1.LoadAsync(imgurl);
                 fastTabControl1.SelectedTabPageIndex = 1;
@@ -413,7 +413,7 @@ namespace Velvotec.Net.Office.TMS
                     if (this.FillID.Text.Length > 0) { where += string.Format(" and ClientName like '%{0}%'", this.FillID.Text.Replace("'", "")); }
                     if (this.Fill_l.Text.Length > 0) { where += string.Format(" and Corporation like '%{0}%'", this.Fill_l.Text.Replace("'", "")); }
                     if (this.Fill_t.Text.Length > 0) { where += string.Format(" and ClientTels like '%{0}%'", this.Fill_t.Text.Replace("'", "")); }
-                    if (this.Fill_m.Text.Length > 0) { where += string.Format(" and ClientFaxs like '%{0}%'", this.Fill_m.Text.Replace("'", "")); }
+                    if (this.Fill_m.Text.Length > 0) { where += string.Format(" and MobilePhone like '%{0}%'", this.Fill_m.Text.Replace("'", "")); }
                     if (this.Ware_l.Text.Length > 0) { where += string.Format(" and Ware_l like '{0}%'", this.Ware_l.Text.Replace("'", "")); }
                     if (this.Ware_w.Text.Length > 0) { where += string.Format(" and Ware_w like '{0}%'", this.Ware_w.Text.Replace("'", "")); }
                     if (this.Ware_h.Text.Length > 0) { where += string.Format(" and Ware_h like '{0}%'", this.Ware_h.Text.Replace("'", "")); }
@@ -453,6 +453,8 @@ namespace Velvotec.Net.Office.TMS
                 }
                 else
                 {
+                    PageIndex = 1;
+                    PreFlag = true;
                     LoadPageData(where + sortWhere);
                 }
             }
@@ -520,18 +522,11 @@ namespace Velvotec.Net.Office.TMS
         {
             WaitDialogForm wf = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
             Cursor.Current = Cursors.WaitCursor;
-            if (PreFlag == false)
+            if (PageIndex > 1)
             {
-                if (PageIndex == PageCount)
-                {
-                    PageIndex--;
-                }
-                else
-                {
-                    PageIndex = PageIndex - 2;
-                }
+                PageIndex--;
             }
-            System.Data.DataTable dt = GetListByProc(PageIndex, out TotalRecordCount, out PageCount, where);
+            System.Data.DataTable dt = GetListByProc(PageIndex, out TotalRecordCount, out PageCount, where + sortWhere);
             if (TotalRecordCount == 0)
             {
                 wf.Close();
@@ -540,10 +535,6 @@ namespace Velvotec.Net.Office.TMS
             }
             PageCode.Text = "当前页：【" + PageIndex.ToString() + "】 总页数：【" + PageCount + "】 总记录：【" + TotalRecordCount + "】";
             gridControl1.DataSource = dt;
-            if (PageIndex > 1)
-            {
-                PageIndex--;
-            }
             PreFlag = true;
             Cursor.Current = Cursors.Default;
             NextPage.Enabled = true;
@@ -558,33 +549,19 @@ namespace Velvotec.Net.Office.TMS
         {
             WaitDialogForm wf = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
             Cursor.Current = Cursors.WaitCursor;
-            if (PreFlag == true)
+            if (PageIndex == 1 && PageIndex == PageCount)
             {
-                if (PageIndex == 1)
-                {
-                    if (PageIndex == PageCount)
-                    {
-                        NextPage.Visible = false;
-                        wf.Close();
-                        return;
-                    }
-                    else
-                    {
-                        PageIndex++;
-                    }
-                }
-                else
-                {
-                    PageIndex = PageIndex + 2;
-                }
+                NextPage.Visible = false;
+                wf.Close();
+                return;
             }
-            System.Data.DataTable dt = GetListByProc(PageIndex, out TotalRecordCount, out PageCount, where);
-            PageCode.Text = "当前页：【" + PageIndex.ToString() + "】 总页数：【" + PageCount + "】 总记录：【" + TotalRecordCount + "】";
-            gridControl1.DataSource = dt;
             if (PageIndex < PageCount)
             {
                 PageIndex++;
             }
+            System.Data.DataTable dt = GetListByProc(PageIndex, out TotalRecordCount, out PageCount, where + sortWhere);
+            PageCode.Text = "当前页：【" + PageIndex.ToString() + "】 总页数：【" + PageCount + "】 总记录：【" + TotalRecordCount + "】";
+            gridControl1.DataSource = dt;
             PreFlag = false;
             Cursor.Current = Cursors.Default;
             wf.Close();
@@ -682,13 +659,13 @@ namespace Velvotec.Net.Office.TMS
                     Desktop desktop = (Desktop)this.MdiParent;
                     //清除编辑报价时参数
                     QuoteModel.EditPriceParameters = null;
-                    if (QuoteModel.AddsPriceParameters.Split('\r').Length <=1000)
+                    if (QuoteModel.AddsPriceParameters.Split(new char[] { '\r' }, StringSplitOptions.RemoveEmptyEntries).Length <=1000)
                     {
                         desktop.OpenItem(Form, QuoteModel.AddsPriceParameters.Trim('\r'));
                     }
                     else
                     {
-                        MessageBox.Show("亲，选择报价不能大于1000条记录，请重新选择！当前选择:" + QuoteModel.AddsPriceParameters.Split('\r').Length.ToString() + "条", "示例科技 提醒您", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show("亲，选择报价不能大于1000条记录，请重新选择！当前选择:" + QuoteModel.AddsPriceParameters.Split(new char[] { '\r' }, StringSplitOptions.RemoveEmptyEntries).Length.ToString() + "条", "示例科技 提醒您", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     this.selection.ClearSelection();
                 }

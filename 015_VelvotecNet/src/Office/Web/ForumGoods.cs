@@ -37,7 +37,7 @@ namespace Velvotec.Net.Office.Web
             string remoteUri = string.Format("{0}/loadimg/{1}/{2}.jpg", ConfigurationManager.AppSettings["ClientSite"],
                 Number.Substring(0, (Number.Length - 4)).PadRight(Number.Length, '0'), Number);
             // The local folder applies the same rule to NewNum, under the downPicDir setting.
-            string myStringWebResource = string.Format("{0}\\{1}\\",
+            string myStringWebResource = string.Format("{0}/{1}/",
                 ConfigDatabase.ReadXml("downPicDir"), NewNum.Substring(0, (NewNum.Length - 4)).PadRight(NewNum.Length, '0'));
             string fileName = NewNum + ".jpg";
             if (myWebClient.IsBusy)

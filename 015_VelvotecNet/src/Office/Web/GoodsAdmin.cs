@@ -396,10 +396,15 @@ namespace Velvotec.Net.Office.Web {
                 } else {
                     if (myService.DeleteGoods(strGoods.Trim(','), null, 0)) {
                         MessageBox.Show("样品删除成功！", "示例软件 W7", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        for (int i = gridView1.RowCount - 1; i >= 0; i--) {
+                            if (gridView1.GetRowCellValue(i, "CheckMarkSelection").ToString() == "True") {
+                                gridView1.FocusedRowHandle = i;
+                                gridView1.DeleteSelectedRows();
+                            }
+                        }
                     } else {
                         MessageBox.Show("删除图片失败！", "示例软件 W7", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
-                    gridView1.DeleteSelectedRows();
                 }
             } catch (Exception ex) { 
                 MessageBox.Show("样品删除失败！" + ex.Message, "示例软件 W7", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

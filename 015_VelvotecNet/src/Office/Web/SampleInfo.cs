@@ -1,14 +1,10 @@
-using ElteRia.Win.FastEditors;
-
 namespace Velvotec.Net.Office.Web
 {
     /// <summary>
-    /// 发布样品（本公司样品）
+    /// 发布样品（本公司样品）: 与 SampleNews 相同的样品资料窗口, 调用方只传入本公司的样品
     /// </summary>
-    public class SampleInfo : FastForm
+    public class SampleInfo : SampleNews
     {
-        private string autoId;
-
         public SampleInfo()
         {
             this.Name = "Web_SampleSend";
@@ -17,9 +13,10 @@ namespace Velvotec.Net.Office.Web
 
         /// <param name="autoId">View_Products.AutoID</param>
         public SampleInfo(string autoId)
-            : this()
+            : base(autoId)
         {
-            this.autoId = autoId;
+            this.Name = "Web_SampleSend";
+            this.Text = "发布样品";
         }
     }
 }
