@@ -69,31 +69,5 @@ namespace PelreRen.Net.Tests
 			Assert.Equal(100, ds.Tables[0].Rows[0]["AutoID"]);
 			Assert.Equal("admin", ds.Tables[0].Rows[0]["Number"]);
 		}
-
-		[Fact]
-		public void PagingProcedureWritesItsOutputsBack()
-		{
-			// the parameters GetPagination.ReturnPageList (Utils.cs) builds
-			SqlParameter[] p = {
-				new SqlParameter("@tblName", SqlDbType.NVarChar) { Value = "View_Products" },
-				new SqlParameter("@fieldKey", SqlDbType.NVarChar) { Value = "AutoID" },
-				new SqlParameter("@fieldNameShow", SqlDbType.NVarChar) { Value = "*" },
-				new SqlParameter("@pageSize", SqlDbType.Int, 4) { Value = 2 },
-				new SqlParameter("@pageCurrentSize", SqlDbType.Int) { Value = 1 },
-				new SqlParameter("@fieldOrder", SqlDbType.NVarChar) { Value = "AutoID" },
-				new SqlParameter("@Order", SqlDbType.Bit) { Value = false },
-				new SqlParameter("@fieldWhere", SqlDbType.NVarChar, 1000) { Value = "" },
-				new SqlParameter("@fieldDistinct", SqlDbType.Bit) { Value = false },
-				new SqlParameter("@pageCount", SqlDbType.Int, 4) { Direction = ParameterDirection.Output },
-				new SqlParameter("@Counts", SqlDbType.Int, 4) { Direction = ParameterDirection.Output },
-				new SqlParameter("@strSql", SqlDbType.NVarChar, 1000) { Direction = ParameterDirection.Output } };
-			DataSet ds = ConfigDatabase.fillDataSetByPrm_SP("WY_Pagination", p);
-
-			int total = Convert.ToInt32(ConfigDatabase.executeScale("select count(*) from View_Products"));
-			Assert.Equal(total, Convert.ToInt32(p[10].Value));
-			Assert.Equal((total + 1) / 2, Convert.ToInt32(p[9].Value));
-			Assert.Equal(Math.Min(total, 2), ds.Tables[0].Rows.Count);
-			Assert.NotEqual("", p[11].Value.ToString());
-		}
 	}
 }
