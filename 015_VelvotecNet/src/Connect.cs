@@ -128,6 +128,8 @@ namespace Velvotec.Net
         public Connect()
         {
             InitializeComponent();
+            // 版本切换后重启时，沿用上次选定的版本
+            edition.EditValue = Application.UserAppDataRegistry.GetValue("Edition", edition.EditValue);
         }
 
         /// <summary>
@@ -178,6 +180,7 @@ namespace Velvotec.Net
             }
             LoginInfo.CurrentUser.LoginDate = DateTime.Now;
             PelreRen.Net.Core.User.HostName = Environment.MachineName;
+            Application.UserAppDataRegistry.SetValue("Edition", edition.EditValue);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

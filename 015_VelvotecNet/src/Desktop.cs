@@ -510,7 +510,7 @@ namespace Velvotec.Net {
         private void myAdAllied_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e) {
             Process ps = new Process();
             ps.StartInfo.FileName = GetIERunString();
-            string ip = "http://127.0.0.1/admin";
+            string ip = PelreRen.Net.Data.ConfigDatabase.ReadXml("siteAdmin");
             ps.StartInfo.Arguments = ip;
             ps.Start();
         }
@@ -579,9 +579,9 @@ namespace Velvotec.Net {
                 if (dr == DialogResult.OK) {
                     systemShutdown = true;
                     notifyIcon1.Dispose();
-                    Process.GetCurrentProcess().Kill();
                     User proxy = new User();
                     proxy.ServerLogout(PelreRen.Net.Core.User.HostName);
+                    Process.GetCurrentProcess().Kill();
                     try {
                         Application.Exit();
                     } catch {

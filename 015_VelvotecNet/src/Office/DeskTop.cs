@@ -78,6 +78,8 @@ namespace Velvotec.Net.Office
 
         private void DeskTop_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             Desktop rs = (Desktop)this.MdiParent;
             e.Cancel = true;
             rs.ExitApp();
@@ -275,34 +277,34 @@ namespace Velvotec.Net.Office
         {
             ElteRia.Usl.Core.WaitDialogForm frmInfo = null;
             DataBase.Text = "等待加载应用...";
-            string path = "D:\\Program Files\\PelreRen.App";
+            string path = Path.Combine(Application.StartupPath, "PelreRen.App");
             if (!Directory.Exists(path))
             {
                 Directory.CreateDirectory(path);
             }
 
-            if (!File.Exists(path + @"\DataBase.exe"))
+            if (!File.Exists(Path.Combine(path, "DataBase.exe")))
             {
                 progressBar1.Visible = true;
-                Desktop dk = new Desktop();
-                dk.httpDownload("http://www.velvotec.example/Plugins/Database.exe", "D:\\Program Files\\PelreRen.App\\DataBase.exe", progressBar1, SetupLoad);
+                Desktop dk = (Desktop)this.MdiParent;
+                dk.httpDownload(PelreRen.Net.Data.ConfigDatabase.ReadXml("pluginSite") + "Database.exe", Path.Combine(path, "DataBase.exe"), progressBar1, SetupLoad);
                 progressBar1.Visible = false;
                 SetupLoad.Text = null;
             }
 
-            if (File.Exists(path + @"\DataBase.exe"))
+            if (File.Exists(Path.Combine(path, "DataBase.exe")))
             {
                 try
                 {
                     DataBase.Text = "数据库管理";
                     frmInfo = new ElteRia.Usl.Core.WaitDialogForm("请等待......", "正在加载应用：", new Size(200, 50));
-                    Process.Start(path + @"\DataBase.exe");
+                    Process.Start(Path.Combine(path, "DataBase.exe"));
                     frmInfo.Close();
                 }
                 catch
                 {
                     MessageBox.Show("应用安装失败或已丢失，请重新安装", "示例软件 提示您", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    File.Delete(path + @"\DataBase.exe");
+                    File.Delete(Path.Combine(path, "DataBase.exe"));
                     frmInfo.Close();
                 }
             }
@@ -312,35 +314,35 @@ namespace Velvotec.Net.Office
         {
             ElteRia.Usl.Core.WaitDialogForm frmInfo = null;
             TeamView.Text = "等待加载应用...";
-            string path = "D:\\Program Files\\PelreRen.App";
+            string path = Path.Combine(Application.StartupPath, "PelreRen.App");
             if (!Directory.Exists(path))
             {
                 Directory.CreateDirectory(path);
             }
 
-            if (!File.Exists(path + @"\TeamView.rar"))
+            if (!File.Exists(Path.Combine(path, "TeamView.rar")))
             {
                 progressBar2.Visible = true;
-                Desktop dk = new Desktop();
-                dk.httpDownload("http://www.velvotec.example/Plugins/TeamViewer.rar", "D:\\Program Files\\PelreRen.App\\TeamView.rar", progressBar2, SetupLoad);
+                Desktop dk = (Desktop)this.MdiParent;
+                dk.httpDownload(PelreRen.Net.Data.ConfigDatabase.ReadXml("pluginSite") + "TeamViewer.rar", Path.Combine(path, "TeamView.rar"), progressBar2, SetupLoad);
                 progressBar2.Visible = false;
                 SetupLoad.Text = null;
             }
 
-            if (File.Exists(path + @"\TeamView.rar"))
+            if (File.Exists(Path.Combine(path, "TeamView.rar")))
             {
                 try
                 {
                     TeamView.Text = "远程协助";
                     frmInfo = new ElteRia.Usl.Core.WaitDialogForm("请等待......", "正在加载应用：", new Size(200, 50));
-                    WinRarClass.UnRar(path, @"\TeamView.rar");
-                    Process.Start(path + @"\TeamView\TeamViewer.exe");
+                    WinRarClass.UnRar(path, "TeamView.rar");
+                    Process.Start(Path.Combine(path, "TeamView", "TeamViewer.exe"));
                     frmInfo.Close();
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("应用安装失败或已丢失，请重新安装" + ex, "示例软件 提示您", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    File.Delete(path + @"\TeamView.rar");
+                    File.Delete(Path.Combine(path, "TeamView.rar"));
                     frmInfo.Close();
                 }
             }
@@ -350,34 +352,34 @@ namespace Velvotec.Net.Office
         {
             ElteRia.Usl.Core.WaitDialogForm frmInfo = null;
             AsSearch.Text = "等待加载应用...";
-            string path = "D:\\Program Files\\PelreRen.App";
+            string path = Path.Combine(Application.StartupPath, "PelreRen.App");
             if (!Directory.Exists(path))
             {
                 Directory.CreateDirectory(path);
             }
 
-            if (!File.Exists(path + @"\AllSearch.exe"))
+            if (!File.Exists(Path.Combine(path, "AllSearch.exe")))
             {
                 progressBar3.Visible = true;
-                Desktop dk = new Desktop();
-                dk.httpDownload("http://www.velvotec.example/Plugins/AllSearch.exe", "D:\\Program Files\\PelreRen.App\\AllSearch.exe", progressBar3, SetupLoad);
+                Desktop dk = (Desktop)this.MdiParent;
+                dk.httpDownload(PelreRen.Net.Data.ConfigDatabase.ReadXml("pluginSite") + "AllSearch.exe", Path.Combine(path, "AllSearch.exe"), progressBar3, SetupLoad);
                 progressBar3.Visible = false;
                 SetupLoad.Text = null;
             }
 
-            if (File.Exists(path + @"\AllSearch.exe"))
+            if (File.Exists(Path.Combine(path, "AllSearch.exe")))
             {
                 try
                 {
                     AsSearch.Text = "全能搜索";
                     frmInfo = new ElteRia.Usl.Core.WaitDialogForm("请等待......", "正在加载应用：", new Size(200, 50));
-                    Process.Start(path + @"\AllSearch.exe");
+                    Process.Start(Path.Combine(path, "AllSearch.exe"));
                     frmInfo.Close();
                 }
                 catch
                 {
                     MessageBox.Show("应用安装失败或已丢失，请重新安装", "示例软件 提示您", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    File.Delete(path + @"\AllSearch.exe");
+                    File.Delete(Path.Combine(path, "AllSearch.exe"));
                     frmInfo.Close();
                 }
             }
@@ -399,35 +401,35 @@ namespace Velvotec.Net.Office
         {
             ElteRia.Usl.Core.WaitDialogForm frmInfo = null;
             LeapFTP.Text = "等待加载应用...";
-            string path = "D:\\Program Files\\PelreRen.App";
+            string path = Path.Combine(Application.StartupPath, "PelreRen.App");
             if (!Directory.Exists(path))
             {
                 Directory.CreateDirectory(path);
             }
 
-            if (!File.Exists(path + @"\LeapFTP.rar"))
+            if (!File.Exists(Path.Combine(path, "LeapFTP.rar")))
             {
                 progressBar4.Visible = true;
-                Desktop dk = new Desktop();
-                dk.httpDownload("http://www.velvotec.example/Plugins/LeapFTP.rar", "D:\\Program Files\\PelreRen.App\\LeapFTP.rar", progressBar4, SetupLoad);
+                Desktop dk = (Desktop)this.MdiParent;
+                dk.httpDownload(PelreRen.Net.Data.ConfigDatabase.ReadXml("pluginSite") + "LeapFTP.rar", Path.Combine(path, "LeapFTP.rar"), progressBar4, SetupLoad);
                 progressBar4.Visible = false;
                 SetupLoad.Text = null;
             }
 
-            if (File.Exists(path + @"\LeapFTP.rar"))
+            if (File.Exists(Path.Combine(path, "LeapFTP.rar")))
             {
                 try
                 {
                     LeapFTP.Text = "上传管理";
                     frmInfo = new ElteRia.Usl.Core.WaitDialogForm("请等待......", "正在加载应用：", new Size(200, 50));
-                    WinRarClass.UnRar(path, @"\LeapFTP.rar");
-                    Process.Start(path + @"\LeapFTP\LeapFTP.exe");
+                    WinRarClass.UnRar(path, "LeapFTP.rar");
+                    Process.Start(Path.Combine(path, "LeapFTP", "LeapFTP.exe"));
                     frmInfo.Close();
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("亲，应用安装失败或已丢失，请重新安装" + ex, "示例软件 提示您", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    File.Delete(path + @"\LeapFTP.rar");
+                    File.Delete(Path.Combine(path, "LeapFTP.rar"));
                     frmInfo.Close();
                 }
             }

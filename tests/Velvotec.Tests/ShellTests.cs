@@ -1,0 +1,193 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Velvotec.Net;
+using Xunit;
+
+namespace Velvotec.Tests
+{
+    // Main window jobs. WinForms: run under xvfb-run; needs the SQL Server replacement and
+    // stubs/Programs/start.sh (file server on 127.0.0.1:14380, program stand-ins, browser in HKCR).
+    public class ShellTests : IDisposable
+    {
+        private readonly string log = Path.Combine(Path.GetTempPath(), "shell-tests-" + Guid.NewGuid().ToString("N") + ".log");
+        private readonly string apps = Path.Combine(Application.StartupPath, "PelreRen.App");
+        private readonly Desktop desktop;
+
+        public ShellTests()
+        {
+            Environment.SetEnvironmentVariable("VELVOTEC_PROGRAMS_LOG", log);
+            if (Directory.Exists(apps))
+                Directory.Delete(apps, true);
+            desktop = new Desktop(1);
+            desktop.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            desktop.Dispose();
+            File.Delete(log);
+        }
+
+        [Fact]
+        public void DataBaseDownloadsFromTheSiteAndStarts()
+        {
+            Assert.Empty(Boxes(() => Click(Desk(), "DataBase_Click")));
+            Assert.Equal(File.ReadAllBytes(Path.Combine(Stubs(), "site", "Plugins", "Database.exe")),
+                File.ReadAllBytes(Path.Combine(apps, "DataBase.exe")));
+            Assert.Equal("DataBase.exe\t", WaitForLog(1)[0]);
+        }
+
+        [Fact]
+        public void TeamViewUnpacksWithAClosedArgumentLineAndStarts()
+        {
+            Assert.Empty(Boxes(() => Click(Desk(), "TeamView_Click")));
+            string[] lines = WaitForLog(2);
+            Assert.Equal("Velvotec.Rar.exe\tx\t-o+\t" + Path.Combine(apps, "TeamView.rar") + "\t" + Path.Combine(apps, "TeamView") + "/", lines[0]);
+            Assert.Equal("TeamViewer.exe\t", lines[1]);
+        }
+
+        [Fact]
+        public void BrokenPackageShowsTheInstallMessageAndIsRemoved()
+        {
+            Directory.CreateDirectory(apps);
+            File.WriteAllText(Path.Combine(apps, "LeapFTP.rar"), "not an archive");
+
+            Assert.Equal(new[] { "示例软件 提示您" }, Boxes(() => Click(Desk(), "LeapFTP_Click")));
+            Assert.False(File.Exists(Path.Combine(apps, "LeapFTP.rar")));
+            Assert.Null(WaitForLog(1).FirstOrDefault(l => l.StartsWith("LeapFTP.exe")));
+        }
+
+        [Fact]
+        public void AdAlliedOpensTheSettingsAddressInTheRegistryBrowser()
+        {
+            Click(desktop, "myAdAllied_ItemClick");
+
+            Assert.Equal("Browser.exe\t" + PelreRen.Net.Data.ConfigDatabase.ReadXml("siteAdmin"), WaitForLog(1)[0]);
+        }
+
+        [Fact]
+        public void CloseHidesTheWindowAndTheTrayMenuBringsItBack()
+        {
+            Assert.Empty(Boxes(() => desktop.Close()));
+            Assert.False(desktop.Visible);
+            Assert.False(desktop.IsDisposed);
+            Assert.Contains(desktop.MdiChildren, f => f is Velvotec.Net.Office.DeskTop);
+
+            ToolStripItem open = new ToolStripMenuItem();
+            open.Name = "MenuItemOpenMain";
+            desktop.GetType().GetMethod("contextMenuStrip1_ItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(desktop, new object[] { null, new ToolStripItemClickedEventArgs(open) });
+            Assert.True(desktop.Visible);
+        }
+
+        [Fact]
+        public void ImageProcessingWritesTheTextMark()
+        {
+            string source = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            string target = Path.ChangeExtension(source, ".bmp");
+            using (Bitmap b = new Bitmap(200, 100))
+            {
+                using (Graphics g = Graphics.FromImage(b))
+                    g.Clear(Color.Navy);
+                b.Save(source);
+            }
+            Click(Desk(), "ImagePro_Click");
+            Form img = Application.OpenForms.Cast<Form>().Last(f => f is Velvotec.Net.Plugins.FormImg);
+            Set(img, "txtSource", source);
+            Set(img, "txtSave", target);
+            Set(img, "txtMark", "WWWW");
+            Click(img, "btnMark_Click");
+            img.Close();
+
+            using (Bitmap marked = new Bitmap(target))
+                Assert.Contains(Enumerable.Range(0, 100).Select(x => marked.GetPixel(x, 80)), p => p.ToArgb() != Color.Navy.ToArgb());
+            File.Delete(source);
+            File.Delete(target);
+        }
+
+        [Fact]
+        public void FileTransferUploadsAndDownloadsThroughTheFileServer()
+        {
+            string name = Guid.NewGuid().ToString("N") + ".txt";
+            string local = Path.Combine(Path.GetTempPath(), name);
+            File.WriteAllText(local, "上传下载 " + name);
+            Click(desktop, "UpLoadDown_ItemClick");
+            Form ftp = desktop.MdiChildren.Single(f => f is Velvotec.Net.Web_FileTest.FTPClientForm);
+            Set(ftp, "txtLocal", local);
+            Click(ftp, "btnUpload_Click");
+            File.Delete(local);
+            Set(ftp, "txtLocal", local + ".back");
+            Click(ftp, "btnDownload_Click");
+
+            Assert.Equal(File.ReadAllText(Path.Combine(Stubs(), "site", "Files", name)), File.ReadAllText(local + ".back"));
+            Assert.Equal("上传下载 " + name, File.ReadAllText(local + ".back"));
+            File.Delete(local + ".back");
+        }
+
+        private Form Desk()
+        {
+            return desktop.MdiChildren.Single(f => f is Velvotec.Net.Office.DeskTop);
+        }
+
+        private static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { null, null });
+        }
+
+        // runs an action, closing every message box it shows; returns their captions
+        private static string[] Boxes(Action action)
+        {
+            System.Collections.Generic.List<string> captions = new System.Collections.Generic.List<string>();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
+            {
+                timer.Interval = 200;
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(MessageBox)).ToArray())
+                    {
+                        captions.Add(box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+                Application.DoEvents();
+            }
+            return captions.ToArray();
+        }
+
+        private static void Set(Form form, string field, string text)
+        {
+            ((Control)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = text;
+        }
+
+        private static string Stubs()
+        {
+            DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "build", "programs")))
+                dir = dir.Parent;
+            return Path.Combine(dir.FullName, "build", "programs");
+        }
+
+        // the stand-ins run as their own processes: wait until they have written
+        private string[] WaitForLog(int lines)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < 10000)
+            {
+                if (File.Exists(log) && File.ReadAllLines(log).Length >= lines)
+                    break;
+                Thread.Sleep(100);
+            }
+            return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
+        }
+    }
+}
