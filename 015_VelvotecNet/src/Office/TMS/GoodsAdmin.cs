@@ -63,6 +63,7 @@ namespace Velvotec.Net.Office.TMS
                 this.gridView1.Columns.Add(col);
             }
             this.gridView1.OptionsView.ShowAutoFilterRow = true;
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridControl1.MouseDoubleClick += new MouseEventHandler(this.gridControl1_MouseDoubleClick);
 
@@ -113,6 +114,7 @@ namespace Velvotec.Net.Office.TMS
                 }
                 string strSql = string.IsNullOrEmpty(where) ? sql : sql + " where" + where;
                 gridControl1.DataSource = ConfigDatabase.fillDataSet(strSql + " order by AutoID desc").Tables[0];
+                gridView1.BestFitColumns();
                 this.Text = "样品管理 - " + gridView1.RowCount + " 个样品";
             }
             catch (Exception ex)
