@@ -14,6 +14,8 @@ namespace SqlServer
 	{
 		public Dictionary<string, string> Names = new Dictionary<string, string>();
 		public HashSet<string> Relations = new HashSet<string>();
+		/// <summary>Columns of a date/time type: T-SQL reads '' compared with them as 1900-01-01.</summary>
+		public HashSet<string> DateColumns = new HashSet<string>();
 		static readonly ConcurrentDictionary<string, Catalog> cache = new ConcurrentDictionary<string, Catalog>(StringComparer.OrdinalIgnoreCase);
 
 		public static void Invalidate() => cache.Clear();
@@ -50,7 +52,7 @@ namespace SqlServer
 			c = new Catalog();
 			using var cmd = new NpgsqlCommand(@"select c.relname, 1 from pg_class c join pg_namespace n on n.oid = c.relnamespace
 				where n.nspname = 'public' and c.relkind in ('r','v','m','p','f')
-				union all select a.attname, 0 from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
+				union all select a.attname, case when a.atttypid in (1082, 1114, 1184) then 2 else 0 end from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
 				where n.nspname = 'public' and c.relkind in ('r','v','m','p','f') and a.attnum > 0 and not a.attisdropped
 				and c.relname not in ('sysobjects', 'sysdatabases')", pg);
 			using (var rd = cmd.ExecuteReader())
@@ -59,6 +61,7 @@ namespace SqlServer
 					string name = rd.GetString(0), low = name.ToLowerInvariant();
 					if (rd.GetInt32(1) == 1) { c.Relations.Add(low); c.Names[low] = name; }
 					else if (!c.Names.ContainsKey(low)) c.Names[low] = name;
+					if (rd.GetInt32(1) == 2) c.DateColumns.Add(low);
 				}
 			cache[db] = c;
 			return c;
@@ -232,6 +235,17 @@ namespace SqlServer
 			return res;
 		}
 
+		/// <summary>The string at i is the right side of a comparison whose left side is a date/time column.</summary>
+		static bool ComparedWithDate(List<Tok> t, int i, int start, Catalog cat)
+		{
+			int j = i - 1;
+			while (j >= start && t[j].Kind == K.Space) j--;
+			if (j < start || t[j].Kind != K.Op || !new[] { "=", "<", ">", "<=", ">=", "<>" }.Contains(t[j].Text)) return false;
+			j--;
+			while (j >= start && t[j].Kind == K.Space) j--;
+			return j >= start && (t[j].Kind == K.Word || t[j].Kind == K.Bracket) && cat.DateColumns.Contains(Unquote(t[j].Text).ToLowerInvariant());
+		}
+
 		static bool Is(List<Tok> t, int i, int end, string word) => i < end && t[i].Kind == K.Word && t[i].Low == word;
 		static bool IsOp(List<Tok> t, int i, int end, string op) => i < end && t[i].Kind == K.Op && t[i].Text == op;
 
@@ -287,6 +301,7 @@ namespace SqlServer
 					case K.Str:
 						{
 							string s = k.Text;
+							if (s == "" && cat != null && ComparedWithDate(t, i, start, cat)) s = "1900-01-01";
 							if (prevWord != null && (prevWord.Low == "like"))
 								s = s.Replace("\\", "\\\\").Replace("[%]", "\\%").Replace("[_]", "\\_").Replace("[[]", "[");
 							o.Add("'" + s.Replace("'", "''") + "'");

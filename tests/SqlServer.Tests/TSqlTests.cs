@@ -98,6 +98,13 @@ namespace SqlServer.Tests
 		}
 
 		[Fact]
+		public void EmptyStringComparedWithADateIsTheEarliestDate()
+		{
+			// SearchForm's 高级搜索 with no start date: "SaveDate >= ''"; a text column keeps comparing with ''
+			Assert.Equal(3, Convert.ToInt32(Scalar("select count(*) from T_Scratch where AskDate >= '' and Name <> ''")));
+		}
+
+		[Fact]
 		public void LikeTakesBracketedWildcardsLiterallyAndMatchesNumbersAsText()
 		{
 			Assert.Equal("PIadmin-26039", Scalar("select BillID from T_Scratch where Name like N'%[%]%'"));
