@@ -46,9 +46,10 @@ namespace Velvotec.Tests
             Insert(name, "Clients", "业务员");
             using (Clients clients = Open())
             {
+                int waits = Waits();
                 DoubleClickRow(clients, "gridControl1", name);
                 Customs form = Application.OpenForms.OfType<Customs>().Single();
-                Assert.Empty(Application.OpenForms.OfType<ElteRia.Usl.Core.WaitDialogForm>());
+                Assert.Equal(waits, Waits());
                 Assert.Equal(name, Field<Control>(form, "textEdit15").Text);
                 Assert.Equal("美国", Field<Control>(form, "textEdit9").Text);
                 Field<Control>(form, "textEdit17").Text = "Joe";
@@ -110,8 +111,9 @@ namespace Velvotec.Tests
             SignIn("100", "admin");
             using (Clients clients = Open())
             {
+                int waits = Waits();
                 Invoke(clients, "gridControl1_MouseDoubleClick", Field<GridControl>(clients, "gridControl1"), new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0));
-                Assert.Empty(Application.OpenForms.OfType<ElteRia.Usl.Core.WaitDialogForm>());
+                Assert.Equal(waits, Waits());
                 Assert.Empty(Application.OpenForms.OfType<Customs>());
             }
         }
@@ -134,6 +136,11 @@ namespace Velvotec.Tests
         {
             LoginInfo.CurrentUser.LoginID = id;
             LoginInfo.CurrentUser.UserName = user;
+        }
+
+        private static int Waits()
+        {
+            return Application.OpenForms.OfType<ElteRia.Usl.Core.WaitDialogForm>().Count();
         }
 
         private static string Unique(string prefix)

@@ -1052,7 +1052,7 @@ namespace Velvotec.Net.Office
 					// The focused node at any depth counts; a node with child nodes is a region,
 					// not a country.
 					TreeListNode node = this.treeList1.FocusedNode;
-					if (node != null && node.ParentNode == null)
+					if (node != null && node.Nodes.Count == 0)
 					{
 						DataRowView drv = this.treeList1.GetDataRecordByNode(node) as DataRowView;
 						// The two values are joined with '|' and split apart again below. For
@@ -1127,7 +1127,7 @@ namespace Velvotec.Net.Office
 		}
 		private void RefFactory_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
-			
+			LoadClients("Factory");
 		}
 		private void PntFactory_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
@@ -1147,7 +1147,7 @@ namespace Velvotec.Net.Office
 		private void treeList1_AfterFocusNode(object sender, ElteRia.Win.FastTreeList.NodeEventArgs e)
 		{
 			System.Data.DataSet ds = null;
-			string strSql = "select AutoID, ClientID,ClientName,ClientArea, ClientLevel, ClientNexus, ClientSource, Corporation,ClientTels,ClientFaxs,ClientMail,MobilePhone,Address,PostCode from WT_CRM_Client where ClientType='Clients'";
+			string strSql = "select AutoID, ClientID,ShortName,ClientArea, ClientLevel, ClientNexus, ClientSource, Corporation,ClientTels,ClientFaxs,ClientMail,MobilePhone,Address,PostCode from WT_CRM_Client where ClientType='Clients'";
 			// The same Operator condition as LoadClients.
 			string sqlwhere = string.Format(" and Operator = '{0}'", ("" + LoginInfo.CurrentUser.UserName).Replace("'", "''"));
 			if (new UserManage().CheckPurview(Convert.ToInt32(LoginInfo.CurrentUser.LoginID), "TMS_ClientInfo_V1") > -1)
@@ -1159,7 +1159,7 @@ namespace Velvotec.Net.Office
 
 			// Customers are matched on ClientArea equal to the focused node's Chinese text, newest
 			// AutoID first. Quotes in that text are doubled.
-			ds = PelreRen.Net.Data.ConfigDatabase.fillDataSet(string.Format("{0} and ClientArea='{1}' order by AutoID desc ", strSql, Convert.ToString(e.Node["Chinese"]).Replace("'", "''"), sqlwhere));
+			ds = PelreRen.Net.Data.ConfigDatabase.fillDataSet(string.Format("{0} and ClientArea='{1}'{2} order by AutoID desc ", strSql, Convert.ToString(e.Node["Chinese"]).Replace("'", "''"), sqlwhere));
 
 			// This binds the table itself, while LoadClients binds its DefaultView.
 			this.gridControl1.DataSource = ds.Tables[0];
@@ -1187,6 +1187,10 @@ namespace Velvotec.Net.Office
 					// The wait dialog is handed to CustomsEdit. This handler closes it off a data
 					// row and in the catch block.
 					new Customs().CustomsEdit(AutoID,wait);
+				}
+				else
+				{
+					wait.Close();
 				}
 			}
 			catch (System.Exception ex)
