@@ -399,8 +399,14 @@ namespace Velvotec.Net.Office.TMS {
                 Remarks.Text = resule[29];
                 // The photo loads asynchronously so the grid stays responsive. A missing file
                 // shows the PictureBox error image.
+                // Mono's PictureBox loads one photo at a time: a row focused while the last
+                // photo still loads goes on showing that photo.
                 pictureBox1.WaitOnLoad = false;
-                pictureBox1.ImageLocation = string.Format(@"{0}", dirPic);
+                try {
+                    pictureBox1.ImageLocation = string.Format(@"{0}", dirPic);
+                }
+                catch (NotSupportedException) {
+                }
             }
         }
 

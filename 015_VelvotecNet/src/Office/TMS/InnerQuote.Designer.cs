@@ -473,6 +473,7 @@ namespace Velvotec.Net.Office.TMS
             this.Name = "InnerQuote";
             this.Text = "内贸合同";
             this.FormClosing += new FormClosingEventHandler(this.InnerQuote_FormClosing);
+            this.barManager1.EndInit();
             this.ResumeLayout(false);
         }
 

@@ -20,12 +20,17 @@ namespace Velvotec.Net.Office.TMS
         /// 明细列：与 WI_TMS_Goods、WI_TMS_PriceList 同名
         /// </summary>
         private const string LineFields = "FillID, Number, WareID, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName, Ware_l, Ware_w, Ware_h, Pack_l, Pack_w, Pack_h, PackLh, PackDs, PackSl, PackMz, PackJz, PackTj, PackCj, Price1, Price2, BoxSum, SumBox, Explain, Remarks, ImageUrl";
+        private const string LineCaptions = "厂家|编号|货号|中文单位|英文单位|中文包装|英文包装|中文名称|英文名称|产品长|产品宽|产品高|外箱长|外箱宽|外箱高|内盒|打数|每箱数量|毛重|净重|体积|材积|厂价|报价|箱数|总数量|中文备注|英文备注|图片";
         private const string GoodsFields = "FillID, Number, WareID, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName, Ware_l, Ware_w, Ware_h, Pack_l, Pack_w, Pack_h, PackLh, PackDs, PackSl, PackMz, PackJz, PackTj, PackCj, Price1, Price2, 1 as BoxSum, PackSl as SumBox, Explain, Remarks, ImageUrl";
 
         /// <summary>
         /// 已保存的报价单 AutoID（null 为新报价）
         /// </summary>
         private string priceOrderId;
+        /// <summary>
+        /// 要选的客户 AutoID，窗口显示时选入（绑定在显示时重置选择）
+        /// </summary>
+        private object clientValue;
         private ComboBox cmbClient;
         private TextBox txtBillID, txtData1, txtData2, txtData3, txtData4;
         private DataGridView grid;
@@ -59,7 +64,12 @@ namespace Velvotec.Net.Office.TMS
             this.cmbClient.DisplayMember = "ClientName";
             this.cmbClient.ValueMember = "AutoID";
             this.cmbClient.DataSource = ConfigDatabase.fillDataSet("select AutoID, ClientName from WT_CRM_Client where ClientType='Clients' order by ClientName").Tables[0];
-            this.cmbClient.SelectedIndex = -1;
+            this.Load += delegate
+            {
+                this.cmbClient.SelectedIndex = -1;
+                if (this.clientValue != null)
+                    this.cmbClient.SelectedValue = this.clientValue;
+            };
             this.txtBillID = new TextBox();
             this.txtBillID.ReadOnly = true;
             this.txtBillID.Text = NewBillID();
@@ -98,14 +108,18 @@ namespace Velvotec.Net.Office.TMS
             this.grid.CellEndEdit += new DataGridViewCellEventHandler(this.grid_CellEndEdit);
             this.grid.DataBindingComplete += delegate
             {
+                string[] heads = LineCaptions.Split('|');
                 foreach (DataGridViewColumn c in this.grid.Columns)
+                {
                     c.ReadOnly = c.Name != "Price2" && c.Name != "BoxSum";
+                    c.HeaderText = heads[c.Index];
+                }
             };
             this.Controls.Add(this.grid);
             this.Controls.Add(head);
 
             if (clientAutoId != null)
-                this.cmbClient.SelectedValue = Convert.ToInt32(clientAutoId);
+                this.clientValue = Convert.ToInt32(clientAutoId);
         }
 
         private static void AddField(Panel head, string caption, Control box, int col, int row)
@@ -155,7 +169,7 @@ namespace Velvotec.Net.Office.TMS
                 da.Fill(dt);
             }
             DataRow dr = dt.Rows[0];
-            this.cmbClient.SelectedValue = Convert.ToInt32(dr["Client"]);
+            this.clientValue = Convert.ToInt32(dr["Client"]);
             this.txtBillID.Text = dr["BillID"].ToString();
             this.txtData1.Text = dr["Data_01"].ToString();
             this.txtData2.Text = dr["Data_02"].ToString();

@@ -62,6 +62,8 @@ namespace Velvotec.Net.Office.TMS
             this.gridQuote.DataSource = Fill("select Belong as AutoID, case when MarkID='inner' then '内销' else '外销' end as 类型, InDate as 报价日期, TypeID+BillID as 报价编号, ClientName as 客户名称, Operator as 业务员 from View_PriceList where TypeID='QF-'" + (this.mine ? " and Operator=@User" : "") + " order by Belong desc");
             this.gridBill.DataSource = Fill("select o.BillID as 合同编号, c.ClientName as 客户名称, o.Orderda as 签订日期, o.Creator as 制单人, o.Auditor as 审核人 from WI_TMS_BillOrder o left join WT_CRM_Client c on cast(c.AutoID as varchar(20)) = o.Client" + (this.mine ? " where o.Creator=@User" : "") + " order by o.AutoID desc");
             this.gridQuote.Columns["AutoID"].Visible = false;
+            this.gridQuote.Columns["报价日期"].DefaultCellStyle.Format = "yyyy-MM-dd";
+            this.gridBill.Columns["签订日期"].DefaultCellStyle.Format = "yyyy-MM-dd";
         }
 
         private static DataTable Fill(string sql)

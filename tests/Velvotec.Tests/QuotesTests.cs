@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElteRia.Win.FastGrid;
+using ElteRia.Win.FastGrid.Views.Grid;
+using PelreRen.Net.Data;
+using PelreRen.Net.Forms.Manage;
+using Velvotec.Net;
+using Velvotec.Net.Office.TMS;
+using Xunit;
+
+namespace Velvotec.Tests
+{
+    // Quotes and 内贸合同 (issue 8 items 4-6, issue 9 PrintPrice opener). WinForms: run under xvfb-run;
+    // needs the SQL Server replacement with the seed rows.
+    public class QuotesTests
+    {
+        [Fact]
+        public void InnerContractIsSavedAndReopensWithHeaderAndLines()
+        {
+            SignIn();
+            QuoteModel.EditPriceParameters = null;
+            string bill;
+            using (InnerQuote form = Show(new InnerQuote()))
+            {
+                SetEditValue(form, "textEdit5", 1);
+                Assert.Equal(6.8m, decimal.Parse(Field<Control>(form, "textEdit6").Text));
+                SetEditValue(form, "textEdit12", 1);
+                Assert.Equal("Hamburg Trading GmbH", Field<Control>(form, "textEdit13").Text);
+                bill = Field<Control>(form, "textEdit1").Text;
+                Assert.StartsWith("PI0C001-" + DateTime.Now.ToString("yy"), bill);
+
+                OptasQuote picked = new OptasQuote();
+                picked.Tag = new List<string> { GoodsId("VT000003") };
+                Invoke(form, "fillGoodsData", 0, picked);
+                GridView view = Field<GridView>(form, "gridView1");
+                view.SetRowCellValue(0, "Profit", 1.15m);
+                // 5.75 × 1.15, PackSl 48 × 1 box
+                Assert.Equal(6.6125m, Convert.ToDecimal(view.GetRowCellValue(0, "sPrice")));
+                Assert.Equal(48m, Convert.ToDecimal(view.GetRowCellValue(0, "SumBox")));
+                Assert.True((bool)Invoke(form, "SaveData", 1));
+            }
+            Assert.Equal(new object[] { "1", "admin" }, Row("select Client, Creator from WI_TMS_BillOrder where BillID=@n", bill));
+
+            QuoteModel.EditPriceParameters = bill;
+            using (InnerQuote form = Show(new InnerQuote()))
+            {
+                QuoteModel.EditPriceParameters = null;
+                Assert.Equal("查看合同-" + bill, form.Text);
+                Assert.Equal(bill, Field<Control>(form, "textEdit1").Text);
+                Assert.Equal("Hamburg Trading GmbH", Field<Control>(form, "textEdit13").Text);
+                Assert.Equal("admin", Field<Control>(form, "textEdit18").Text);
+                GridView view = Field<GridView>(form, "gridView1");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("VT000003", view.GetRowCellValue(0, "Number"));
+                Assert.Equal(6.6125m, Convert.ToDecimal(view.GetRowCellValue(0, "sPrice")));
+                // A blank row added by Flow4 is focused without a sample to show.
+                Invoke(form, "Flow4_Click", null, EventArgs.Empty);
+                Assert.Equal(2, view.RowCount);
+            }
+        }
+
+        [Fact]
+        public void GoodsPickerReturnsSourceAndTickedIds()
+        {
+            using (OptasQuote form = Show(new OptasQuote()))
+            {
+                DataGridView grid = Field<DataGridView>(form, "grid");
+                DataTable rows = (DataTable)grid.DataSource;
+                DataRow row = rows.Select("编号='VT000004'").Single();
+                row["选择"] = true;
+                Invoke(form, "ok_Click", null, EventArgs.Empty);
+
+                Assert.Equal("0", form.Text);
+                Assert.Equal(new List<string> { GoodsId("VT000004") }, form.Tag);
+            }
+        }
+
+        [Fact]
+        public void QuickOuterQuoteSavesTheTickedSamplesAndReopens()
+        {
+            SignIn();
+            QuoteModel.EditPriceParameters = null;
+            QuoteModel.AddsPriceParameters = "VT000001\rVT000002\r";
+            string id;
+            using (OuterQuote form = Show(new OuterQuote()))
+            {
+                QuoteModel.AddsPriceParameters = null;
+                Assert.Equal(2, Field<DataTable>(form, "lines").Rows.Count);
+                Field<ComboBox>(form, "cmbClient").SelectedValue = 2;
+                form.SaveQuote();
+                id = Field<string>(form, "priceOrderId");
+            }
+            Assert.Equal(new object[] { "外销", "New York Gifts Inc.", "admin" },
+                Row("select case when MarkID='inner' then '内销' else '外销' end, ClientName, Operator from View_PriceList where TypeID='QF-' and Belong=@n", int.Parse(id)));
+
+            using (QuotePrice list = Show(new QuotePrice()))
+            {
+                DataTable quotes = (DataTable)Field<DataGridView>(list, "gridQuote").DataSource;
+                Assert.Single(quotes.Select("AutoID=" + id));
+                Invoke(list, "OpenQuote", id);
+            }
+            Assert.Null(QuoteModel.EditPriceParameters);
+            using (OuterQuote form = Application.OpenForms.OfType<OuterQuote>().Single())
+            {
+                Assert.Equal(2, Field<ComboBox>(form, "cmbClient").SelectedValue);
+                Assert.Equal(new[] { "VT000001", "VT000002" }, Field<DataTable>(form, "lines").Rows.Cast<DataRow>().Select(r => (string)r["Number"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void CustomerDoubleClickStartsAQuoteForThatCustomer()
+        {
+            using (BeginPrice dialog = Show(new BeginPrice("3")))
+            {
+                Invoke(dialog, "ok_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            using (OuterQuote form = Application.OpenForms.OfType<OuterQuote>().Single())
+            {
+                Assert.Equal(3, Field<ComboBox>(form, "cmbClient").SelectedValue);
+                Assert.Empty(Field<DataTable>(form, "lines").Rows);
+            }
+        }
+
+        [Fact]
+        public void QuotationDoubleClickInSalesQuoteOpensPrintPrice()
+        {
+            using (SalesQuote form = Show(new SalesQuote()))
+            {
+                GridControl control = Field<GridControl>(form, "gridControl2");
+                Control tab = control.Parent;
+                while (!(tab is ElteRia.Win.FastTab.FastTabPage)) tab = tab.Parent;
+                ((ElteRia.Win.FastTab.FastTabControl)tab.Parent).SelectedTabPage = (ElteRia.Win.FastTab.FastTabPage)tab;
+                Application.DoEvents();
+                DataGridView inner = control.Controls.OfType<DataGridView>().Single();
+                Rectangle r = inner.GetCellDisplayRectangle(2, 0, false);
+                typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 2, inner.Left + r.X + r.Width / 2, inner.Top + r.Y + r.Height / 2, 0) });
+
+                using (PrintPrice print = Application.OpenForms.OfType<PrintPrice>().Single())
+                {
+                    GridView view = (GridView)control.MainView;
+                    Assert.Equal(Convert.ToString(view.GetRowCellValue(0, "AutoID")), Field<string>(print, "priceOrderId"));
+                }
+            }
+        }
+
+        private static void SignIn()
+        {
+            LoginInfo.CurrentUser.LoginID = "100";
+            LoginInfo.CurrentUser.UserName = "admin";
+        }
+
+        private static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static string GoodsId(string number)
+        {
+            return Convert.ToString(Row("select AutoID from WI_TMS_Goods where Number=@n", number)[0]);
+        }
+
+        private static void SetEditValue(object owner, string name, object value)
+        {
+            object edit = Field<object>(owner, name);
+            edit.GetType().GetProperty("EditValue").SetValue(edit, value);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        private static object Invoke(object owner, string method, params object[] args)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (m != null) return m.Invoke(owner, args);
+            }
+            throw new MissingMethodException(method);
+        }
+
+        private static object[] Row(string sql, object value)
+        {
+            DataTable dt = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter(sql, ConfigDatabase.dbConn))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@n", value);
+                da.Fill(dt);
+            }
+            return dt.Rows[0].ItemArray;
+        }
+    }
+}
