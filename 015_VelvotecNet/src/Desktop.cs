@@ -121,7 +121,7 @@ namespace Velvotec.Net {
                     break;
 
                 case "InnerOrder":
-                    StartWinForm(typeof(InnerOrder).ToString());
+                    StartWinForm(typeof(InnerQuote).ToString());
                     break;
 
                 case "InnerQuote":
