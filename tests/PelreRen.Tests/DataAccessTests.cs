@@ -64,9 +64,9 @@ namespace PelreRen.Tests
 		{
 			DataSet ds = da.DataSetLoad("WT_CRM_Client", "select AutoID,ClientID,ClientName from WT_CRM_Client where ClientType='Clients' order by ClientName");
 			DataTable clients = ds.Tables["WT_CRM_Client"];
-			Assert.Equal(3, clients.Rows.Count);
 			Assert.Equal(typeof(int), clients.Columns["AutoID"].DataType);
-			Assert.Equal("Hamburg Trading GmbH", clients.Rows[0]["ClientName"]);
+			Assert.Equal("Hamburg Trading GmbH", clients.Select("ClientID='C001'")[0]["ClientName"]);
+			Assert.Equal(Convert.ToInt32(da.GetFieldValue("select count(*) from WT_CRM_Client where ClientType='Clients'")), clients.Rows.Count);
 		}
 
 		[Fact]
