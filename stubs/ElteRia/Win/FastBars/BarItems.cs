@@ -110,6 +110,8 @@ namespace ElteRia.Win.FastBars {
 			item.Enabled = enabled;
 			item.Image = glyph ?? item.Tag as Image;
 			item.ForeColor = Appearance.ForeColor.IsEmpty ? SystemColors.ControlText : Appearance.ForeColor;
+			// Only a hint shows a tooltip (the caption as a tooltip covers the first item of an opened drop-down).
+			item.AutoToolTip = false;
 			item.ToolTipText = superTip != null ? superTip.ToString() : Hint;
 		}
 	}
@@ -184,6 +186,7 @@ namespace ElteRia.Win.FastBars {
 			if(combo != null) {
 				ToolStripComboBox box = new ToolStripComboBox();
 				box.DropDownStyle = ComboBoxStyle.DropDownList;
+				box.ComboBox.ItemHeight = box.Font.Height + 4;
 				box.DropDown += delegate { updating = true; box.Items.Clear(); box.Items.AddRange(combo.Items.ToArray()); ShowValue(box); updating = false; };
 				box.SelectedIndexChanged += delegate {
 					if(updating || box.SelectedItem == null) return;

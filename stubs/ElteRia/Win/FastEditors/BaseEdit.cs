@@ -16,6 +16,12 @@ namespace ElteRia.Win.FastEditors {
 			this.properties = properties;
 			inner.Dock = DockStyle.Fill;
 			Controls.Add(inner);
+			// Mono draws no list item taller than ItemHeight (CJK glyphs): the items get room for the font.
+			ComboBox box = inner as ComboBox;
+			if(box != null) {
+				box.ItemHeight = box.Font.Height + 4;
+				box.FontChanged += delegate { box.ItemHeight = box.Font.Height + 4; };
+			}
 			Size = new Size(100, 21);
 			inner.KeyPress += delegate(object s, KeyPressEventArgs e) { OnKeyPress(e); };
 			inner.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };
@@ -93,7 +99,8 @@ namespace ElteRia.Win.FastEditors {
 			foreach(EditorButton b in Properties.Buttons) {
 				if(!b.Visible) continue;
 				EditorButton button = b;
-				Button ctl = new Button();
+				// A SimpleButton draws its caption itself (Mono's button drops it in a 21-pixel box).
+				Button ctl = new SimpleButton();
 				ctl.Text = string.IsNullOrEmpty(b.Caption) ? "…" : b.Caption;
 				ctl.Enabled = b.Enabled;
 				ctl.Dock = DockStyle.Right;
@@ -138,20 +145,28 @@ namespace ElteRia.Win.FastEditors {
 		public LookUpEdit() : base(new ComboBox(), new RepositoryItemLookUpEdit()) {
 			ComboBox box = (ComboBox)inner;
 			box.DropDownStyle = ComboBoxStyle.DropDownList;
-			box.SelectedIndexChanged += delegate { OnEditValueChanged(); };
+			// Its own binding context: no other editor on the same list, nor being placed on a form, moves its choice.
+			box.BindingContext = new BindingContext();
+			box.SelectedIndexChanged += delegate { if(!binding) OnEditValueChanged(); };
 		}
+		// Binding a data source leaves the value unchosen and raises no EditValueChanged.
+		bool binding;
 		public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)PropertiesCore; } }
 		protected override void ApplyProperties() {
 			base.ApplyProperties();
 			ComboBox box = (ComboBox)inner;
 			if(box.DataSource == Properties.DataSource && box.DisplayMember == (Properties.DisplayMember ?? "") && box.ValueMember == (Properties.ValueMember ?? "")) return;
-			box.DataSource = null;
-			box.DisplayMember = Properties.DisplayMember ?? "";
-			box.ValueMember = Properties.ValueMember ?? "";
-			if(Properties.DataSource != null) {
-				box.DataSource = Properties.DataSource;
-				box.SelectedIndex = -1;
+			binding = true;
+			try {
+				box.DataSource = null;
+				box.DisplayMember = Properties.DisplayMember ?? "";
+				box.ValueMember = Properties.ValueMember ?? "";
+				if(Properties.DataSource != null) {
+					box.DataSource = Properties.DataSource;
+					box.SelectedIndex = -1;
+				}
 			}
+			finally { binding = false; }
 		}
 		public override object EditValue {
 			get {

@@ -104,6 +104,14 @@ namespace ElteRia.Win.FastEditors {
 				base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
 			}
 		}
+		// An empty borderless panel only shapes the layout: it lies behind its siblings and lets them show.
+		protected override void OnCreateControl() {
+			base.OnCreateControl();
+			if(Controls.Count == 0 && borderStyle == BorderStyles.NoBorder && Appearance.BackColor.IsEmpty && Appearance.Image == null && Parent != null) {
+				BackColor = Color.Transparent;
+				SendToBack();
+			}
+		}
 		public void BeginInit() { }
 		public void EndInit() { }
 	}
@@ -123,6 +131,7 @@ namespace ElteRia.Win.FastEditors {
 	public class SplitterControl : Splitter {
 	}
 	public class SplitGroupPanel : PanelControl {
+		public SplitGroupPanel() { BorderStyle = BorderStyles.NoBorder; }
 		public bool ShowCaption { get; set; }
 		public int MinSize { get; set; }
 	}

@@ -21,6 +21,15 @@ namespace ElteRia.Win.FastBars.Ribbon {
 			base.OnControlAdded(e);
 			if(ribbon == null) ribbon = e.Control as RibbonControl;
 		}
+		// Without a window manager (Xvfb) a maximized window keeps its designed size: it then takes the working area itself.
+		protected override void OnShown(EventArgs e) {
+			base.OnShown(e);
+			Rectangle area = Screen.FromControl(this).WorkingArea;
+			if(WindowState == FormWindowState.Maximized && Size != area.Size) {
+				WindowState = FormWindowState.Normal;
+				Bounds = area;
+			}
+		}
 	}
 	public class RibbonQuickAccessToolbar {
 		readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
@@ -128,6 +137,7 @@ namespace ElteRia.Win.FastBars.Ribbon {
 			ApplicationMenu menu = ApplicationButtonDropDownControl as ApplicationMenu;
 			if(menu != null) {
 				ToolStripDropDownButton app = new ToolStripDropDownButton(string.IsNullOrEmpty(ApplicationButtonText) ? "菜单" : ApplicationButtonText);
+				app.AutoToolTip = false;
 				menu.ItemLinks.Fill(app.DropDownItems, small, false);
 				quick.Items.Add(app);
 			}

@@ -49,9 +49,15 @@ namespace ElteRia.Win.FastEditors.Repository {
 	}
 	public class RepositoryItemMemoEdit : RepositoryItemTextEdit {
 	}
+	// Starts with one default button; buttons a designer adds replace it.
+	public class EditorButtonCollection : List<EditorButton> {
+		bool onlyDefault = true;
+		public EditorButtonCollection() { Add(new EditorButton()); }
+		public new void AddRange(IEnumerable<EditorButton> buttons) { if(onlyDefault) Clear(); onlyDefault = false; base.AddRange(buttons); }
+	}
 	public class RepositoryItemButtonEdit : RepositoryItemTextEdit {
-		List<EditorButton> buttons = new List<EditorButton>();
-		public List<EditorButton> Buttons { get { return buttons; } }
+		EditorButtonCollection buttons = new EditorButtonCollection();
+		public EditorButtonCollection Buttons { get { return buttons; } }
 		public BorderStyles ButtonsStyle { get; set; }
 		public TextEditStyles TextEditStyle { get; set; }
 		public event ButtonPressedEventHandler ButtonClick;
