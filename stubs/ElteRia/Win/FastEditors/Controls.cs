@@ -13,6 +13,16 @@ namespace ElteRia.Win.FastEditors {
 		AppearanceObject appearance = new AppearanceObject();
 		public FastForm() {
 			appearance.Changed += delegate { AppearanceHelper.Apply(appearance, this); };
+			UserLookAndFeel.Default.StyleChanged += OnSkinChanged;
+			OnSkinChanged(null, EventArgs.Empty);
+		}
+		// The default look and feel's skin colours every form that sets no back colour of its own.
+		void OnSkinChanged(object sender, EventArgs e) {
+			if(appearance.BackColor.IsEmpty && UserLookAndFeel.Default.SkinName != null) BackColor = UserLookAndFeel.GetSkinColor(UserLookAndFeel.Default.SkinName);
+		}
+		protected override void Dispose(bool disposing) {
+			if(disposing) UserLookAndFeel.Default.StyleChanged -= OnSkinChanged;
+			base.Dispose(disposing);
 		}
 		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
 		protected virtual bool GetAllowSkin() { return false; }

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ElteRia.Usl.Core;
+using ElteRia.Usl.LookAndFeel;
 using ElteRia.Win.FastEditors;
 using ElteRia.Win.FastEditors.Repository;
 
@@ -93,6 +94,14 @@ namespace ElteRia.Win.FastBars.Ribbon {
 			tabs.Dock = DockStyle.Fill;
 			Controls.Add(tabs);
 			Controls.Add(quick);
+			UserLookAndFeel.Default.StyleChanged += delegate { ApplySkin(); };
+		}
+		// The skin colours the quick-access strip and the page tabs.
+		void ApplySkin() {
+			if(UserLookAndFeel.Default.SkinName == null) return;
+			Color color = UserLookAndFeel.GetSkinColor(UserLookAndFeel.Default.SkinName);
+			quick.BackColor = color;
+			foreach(TabPage tab in tabs.TabPages) tab.BackColor = color;
 		}
 		public object ApplicationButtonDropDownControl { get; set; }
 		public string ApplicationButtonText { get; set; }
@@ -106,7 +115,16 @@ namespace ElteRia.Win.FastBars.Ribbon {
 		public BarItemLinkCollection PageHeaderItemLinks { get { return pageHeaderItemLinks; } }
 		public List<RibbonPage> Pages { get { return pages; } }
 		public List<RepositoryItem> RepositoryItems { get { return repositoryItems; } }
-		public RibbonControlStyle RibbonStyle { get; set; }
+		RibbonControlStyle ribbonStyle;
+		// Office 2010 draws the strip flat and the page tabs as buttons; the others keep the raised look.
+		public RibbonControlStyle RibbonStyle {
+			get { return ribbonStyle; }
+			set {
+				ribbonStyle = value;
+				quick.RenderMode = value == RibbonControlStyle.Office2010 ? ToolStripRenderMode.System : ToolStripRenderMode.Professional;
+				tabs.Appearance = value == RibbonControlStyle.Office2010 ? TabAppearance.FlatButtons : TabAppearance.Normal;
+			}
+		}
 		public DefaultBoolean ShowExpandCollapseButton { get; set; }
 		public RibbonStatusBar StatusBar { get; set; }
 		public RibbonQuickAccessToolbar Toolbar { get { return toolbar; } }
@@ -176,6 +194,7 @@ namespace ElteRia.Win.FastBars.Ribbon {
 			tabs.TabPages.Clear();
 			foreach(RibbonPage p in AllPages()) if(p.Visible) tabs.TabPages.Add(p.Tab);
 			SelectedPage = selected;
+			ApplySkin();
 		}
 	}
 	public class RibbonStatusBar : Control {
