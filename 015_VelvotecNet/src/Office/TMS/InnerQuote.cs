@@ -375,14 +375,11 @@ namespace Velvotec.Net.Office.TMS
             #region 自动求和
 
             this.gridView1.OptionsView.ShowFooter = true;
-            // The summaries are addressed below by their position from the end. Adding, removing
-            // or reordering these two calls changes which format each one gets.
-            this.gridView1.GroupSummary.Add(ElteRia.Dal.Core.SummaryItemType.Sum, "Price1", this.gridView1.Columns["Price1"]);
-            this.gridView1.GroupSummary.Add(ElteRia.Dal.Core.SummaryItemType.Count, "Number", this.gridView1.Columns["Number"]);
-            // The last added item is the row count on Number, so it gets a plain number format.
-            this.gridView1.GroupSummary[this.gridView1.GroupSummary.Count - 1].DisplayFormat = "合计={0}";
-            // The second to last item is the Price1 sum, so it gets a two-decimal currency format.
-            this.gridView1.GroupSummary[this.gridView1.GroupSummary.Count - 2].DisplayFormat = "合计={0:c2}";
+            // The totals stand in the footer of the (ungrouped) view: the row count on Number, the Price1 sum.
+            this.gridView1.Columns["Number"].SummaryItem.SummaryType = ElteRia.Dal.Core.SummaryItemType.Count;
+            this.gridView1.Columns["Number"].SummaryItem.DisplayFormat = "合计={0}";
+            this.gridView1.Columns["Price1"].SummaryItem.SummaryType = ElteRia.Dal.Core.SummaryItemType.Sum;
+            this.gridView1.Columns["Price1"].SummaryItem.DisplayFormat = "合计={0:c2}";
             #endregion
 
         }

@@ -15,6 +15,7 @@ namespace ElteRia.Win.FastGrid {
 		public const int InvalidRowHandle = int.MinValue;
 		internal readonly DataGridView Grid = new DataGridView();
 		readonly Panel filterRow = new Panel();
+		readonly Panel footer = new Panel();
 		readonly List<BaseView> viewCollection = new List<BaseView>();
 		BaseView mainView;
 		object dataSource;
@@ -28,8 +29,18 @@ namespace ElteRia.Win.FastGrid {
 			filterRow.Dock = DockStyle.Top;
 			filterRow.Height = 22;
 			filterRow.Visible = false;
+			footer.Dock = DockStyle.Bottom;
+			footer.Height = 22;
+			footer.Visible = false;
+			footer.Paint += delegate(object s, PaintEventArgs e) { PaintFooter(e.Graphics); };
 			Controls.Add(Grid);
 			Controls.Add(filterRow);
+			Controls.Add(footer);
+			// The footer's totals follow every repaint of the rows.
+			Grid.Paint += delegate {
+				footer.Visible = View != null && View.OptionsView.ShowFooter;
+				footer.Invalidate();
+			};
 			Grid.CellValueNeeded += delegate(object s, DataGridViewCellValueEventArgs e) { if(View != null) View.GridCellValueNeeded(e); };
 			Grid.CellValuePushed += delegate(object s, DataGridViewCellValueEventArgs e) { if(View != null) View.GridCellValuePushed(e); };
 			Grid.CurrentCellChanged += delegate { if(View != null) View.GridCurrentCellChanged(); };
@@ -112,6 +123,26 @@ namespace ElteRia.Win.FastGrid {
 				Rectangle r = col == null ? Rectangle.Empty : Grid.GetColumnDisplayRectangle(col.Index, false);
 				c.Visible = r.Width > 0;
 				if(c.Bounds != new Rectangle(r.X, 0, r.Width, filterRow.Height)) c.SetBounds(r.X, 0, r.Width, filterRow.Height);
+			}
+		}
+		// Each visible column's total (sum or count of the rows shown) under the column.
+		void PaintFooter(Graphics g) {
+			foreach(DataGridViewColumn col in Grid.Columns) {
+				GridColumn column = (GridColumn)col.Tag;
+				if(column == null || column.SummaryItem.SummaryType == Dal.Core.SummaryItemType.None) continue;
+				object total = View.RowCount;
+				if(column.SummaryItem.SummaryType == Dal.Core.SummaryItemType.Sum) {
+					decimal sum = 0;
+					for(int i = 0; i < View.RowCount; i++) {
+						object v = View.GetRowCellValue(i, column);
+						if(v != null && v != DBNull.Value) sum += Convert.ToDecimal(v);
+					}
+					total = sum;
+				}
+				Rectangle r = Grid.GetColumnDisplayRectangle(col.Index, false);
+				if(r.Width == 0) continue;
+				string text = string.Format(column.SummaryItem.DisplayFormat ?? "{0}", total);
+				TextRenderer.DrawText(g, text, Font, new Rectangle(r.X + Grid.Left, 2, r.Width, footer.Height - 4), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
 			}
 		}
 		void ApplyAutoFilter() {

@@ -20,6 +20,11 @@ namespace ElteRia.Win.FastGrid.Columns {
 		public bool ImmediateUpdateAutoFilter { get; set; }
 		public AutoFilterCondition AutoFilterCondition { get; set; }
 	}
+	public class GridColumnSummaryItem {
+		public GridColumnSummaryItem() { SummaryType = Dal.Core.SummaryItemType.None; }
+		public Dal.Core.SummaryItemType SummaryType { get; set; }
+		public string DisplayFormat { get; set; }
+	}
 	public class GridColumn : Component {
 		int visibleIndex = -1, width = 75;
 		bool visible;
@@ -27,7 +32,10 @@ namespace ElteRia.Win.FastGrid.Columns {
 		public GridColumn() {
 			OptionsColumn = new OptionsColumn();
 			OptionsFilter = new OptionsColumnFilter();
+			SummaryItem = new GridColumnSummaryItem();
 		}
+		// The total of this column in the view's footer.
+		public GridColumnSummaryItem SummaryItem { get; private set; }
 		public GridView View { get; internal set; }
 		public string Name { get; set; }
 		public string FieldName { get; set; }
