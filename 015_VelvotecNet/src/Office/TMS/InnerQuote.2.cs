@@ -225,6 +225,34 @@ namespace Velvotec.Net.Office.TMS {
             }
         }
 
+        /// <summary>
+        /// 快速报价：样品搜索中勾选的样品编号（"\r" 分隔）按商品库加入
+        /// </summary>
+        private void AddQuickQuoteGoods(string numbers) {
+            if (string.IsNullOrEmpty(numbers)) return;
+            List<string> ids = new List<string>();
+            IDbConnection cn = (new ConfigDatabase()).CreateConnection();
+            IDbCommand cm = cn.CreateCommand();
+            cm.CommandText = "select AutoID from View_Products where Number=@number";
+            IDbDataParameter p = cm.CreateParameter();
+            p.ParameterName = "@number";
+            cm.Parameters.Add(p);
+            try {
+                cn.Open();
+                foreach (string number in numbers.Split(new char[] { '\r' }, StringSplitOptions.RemoveEmptyEntries)) {
+                    p.Value = number;
+                    object id = cm.ExecuteScalar();
+                    if (id != null && id != DBNull.Value) ids.Add(id.ToString());
+                }
+            } finally {
+                cn.Close();
+            }
+            using (OptasQuote picked = new OptasQuote()) {
+                picked.Tag = ids;
+                fillGoodsData(0, picked);
+            }
+        }
+
         private void fillGoodsData(int item, OptasQuote OptasQuote) {
             if (OptasQuote.Tag != null) {
                 // Tag carries the picked item IDs. Each ID becomes one new grid row.

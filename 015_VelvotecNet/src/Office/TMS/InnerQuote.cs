@@ -254,6 +254,9 @@ namespace Velvotec.Net.Office.TMS
                 PntQuote.Enabled = false;
                 EditQuote.Enabled = false;
                 gridControl1.DataSource = IniBindTable();
+                // 快速报价 hands over the ticked samples: each becomes one line once the form shows.
+                string numbers = QuoteModel.AddsPriceParameters;
+                this.Shown += delegate { AddQuickQuoteGoods(numbers); };
             }
 
             loadGridSet();
