@@ -25,6 +25,7 @@ namespace Velvotec.Tests
         {
             SignIn();
             QuoteModel.EditPriceParameters = null;
+            QuoteModel.AddsPriceParameters = null;
             string bill;
             using (InnerQuote form = Show(new InnerQuote()))
             {
