@@ -15,6 +15,9 @@ using ElteRia.Win.FastReports.Parameters;
 using ElteRia.Win.FastReports.UI;
 using Xunit;
 
+// WinForms under Mono: the test classes run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ElteRia.Reports.Tests {
 	// The report parts of 006 (bands, runtime, data context, styles, storage, subreport, parameters, scripts) at work in a report.
 	public class ReportPartsTests {

@@ -10,6 +10,9 @@ using ElteRia.Win.FastRichEdit.Localization;
 using ElteRia.Win.FastRichEdit.UI;
 using Xunit;
 
+// WinForms under Mono: the test classes run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ElteRia.RichEdit.Tests {
 	[Collection("WinForms")]
 	public class RichEditBarTests {

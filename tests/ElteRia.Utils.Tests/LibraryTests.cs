@@ -16,6 +16,9 @@ using ElteRia.Win.FastTreeList.Painter;
 using ElteRia.Win.FastTreeList.ViewInfo;
 using Xunit;
 
+// WinForms under Mono: the test classes run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ElteRia.Utils.Tests {
 	public class LibraryTests {
 		class LogoOf : AboutForm {

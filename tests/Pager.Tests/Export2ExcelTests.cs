@@ -8,6 +8,9 @@ using ELTENIA.Pager.WinControl;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
+// WinForms under Mono: the test classes run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Pager.Tests
 {
     public class Export2ExcelTests : IDisposable
