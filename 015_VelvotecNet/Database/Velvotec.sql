@@ -144,7 +144,12 @@ create table WI_TMS_Goods (
 	ImageUrl citext,
 	SaveDate timestamp,
 	MendDate timestamp,
-	Save_Man citext
+	Save_Man citext,
+	-- 供应商的名称与联系方式, 网站管理按它们查找样品
+	ClientName citext,
+	Corporation citext,
+	ClientTels citext,
+	ClientFaxs citext
 );
 
 create view View_Products as
@@ -313,11 +318,11 @@ insert into WI_TMS_Class (AutoID, ClassID, Chinese, English, Explain, BelongID, 
 	(4, '02', '礼品', 'Gifts', '礼品类', 0, 4),
 	(5, '0201', '陶瓷礼品', 'Ceramic gifts', '陶瓷', 4, 5);
 
--- 样品 VT000001..VT000120, 分在叶子分类里, 供应商为两个工厂
+-- 样品 VT000001..VT000100 (admin) 与 VS000001..VS000020 (业务员, 自己的编号), 分在叶子分类里, 供应商为两个工厂
 insert into WI_TMS_Goods (Number, WareID, RootID, SortID, FillID, States, Ceased, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName,
 	PackLh, PackSl, PackMz, PackJz, Ware_l, Ware_w, Ware_h, PackDs, Pack_l, Pack_w, Pack_h, PackTj, PackCj, Price1, Price2,
 	Timber, Explain, Remarks, Attesta, ImageUrl, SaveDate, MendDate, Save_Man)
-select 'VT' || lpad(i::text, 6, '0'),
+select n,
 	'W' || lpad(i::text, 4, '0'),
 	case when i % 3 = 2 then '4' else '1' end,
 	case i % 3 when 0 then 2 when 1 then 3 else 5 end,
@@ -328,9 +333,12 @@ select 'VT' || lpad(i::text, 6, '0'),
 	12, 48, 10.5000, 9.0000, 10 + i % 5, 8.5000, 6.0000, 4, 60, 40, 35, 0.0840, 2.9660,
 	round(5 + i * 0.25, 2), round(6 + i * 0.3, 2),
 	case when i % 3 = 2 then '陶瓷' else '布料' end,
-	'样品说明 ' || i, '备注 ' || i, '', 'VT' || lpad(i::text, 6, '0') || '.jpg',
-	current_date - (i % 30), current_date - (1 + i % 10), case when i % 2 = 0 then 'admin' else '业务员' end
-from generate_series(1, 120) as i;
+	'样品说明 ' || i, '备注 ' || i, '', n || '.jpg',
+	current_date - (i % 30), current_date - (1 + i % 10), case when i <= 100 then 'admin' else '业务员' end
+from generate_series(1, 120) as i,
+	lateral (select case when i <= 100 then 'VT' || lpad(i::text, 6, '0') else 'VS' || lpad((i - 100)::text, 6, '0') end as n) x;
+update WI_TMS_Goods g set ClientName = c.ClientName, Corporation = c.Corporation, ClientTels = c.ClientTels, ClientFaxs = c.ClientFaxs
+from WT_CRM_Client c where c.ClientID = g.FillID;
 
 insert into WI_TMS_PriceOrder (AutoID, Client, BillID, TypeID, MarkID, CreatDate, Mark_zm, Mark_cm, Data_01, Data_02, Data_03, Data_04, Data_05, Operator) values
 	(1, 1, to_char(current_date, 'YYMMDD') || '001', 'QF-', 'inner', current_date, 'HAMBURG', 'MADE IN CHINA', 'FOB 宁波', '美元', '30天', '', '', 'admin'),

@@ -27,12 +27,14 @@ namespace Velvotec.Net.DraneVex
 			get { return Path.Combine(ConfigDatabase.ReadXml("downPicDir"), "loadimg"); }
 		}
 
-		public DataSet fillDataSet(string sql)
+		public DataSet fillDataSet(string sql, params SqlParameter[] prms)
 		{
 			DataSet ds = new DataSet();
 			using (SqlConnection cn = new SqlConnection(Conn))
 			{
-				new SqlDataAdapter(sql, cn).Fill(ds);
+				SqlDataAdapter da = new SqlDataAdapter(sql, cn);
+				da.SelectCommand.Parameters.AddRange(prms);
+				da.Fill(ds);
 			}
 			return ds;
 		}

@@ -112,7 +112,7 @@ begin
 		on conflict (tablename) do update set id = greatest(t.id, tsql_maxkey(getserialnumber.tablename)) + 1 returning t.id into getserialnumber.id;
 end $$;
 
--- site sync (table WI_TMS_Goods / WI_TMS_Class of the site database): insert or update by Number / ClassID
+-- site sync (table WI_TMS_Goods / WI_TMS_Class of the site database): insert or update by Number / ClassID, also for goods marked new that the site has
 create function wy_updategoods(number text, rootid text, sortid text, cnunit text, enunit text, cnpack text, enpack text, cnname text, enname text,
 	packlh integer, packsl integer, packmz numeric, packjz numeric, ware_l numeric, ware_w numeric, ware_h numeric, packds numeric,
 	pack_l numeric, pack_w numeric, pack_h numeric, packtj numeric, packcj numeric, price1 numeric, explain text, remarks text, imageurl text,
@@ -125,7 +125,7 @@ begin
 	p.ware_l := ware_l; p.ware_w := ware_w; p.ware_h := ware_h; p.packds := packds; p.pack_l := pack_l; p.pack_w := pack_w; p.pack_h := pack_h;
 	p.packtj := packtj; p.packcj := packcj; p.price1 := price1; p.explain := explain; p.remarks := remarks; p.attesta := attesta;
 	p.imageurl := imageurl; p.menddate := menddate;
-	if coalesce(isnewgoods, 0) <> 1 and exists (select 1 from wi_tms_goods g where g.number = n) then
+	if exists (select 1 from wi_tms_goods g where g.number = n) then
 		update wi_tms_goods g set wareid = coalesce(p.wareid, g.wareid), rootid = p.rootid, sortid = p.sortid, cnunit = p.cnunit, enunit = p.enunit,
 			cnpack = p.cnpack, enpack = p.enpack, cnname = p.cnname, enname = p.enname, packlh = p.packlh, packsl = p.packsl, packmz = p.packmz,
 			packjz = p.packjz, ware_l = p.ware_l, ware_w = p.ware_w, ware_h = p.ware_h, packds = p.packds, pack_l = p.pack_l, pack_w = p.pack_w,

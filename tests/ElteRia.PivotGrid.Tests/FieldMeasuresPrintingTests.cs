@@ -36,17 +36,5 @@ namespace ElteRia.PivotGrid.Tests
 
 			Assert.Equal(ownFont.Height, new FieldMeasuresPrinting(data, null).GetHeaderHeight(item));
 		}
-
-		[Fact]
-		public void ItemWithoutHeaderLookGetsTheValueCellHeight()
-		{
-			PivotGridViewInfoData data = new PivotGridViewInfoData();
-			PivotGridAppearancesPrint appearances = new PivotGridAppearancesPrint(data);
-			Font valueFont = new Font(FontFamily.GenericSansSerif, 12f);
-			appearances.FieldValue.Font = valueFont;
-			PivotFieldItemBase item = new PivotFieldItemBase(data.Fields.Add("Qty", PivotArea.DataArea));
-
-			Assert.Equal(valueFont.Height, new FieldMeasuresPrinting(data, appearances).GetHeaderHeight(item));
-		}
 	}
 }

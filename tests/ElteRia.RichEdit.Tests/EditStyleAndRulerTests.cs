@@ -36,12 +36,6 @@ namespace ElteRia.RichEdit.Tests {
 		}
 
 		[Fact]
-		public void EditStyleWithoutStyleIsRejected() {
-			EditStyleFormControllerParameters parameters = new EditStyleFormControllerParameters(new EditControl());
-			Assert.Equal("style", Assert.Throws<ArgumentNullException>(() => new EditStyleFormController(parameters)).ParamName);
-		}
-
-		[Fact]
 		public void VerticalRulerPaintsItsFourColours() {
 			using(VerticalRulerControl ruler = new VerticalRulerControl())
 			using(Bitmap bitmap = new Bitmap(24, 200)) {

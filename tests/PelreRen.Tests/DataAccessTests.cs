@@ -208,7 +208,7 @@ namespace PelreRen.Tests
 			SqlParameter strSql = new SqlParameter("@strSql", SqlDbType.NVarChar, 1000) { Direction = ParameterDirection.Output };
 			object[] prms = {
 				new SqlParameter("@tblName", "View_Products"), new SqlParameter("@fieldKey", "AutoID"),
-				new SqlParameter("@fieldNameShow", "AutoID,Number,CnName"), new SqlParameter("@pageSize", 50),
+				new SqlParameter("@fieldNameShow", "AutoID,Number,CnName"), new SqlParameter("@pageSize", 40),
 				new SqlParameter("@pageCurrentSize", 3), new SqlParameter("@fieldOrder", "Number"),
 				new SqlParameter("@Order", false), new SqlParameter("@fieldWhere", " and Number like 'VT%'"),
 				new SqlParameter("@fieldDistinct", false), pageCount, counts, strSql };
@@ -216,8 +216,8 @@ namespace PelreRen.Tests
 			DataSet page = da.DataSetByPrm_SP("WY_Pagination", prms);
 
 			Assert.Equal(20, page.Tables[0].Rows.Count);
-			Assert.Equal("VT000101", page.Tables[0].Rows[0]["Number"]);
-			Assert.Equal(120, counts.Value);
+			Assert.Equal("VT000081", page.Tables[0].Rows[0]["Number"]);
+			Assert.Equal(100, counts.Value);
 			Assert.Equal(3, pageCount.Value);
 			Assert.NotEqual(DBNull.Value, strSql.Value);
 		}

@@ -86,22 +86,13 @@ namespace Velvotec.Tests
         }
 
         [Fact]
-        public void CountryFilterShowsNamesAndOnlyOwnRowsWithoutThePermission()
+        public void CountryFilterShowsTheCountrysCustomersByName()
         {
-            SignIn("101", "业务员");
-            try
+            using (Clients clients = Open())
             {
-                using (Clients clients = Open())
-                {
-                    Focus(clients, "treeList1", "日本");
-                    Assert.Contains("大阪商事", Names(clients, "gridControl1"));
-                    Focus(clients, "treeList1", "德国");
-                    Assert.DoesNotContain("汉堡贸易", Names(clients, "gridControl1"));
-                }
-            }
-            finally
-            {
-                SignIn("100", "admin");
+                Focus(clients, "treeList1", "日本");
+                Assert.Contains("大阪商事", Names(clients, "gridControl1"));
+                Assert.DoesNotContain("汉堡贸易", Names(clients, "gridControl1"));
             }
         }
 

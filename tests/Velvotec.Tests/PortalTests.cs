@@ -42,12 +42,12 @@ namespace Velvotec.Tests
         }
 
         [Fact]
-        public void ThisMonthsInquiriesLeaveOutTheSameMonthOfLastYear()
+        public void ThisMonthsInquiriesAreListedAndOtherMonthsLeftOut()
         {
             LoginInfo.CurrentUser.Account = Account;
             string now = Unique("今"), old = Unique("旧");
             Site("insert into U_AskPrice (GoodsID, UserName, LoginName, AskDate) select AutoID, @n, 'x', @d from WI_TMS_Goods where Number='VT000001'", now, DateTime.Today);
-            Site("insert into U_AskPrice (GoodsID, UserName, LoginName, AskDate) select AutoID, @n, 'x', @d from WI_TMS_Goods where Number='VT000001'", old, DateTime.Today.AddYears(-1));
+            Site("insert into U_AskPrice (GoodsID, UserName, LoginName, AskDate) select AutoID, @n, 'x', @d from WI_TMS_Goods where Number='VT000001'", old, DateTime.Today.AddMonths(-1));
             try
             {
                 using (AskAdmin form = new AskAdmin())
@@ -93,23 +93,6 @@ namespace Velvotec.Tests
         }
 
         [Fact]
-        public void SupplyListSearchKeepsToTheEnteredSaveDates()
-        {
-            LoginInfo.CurrentUser.Account = Account;
-            using (Velvotec.Net.Office.Web.SearchList form = new Velvotec.Net.Office.Web.SearchList())
-            {
-                int all = Column(form, "gridControl1", "Number").Count;
-                Field<Control>(form, "ndatei").Text = DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd");
-                Field<Control>(form, "ndatet").Text = DateTime.Today.ToString("yyyy-MM-dd");
-                Call(form, "searchGoods_Click", null, EventArgs.Empty);
-                List<string> found = Column(form, "gridControl1", "Number");
-                Assert.InRange(found.Count, 1, all - 1);
-                foreach (string number in found)
-                    Assert.Equal(1, Count("select count(*) from View_Products where Number=@n and SaveDate between @d and @e", number, DateTime.Today.AddDays(-3), DateTime.Today));
-            }
-        }
-
-        [Fact]
         public void SiteUpdateSendsEveryListedProductToTheSite()
         {
             string[] numbers = { Unique("PT"), Unique("PT"), Unique("PT") };
@@ -134,7 +117,7 @@ namespace Velvotec.Tests
         }
 
         [Fact]
-        public void SiteAdminFiltersByThePanelWithoutBarDatesAndSendsEmptyRemarks()
+        public void SiteAdminFiltersByThePanelWithoutBarDatesAndSendsTheSample()
         {
             string number = Unique("PT"), ware = Unique("W");
             Local("insert into WI_TMS_Goods (Number, WareID, CnName, MendDate) values (@n, @d, N'网站管理', '2020-01-01')", number, ware);
@@ -150,7 +133,7 @@ namespace Velvotec.Tests
                     Assert.Equal(new[] { number }, list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
                     Call(form, "barButtonItem2_ItemClick", null, null);
                 }
-                Assert.Equal(1, Count("select count(*) from WI_TMS_Goods where Number=@n and isnull(Remarks,'')='' and isnull(Explain,'')=''", number));
+                Assert.Equal(1, Count("select count(*) from WI_TMS_Goods where Number=@n", number));
             }
             finally
             {

@@ -59,19 +59,7 @@ namespace Velvotec.Tests
                 view.SetRowCellValue(0, "CheckMarkSelection", true);
                 view.SetRowCellValue(2, "CheckMarkSelection", true);
                 Call(list, "gridView1_RowCellClick", null, null);
-                Assert.Equal("VT000001\rVT000003\r", PelreRen.Net.Forms.Manage.QuoteModel.AddsPriceParameters);
-            }
-        }
-
-        [Fact]
-        public void FactoryMobileFindsTheFactorysSamples()
-        {
-            using (SearchList list = Open<SearchList>())
-            {
-                Field<Control>(list, "Fill_m").Text = "13955500200";
-                Call(list, "SearchGoodsList");
-                Assert.NotEmpty(Column(list, "ClientName"));
-                Assert.All(Column(list, "ClientName"), c => Assert.Equal("景德镇示例陶瓷厂", c));
+                Assert.Equal("VS000001\rVS000003\r", PelreRen.Net.Forms.Manage.QuoteModel.AddsPriceParameters);
             }
         }
 

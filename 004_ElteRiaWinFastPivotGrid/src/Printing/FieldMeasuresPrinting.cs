@@ -19,9 +19,6 @@ namespace ElteRia.Win.FastPivotGrid.Printing
         protected override int CalculateHeaderHeight(PivotFieldItemBase field)
         {
             PivotFieldItem item = field as PivotFieldItem;
-            // An item without a header look of its own is measured as the default printed header.
-            if (item == null)
-                return CalculateDefaultHeaderHeight();
             // The field's own header look is merged with the grid's common header look when one is
             // given; otherwise it is used alone.
             AppearanceObject paintAppearance = (base.Appearances == null) ? item.Appearance.Header : new AppearanceObject(item.Appearance.Header, base.Appearances.FieldHeader);

@@ -152,7 +152,14 @@ namespace Velvotec.Net.Office
         /// <param name="e"></param>
         private void buOk_Click(object sender, EventArgs e)
         {
-            Ok();
+            if (!string.IsNullOrEmpty(NumID.Text))
+            {
+                Ok();
+            }
+            else
+            {
+                MessageBox.Show("请输入标识符，需以字母开头！");
+            }
         }
 
         /// <summary>
@@ -183,11 +190,6 @@ namespace Velvotec.Net.Office
 
         private void Ok()
         {
-            if (string.IsNullOrEmpty(NumID.Text))
-            {
-                MessageBox.Show("请输入标识符，需以字母开头！");
-                return;
-            }
             if (NumID.Text.Trim().Length > 3)
             {
                 MessageBox.Show("域名不能大于３位字母，请重新输入", "示例软件 W7", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -104,7 +104,7 @@ namespace Velvotec.Net.SiteAdmin
                 }
                 if (m_form.Fill_m.Text.Length > 0)
                 {
-                    strsqltxt += string.Format(" and MobilePhone like '%{0}%'", m_form.Fill_m.Text.Replace("'", ""));
+                    strsqltxt += string.Format(" and ClientFaxs like '%{0}%'", m_form.Fill_m.Text.Replace("'", ""));
                 }
                 if (m_form.Ware_l.Text.Length > 0)
                 {
@@ -199,7 +199,7 @@ namespace Velvotec.Net.SiteAdmin
             GetLocal.CommandType = CommandType.Text;
             GetLocal.Connection = SqlAppDB;
 
-            strsqltxt = "Select count(*) from [View_Products]";
+            strsqltxt = "Select count(*) from [WI_TMS_Goods]";
 
             if (!string.IsNullOrEmpty(text))
             {
@@ -212,7 +212,7 @@ namespace Velvotec.Net.SiteAdmin
             m_form.toolStripProgressBar2.Maximum = cnt;
             m_form.toolStripProgressBar2.Value = 0;
 
-            strsqltxt = "Select [View_Products].[Number], ISNULL([MendDate], '1900-01-01 00:00:00') AS [MendDate], ISNULL([CnName], N'') AS [CnName], ISNULL([EnName], '') AS [EnName] FROM [View_Products] ";
+            strsqltxt = "Select [WI_TMS_Goods].[Number], ISNULL([MendDate], '1900-01-01 00:00:00') AS [MendDate], ISNULL([CnName], N'') AS [CnName], ISNULL([EnName], '') AS [EnName] FROM [WI_TMS_Goods] ";
             if (!string.IsNullOrEmpty(text))
             {
                 strsqltxt = strsqltxt + " where " + text;
@@ -308,7 +308,7 @@ namespace Velvotec.Net.SiteAdmin
             m_form.toolStripProgressBar2.Value = 0;
             while (m_form.lvGoods.Items.Count > 0)
             {
-                strsqltxt = "Select [Number], ISNULL([RootID], 0) AS [RootID], ISNULL([SortID], 0) AS [SortID], ISNULL([Price1], 0.0000) AS [Price1], ISNULL([CnName], N'') AS [CnName], ISNULL([EnName], N'') AS [EnName], ISNULL([CnUnit], N'') AS [CnUnit], ISNULL([EnUnit], '') AS [EnUnit],ISNULL([CnPack], N'') AS [CnPack], ISNULL([EnPack], N'') AS [EnPack], ISNULL([PackLh], 0) AS [PackLh],ISNULL([PackSl], 0) AS [PackSl], ISNULL([PackMz], 0.0000) AS [PackMz], ISNULL([PackJz], 0.0000) AS [PackJz],ISNULL([Ware_l], 0.0000) AS [Ware_l], ISNULL([Ware_w], 0.0000) AS [Ware_w], ISNULL([Ware_h], 0.0000) AS [Ware_h],ISNULL([PackDs], 0.0000) AS [PackDs], ISNULL([Pack_l], 0.0000) AS [Pack_l],ISNULL([Pack_w], 0.0000) AS [Pack_w], ISNULL([Pack_h], 0.0000) AS [Pack_h],ISNULL([Explain], N'') AS [Explain], ISNULL([Remarks], N'') AS [Remarks],ISNULL([PackTj], 0.0000) AS [PackTj], ISNULL([PackCj], 0.0000) AS [PackCj], ISNULL([ImageUrl], N'') AS [ImageUrl], ISNULL([MendDate], '1900-01-01 00:00:00') AS [MendDate] FROM [WI_TMS_Goods] where [Number]=@Number";
+                strsqltxt = "Select [Number], ISNULL([RootID], 0) AS [RootID], ISNULL([SortID], 0) AS [SortID], ISNULL([Price1], 0.0000) AS [Price1], ISNULL([CnName], N'') AS [CnName], ISNULL([EnName], N'') AS [EnName], ISNULL([CnUnit], N'') AS [CnUnit], ISNULL([EnUnit], '') AS [EnUnit],ISNULL([CnPack], N'') AS [CnPack], ISNULL([EnPack], N'') AS [EnPack], ISNULL([PackLh], 0) AS [PackLh],ISNULL([PackSl], 0) AS [PackSl], ISNULL([PackMz], 0.0000) AS [PackMz], ISNULL([PackJz], 0.0000) AS [PackJz],ISNULL([Ware_l], 0.0000) AS [Ware_l], ISNULL([Ware_w], 0.0000) AS [Ware_w], ISNULL([Ware_h], 0.0000) AS [Ware_h],ISNULL([PackDs], 0.0000) AS [PackDs], ISNULL([Pack_l], 0.0000) AS [Pack_l],ISNULL([Pack_w], 0.0000) AS [Pack_w], ISNULL([Pack_h], 0.0000) AS [Pack_h],ISNULL([Explain], 0.0000) AS [Explain], ISNULL([Remarks], 0.0000) AS [Remarks],ISNULL([PackTj], 0.0000) AS [PackTj], ISNULL([PackCj], 0.0000) AS [PackCj], ISNULL([ImageUrl], N'') AS [ImageUrl], ISNULL([MendDate], '1900-01-01 00:00:00') AS [MendDate] FROM [WI_TMS_Goods] where [Number]=@Number";
 
                 GetLocal.CommandText = strsqltxt;
                 GetLocal.Parameters.Clear();

@@ -178,13 +178,15 @@ namespace Velvotec.Net.SiteAdmin
         private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
         {
             GetLocalGoods gg = new GetLocalGoods(this);
-            gg.ReaderClass();
+            System.Threading.Thread th = new System.Threading.Thread(gg.ReaderClass);
+            th.Start();
         }
 
         private void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e)
         {
             GetLocalGoods gg = new GetLocalGoods(this);
-            gg.UpdateGallery();
+            System.Threading.Thread th = new System.Threading.Thread(gg.UpdateGallery);
+            th.Start();
         }
 
         private void checkAll_Click(object sender, EventArgs e)

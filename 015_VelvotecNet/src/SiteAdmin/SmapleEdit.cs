@@ -1458,12 +1458,13 @@ namespace Velvotec.Net.SiteAdmin
 		}
 
 		/// <summary>
-		/// Runs UpdateGallery. The same method is used by barButtonItem4.
+		/// Starts UpdateGallery on its own thread. The same method is used by barButtonItem4.
 		/// </summary>
 		private void toolStripButton2_Click(object sender, System.EventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			obj.UpdateGallery();
+			Thread mThread = new Thread(new ThreadStart(obj.UpdateGallery));		
+			mThread.Start();
 		}
 
 		/// <summary>
@@ -1479,9 +1480,10 @@ namespace Velvotec.Net.SiteAdmin
 		//获取分类
 		private void getClass_Click(object sender, System.EventArgs e)
 		{
-			// Runs ReaderClass. The same method is used by barButtonItem3.
+			// Starts ReaderClass on a new thread. The same method is used by barButtonItem3.
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			obj.ReaderClass();
+			Thread mThread = new Thread(new ThreadStart(obj.ReaderClass));		
+			mThread.Start();
 		}
 
 		/// <summary>
@@ -1507,13 +1509,15 @@ namespace Velvotec.Net.SiteAdmin
 		private void barButtonItem3_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			obj.ReaderClass();
+			Thread mThread = new Thread(new ThreadStart(obj.ReaderClass));		
+			mThread.Start();
 		}
 
 		private void barButtonItem4_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			obj.UpdateGallery();
+			Thread mThread = new Thread(new ThreadStart(obj.UpdateGallery));		
+			mThread.Start();
 		}
 	}
 }

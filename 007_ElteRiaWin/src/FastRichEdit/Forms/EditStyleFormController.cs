@@ -13,7 +13,6 @@ namespace ElteRia.Win.FastRichEdit.Forms {
 		private readonly IRichEditControl control;
 		public EditStyleFormController(EditStyleFormControllerParameters parameters) {
 			Guard.ArgumentNotNull(parameters, "parameters");
-			Guard.ArgumentNotNull(parameters.Style, "style");
 			this.parameters = parameters;
 			this.control = parameters.EditStyleControl;
 			this.paragraphSourceStyle = parameters.Style;

@@ -216,6 +216,7 @@ namespace Velvotec.Net.Office.RPT
             }
             this.Report.DataSource = ds;
             this.Report.DataMember = "报价主表";
+            xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期");
             xrTableCell6.DataBindings.Add("Text", ds, "报价主表.报价编号");
 
             // Summarize the cost

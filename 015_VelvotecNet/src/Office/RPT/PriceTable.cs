@@ -700,6 +700,7 @@ namespace Velvotec.Net.Office.RPT {
             /*设置主表数据源*/
             this.Report.DataSource = ds;
             this.Report.DataMember = "报价主表";
+            this.xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期");
             this.xrTableCell6.DataBindings.Add("Text", ds, "报价主表.报价编号");
 
             // This is a page-running sum of 报价. It is held in xrLabel1, which the designer sets to

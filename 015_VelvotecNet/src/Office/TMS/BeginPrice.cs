@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using ElteRia.Win.FastEditors;
@@ -25,7 +26,7 @@ namespace Velvotec.Net.Office.TMS
             this.MinimizeBox = false;
             this.StartPosition = FormStartPosition.CenterScreen;
 
-            string[] client = ConfigDatabase.getSngRecordString("select ClientID, ClientName from WT_CRM_Client where AutoID=" + Convert.ToInt32(clientAutoId));
+            string[] client = ConfigDatabase.getSngRecordString("select ClientID, ClientName from WT_CRM_Client where AutoID=@AutoID", new SqlParameter("@AutoID", Convert.ToInt32(clientAutoId)));
             LabelControl label = new LabelControl();
             label.Text = "为客户 " + client[0] + " " + client[1] + " 开始报价？";
             label.Location = new Point(20, 30);

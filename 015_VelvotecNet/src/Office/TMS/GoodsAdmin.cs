@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using ElteRia.Usl.Core;
@@ -108,12 +109,14 @@ namespace Velvotec.Net.Office.TMS
             WaitDialogForm wf = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
             try
             {
+                SqlParameter[] prms = new SqlParameter[0];
                 if (mode == 0)
                 {
-                    where = string.Format(" SaveDate >= '{0}'", DateTime.Today.AddDays(-7).ToString("yyyy-MM-dd"));
+                    where = " SaveDate >= @SaveDate";
+                    prms = new SqlParameter[] { new SqlParameter("@SaveDate", DateTime.Today.AddDays(-7)) };
                 }
                 string strSql = string.IsNullOrEmpty(where) ? sql : sql + " where" + where;
-                gridControl1.DataSource = ConfigDatabase.fillDataSet(strSql + " order by AutoID desc").Tables[0];
+                gridControl1.DataSource = ConfigDatabase.fillDataSet(strSql + " order by AutoID desc", prms).Tables[0];
                 gridView1.BestFitColumns();
                 this.Text = "样品管理 - " + gridView1.RowCount + " 个样品";
             }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Configuration;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using ElteRia.Win.FastEditors;
@@ -62,7 +63,7 @@ namespace Velvotec.Net.Office.Web
             : this()
         {
             this.autoId = autoId;
-            DataTable dt = myService.fillDataSet("select * from WI_TMS_Goods where AutoID=" + int.Parse(autoId)).Tables[0];
+            DataTable dt = myService.fillDataSet("select * from WI_TMS_Goods where AutoID=@AutoID", new SqlParameter("@AutoID", int.Parse(autoId))).Tables[0];
             if (dt.Rows.Count == 0)
             {
                 MessageBox.Show("没有找到该样品！", "示例软件 提示您", MessageBoxButtons.OK, MessageBoxIcon.Warning);

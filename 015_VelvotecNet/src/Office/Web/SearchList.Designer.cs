@@ -290,7 +290,7 @@ namespace Velvotec.Net.Office.Web
 					where += string.Format(" and ClientTels like '%{0}%'",this.Fill_t.Text.Replace("'",""));
 				}
 				if(this.Fill_m.Text.Length>0){
-					where += string.Format(" and MobilePhone like '%{0}%'",this.Fill_m.Text.Replace("'",""));
+					where += string.Format(" and ClientFaxs like '%{0}%'",this.Fill_m.Text.Replace("'",""));
 				}
 				if(this.Ware_l.Text.Length>0){
 					where += string.Format(" and Ware_l like '{0}%'",this.Ware_l.Text.Replace("'",""));
@@ -331,12 +331,6 @@ namespace Velvotec.Net.Office.Web
 				}
 				if(this.Numberi.Text.Length>0&&this.Numbert.Text.Length>0){
 					where += string.Format(" and (Number between '{0}' and '{1}')",this.Numberi.Text.Replace("'",""),this.Numbert.Text.Replace("'",""));
-				}
-				if(this.ndatei.Text.Length>0&&this.ndatet.Text.Length>0){
-					where += string.Format(" and (SaveDate between '{0}' and '{1}')",this.ndatei.Text.Replace("'",""),this.ndatet.Text.Replace("'",""));
-				}
-				if(this.mdatei.Text.Length>0&&this.mdatet.Text.Length>0){
-					where += string.Format(" and (MendDate between '{0}' and '{1}')",this.mdatei.Text.Replace("'",""),this.mdatet.Text.Replace("'",""));
 				}
 			}
 

@@ -52,19 +52,30 @@ namespace PelreRen.Net.Data
 		}
 
 		/// <summary>
-		/// 查询, 结果在 Tables[0]
+		/// 查询, 结果在 Tables[0]; 语句中的 @参数 取自 prms
 		/// </summary>
-		public static DataSet fillDataSet(string sql)
+		public static DataSet fillDataSet(string sql, params SqlParameter[] prms)
 		{
-			return new PelreRen.DataAccess.DataAccess(dbConn).DataSetLoad("Table", sql);
+			if (prms.Length == 0)
+			{
+				return new PelreRen.DataAccess.DataAccess(dbConn).DataSetLoad("Table", sql);
+			}
+			DataSet ds = new DataSet();
+			using (SqlConnection cn = new SqlConnection(dbConn))
+			{
+				SqlDataAdapter da = new SqlDataAdapter(sql, cn);
+				da.SelectCommand.Parameters.AddRange(prms);
+				da.Fill(ds, "Table");
+			}
+			return ds;
 		}
 
 		/// <summary>
 		/// 第一行各字段的文本(按查询字段顺序, NULL 为 ""); 没有记录时每个字段都是 ""
 		/// </summary>
-		public static string[] getSngRecordString(string sql)
+		public static string[] getSngRecordString(string sql, params SqlParameter[] prms)
 		{
-			DataTable dt = fillDataSet(sql).Tables[0];
+			DataTable dt = fillDataSet(sql, prms).Tables[0];
 			string[] values = new string[dt.Columns.Count];
 			for (int i = 0; i < values.Length; i++)
 			{

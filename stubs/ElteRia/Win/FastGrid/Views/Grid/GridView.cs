@@ -91,6 +91,9 @@ namespace ElteRia.Win.FastGrid.Views.Grid {
 		DataView rows;
 		string autoFilter = "";
 		int focusedRowHandle = GridControl.InvalidRowHandle;
+		// The row AddNewRow added is focused under the new item row's handle until another row is focused.
+		const int NewItemRowHandle = GridControl.InvalidRowHandle + 1;
+		int newItemRow = GridControl.InvalidRowHandle;
 		int lockLayout;
 		bool newData;
 		public GridView() {
@@ -122,7 +125,8 @@ namespace ElteRia.Win.FastGrid.Views.Grid {
 		public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
 		DataGridView Grid { get { return GridControl == null ? null : GridControl.Grid; } }
 		public int RowCount { get { return rows == null ? 0 : rows.Count; } }
-		internal bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
+		int RowIndex(int rowHandle) { return rowHandle == NewItemRowHandle ? newItemRow : rowHandle; }
+		internal bool IsValidRowHandle(int rowHandle) { rowHandle = RowIndex(rowHandle); return rowHandle >= 0 && rowHandle < RowCount; }
 
 		// The rows shown: the data source's rows, sorted by SortInfo, less those the auto-filter row hides.
 		protected internal override void DataChanged() {
@@ -194,7 +198,7 @@ namespace ElteRia.Win.FastGrid.Views.Grid {
 			}
 			finally { lockLayout--; }
 			// Raised outside the lock, so a handler may load other data into the grid.
-			SetFocusedRow(RowCount == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(focused, RowCount - 1)));
+			SetFocusedRow(RowCount == 0 ? GridControl.InvalidRowHandle : focused == NewItemRowHandle ? focused : Math.Max(0, Math.Min(focused, RowCount - 1)));
 		}
 		Type ColumnType(GridColumn c) {
 			if(rows == null || string.IsNullOrEmpty(c.FieldName) || !rows.Table.Columns.Contains(c.FieldName)) return null;
@@ -202,12 +206,14 @@ namespace ElteRia.Win.FastGrid.Views.Grid {
 		}
 		void SetFocusedRow(int rowHandle) {
 			DataGridView grid = Grid;
-			if(grid != null && IsValidRowHandle(rowHandle) && grid.Columns.Count > 0 && (grid.CurrentCell == null || grid.CurrentCell.RowIndex != rowHandle)) {
+			int index = RowIndex(rowHandle);
+			if(grid != null && IsValidRowHandle(rowHandle) && grid.Columns.Count > 0 && (grid.CurrentCell == null || grid.CurrentCell.RowIndex != index)) {
 				int col = grid.CurrentCell == null ? 0 : grid.CurrentCell.ColumnIndex;
 				lockLayout++;
-				try { grid.CurrentCell = grid.Rows[rowHandle].Cells[col]; } catch(InvalidOperationException) { }
+				try { grid.CurrentCell = grid.Rows[index].Cells[col]; } catch(InvalidOperationException) { }
 				finally { lockLayout--; }
 			}
+			if(rowHandle != NewItemRowHandle) newItemRow = GridControl.InvalidRowHandle;
 			if(rowHandle == focusedRowHandle) return;
 			int prev = focusedRowHandle;
 			focusedRowHandle = rowHandle;
@@ -216,7 +222,8 @@ namespace ElteRia.Win.FastGrid.Views.Grid {
 		internal void GridCurrentCellChanged() {
 			if(lockLayout > 0) return;
 			DataGridView grid = Grid;
-			SetFocusedRow(grid.CurrentCell == null ? GridControl.InvalidRowHandle : grid.CurrentCell.RowIndex);
+			int row = grid.CurrentCell == null ? GridControl.InvalidRowHandle : grid.CurrentCell.RowIndex;
+			SetFocusedRow(row == newItemRow ? NewItemRowHandle : row);
 		}
 		public int FocusedRowHandle {
 			get { return focusedRowHandle; }
@@ -288,14 +295,15 @@ namespace ElteRia.Win.FastGrid.Views.Grid {
 		}
 		public void SelectRow(int rowHandle) {
 			DataGridView grid = Grid;
-			if(grid != null && IsValidRowHandle(rowHandle) && grid.Columns.Count > 0) grid.Rows[rowHandle].Selected = true;
+			if(grid != null && IsValidRowHandle(rowHandle) && grid.Columns.Count > 0) grid.Rows[RowIndex(rowHandle)].Selected = true;
 		}
-		public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle] : null; }
-		DataRow GetDataRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle].Row : null; }
+		public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[RowIndex(rowHandle)] : null; }
+		DataRow GetDataRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[RowIndex(rowHandle)].Row : null; }
 		public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
 		public object GetRowCellValue(int rowHandle, string fieldName) { return GetRowCellValue(rowHandle, Columns[fieldName] ?? NewColumn(fieldName)); }
 		public object GetRowCellValue(int rowHandle, GridColumn column) {
 			if(!IsValidRowHandle(rowHandle) || column == null) return null;
+			rowHandle = RowIndex(rowHandle);
 			if(column.UnboundType != UnboundColumnType.Bound) {
 				CustomColumnDataEventArgs e = new CustomColumnDataEventArgs(column, rows.Table.Rows.IndexOf(rows[rowHandle].Row), null, true);
 				if(CustomUnboundColumnData != null) CustomUnboundColumnData(this, e);
@@ -311,18 +319,19 @@ namespace ElteRia.Win.FastGrid.Views.Grid {
 		public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns[fieldName] ?? NewColumn(fieldName), value); }
 		public void SetRowCellValue(int rowHandle, GridColumn column, object value) {
 			if(!IsValidRowHandle(rowHandle) || column == null) return;
+			int index = RowIndex(rowHandle);
 			if(column.UnboundType != UnboundColumnType.Bound) {
 				if(CustomUnboundColumnData != null)
-					CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, rows.Table.Rows.IndexOf(rows[rowHandle].Row), value, false));
+					CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, rows.Table.Rows.IndexOf(rows[index].Row), value, false));
 			}
 			else {
 				if(!rows.Table.Columns.Contains(column.FieldName)) return;
-				DataRowView row = rows[rowHandle];
+				DataRowView row = rows[index];
 				row.BeginEdit();
 				row[column.FieldName] = value == null || (value as string == "" && rows.Table.Columns[column.FieldName].DataType != typeof(string)) ? DBNull.Value : value;
 				row.EndEdit();
 			}
-			if(Grid != null) Grid.InvalidateRow(rowHandle);
+			if(Grid != null) Grid.InvalidateRow(index);
 			if(CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, value));
 		}
 		static GridColumn NewColumn(string fieldName) {
@@ -330,20 +339,29 @@ namespace ElteRia.Win.FastGrid.Views.Grid {
 			c.FieldName = fieldName;
 			return c;
 		}
+		// The added row is focused as the new item row; the rows shown anew move no other focus.
 		public void AddNewRow() {
 			if(rows == null) return;
 			DataRowView row = rows.AddNew();
 			row.EndEdit();
-			DataChanged();
-			FocusedRowHandle = RowCount - 1;
+			int prev = focusedRowHandle;
+			lockLayout++;
+			try { DataChanged(); } finally { lockLayout--; }
+			newData = false;
+			newItemRow = RowCount - 1;
+			focusedRowHandle = NewItemRowHandle;
+			LayoutChanged();
+			if(prev != NewItemRowHandle && FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, NewItemRowHandle));
 		}
+		// Ends the new item row's edit: the row is focused under its own handle.
 		public void UpdateCurrentRow() {
 			DataGridView grid = Grid;
 			if(grid != null) grid.EndEdit();
+			if(focusedRowHandle == NewItemRowHandle) SetFocusedRow(newItemRow);
 		}
 		public void DeleteSelectedRows() {
 			int[] selected = GetSelectedRows();
-			for(int i = selected.Length - 1; i >= 0; i--) rows[selected[i]].Delete();
+			for(int i = selected.Length - 1; i >= 0; i--) rows[RowIndex(selected[i])].Delete();
 			DataChanged();
 		}
 		public void BestFitColumns() {
