@@ -190,7 +190,7 @@ create table WI_TMS_PriceList (
 	PackLh integer, PackDs integer, PackSl integer,
 	PackMz double precision, PackJz double precision, PackTj double precision, PackCj double precision,
 	BoxSum integer, SumBox integer,
-	Price1 numeric(18,4), Price2 numeric(18,4), Price3 numeric(18,4), Price4 numeric(18,4), Price5 numeric(18,4), Price6 numeric(18,4), Profit numeric(18,4),
+	Price1 numeric(18,4), Price2 numeric(18,4), Price3 numeric(18,8), Price4 numeric(18,4), Price5 numeric(18,4), Price6 numeric(18,4), Profit numeric(18,4),
 	Belong integer,
 	Box_No bigint,
 	Payday integer,
@@ -349,7 +349,7 @@ insert into WI_TMS_PriceList (Belong, IsDele, IsSell, IsCase, BillNo, FillID, Nu
 	Price1, Price2, Price3, Price4, Price5, Price6, Profit, Box_No, Payday, Indate, Barcode, Explain, Remarks, ImageUrl, SendGoods, SendState)
 select o.AutoID, false, true, false, o.TypeID || o.BillID, g.FillID, g.Number, g.WareID, g.CnUnit, g.EnUnit, g.CnPack, g.EnPack, g.CnName, g.EnName,
 	g.Ware_l, g.Ware_w, g.Ware_h, g.Pack_l, g.Pack_w, g.Pack_h, g.PackLh, g.PackDs, g.PackSl, g.PackMz, g.PackJz, g.PackTj, g.PackCj, 10, 10 * g.PackSl,
-	g.Price1, g.Price2, round(g.Price2 * 1.1, 2), 0, 0, 0, round(g.Price2 - g.Price1, 2), 6900000000000 + g.AutoID, 30, o.CreatDate, 6900000000000 + g.AutoID,
+	g.Price1, g.Price2, round(g.Price2 / g.Price1, 8), 0, 0, 0, round(g.Price2 - g.Price1, 2), 6900000000000 + g.AutoID, 30, o.CreatDate, 6900000000000 + g.AutoID,
 	g.Explain, g.Remarks, g.ImageUrl, false, 0
 from WI_TMS_PriceOrder o
 join WI_TMS_Goods g on g.AutoID <= 3 + o.AutoID and g.AutoID > o.AutoID

@@ -94,11 +94,16 @@ namespace Velvotec.Tests
                 QuoteModel.AddsPriceParameters = null;
                 Assert.Equal(2, Field<DataTable>(form, "lines").Rows.Count);
                 Field<ComboBox>(form, "cmbClient").SelectedValue = 2;
+                Field<TextBox>(form, "txtData1").Text = "800";
+                Field<TextBox>(form, "txtData2").Text = "68";
+                Field<TextBox>(form, "txtData3").Text = "6.8";
+                Field<TextBox>(form, "txtData4").Text = "15%";
                 form.SaveQuote();
                 id = Field<string>(form, "priceOrderId");
             }
-            Assert.Equal(new object[] { "外销", "New York Gifts Inc.", "admin" },
-                Row("select case when MarkID='inner' then '内销' else '外销' end, ClientName, Operator from View_PriceList where TypeID='QF-' and Belong=@n", int.Parse(id)));
+            // 运费, 货柜体积, 汇率, 利润 as the quote lists (销售报价 and its twins) read them
+            Assert.Equal(new object[] { "外销", "New York Gifts Inc.", "admin", "800", "68", "6.8", "15%" },
+                Row("select case when MarkID='inner' then '内销' else '外销' end, ClientName, Operator, Data_01, Data_03, Data_04, Data_05 from View_PriceList where TypeID='QF-' and Belong=@n", int.Parse(id)));
 
             using (QuotePrice list = Show(new QuotePrice()))
             {
@@ -111,6 +116,15 @@ namespace Velvotec.Tests
             {
                 Assert.Equal(2, Field<ComboBox>(form, "cmbClient").SelectedValue);
                 Assert.Equal(new[] { "VT000001", "VT000002" }, Field<DataTable>(form, "lines").Rows.Cast<DataRow>().Select(r => (string)r["Number"]).ToArray());
+            }
+
+            // 内贸合同 takes the quoted line from the price library (报价库) at the quote's price: 厂价 5.25, 报价 6.3
+            using (InnerQuote form = Show(new InnerQuote()))
+            {
+                OptasQuote picked = new OptasQuote();
+                picked.Tag = new List<string> { Convert.ToString(Row("select min(AutoID) from WI_TMS_PriceList where Belong=@n", int.Parse(id))[0]) };
+                Invoke(form, "fillGoodsData", 1, picked);
+                Assert.Equal(6.3m, Convert.ToDecimal(Field<GridView>(form, "gridView1").GetRowCellValue(0, "sPrice")));
             }
         }
 

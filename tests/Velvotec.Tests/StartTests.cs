@@ -26,6 +26,8 @@ namespace Velvotec.Tests
                 Assert.Equal("admin", LoginInfo.CurrentUser.UserName);
                 Assert.Equal(DateTime.Today, LoginInfo.CurrentUser.LoginDate.Date);
             }
+            // The exit logs the host out: the login has registered it.
+            Assert.True(new PelreRen.DataAccessProxy.User().ServerLogout(PelreRen.Net.Core.User.HostName));
         }
 
         [Fact]

@@ -47,7 +47,7 @@ namespace Velvotec.Net.SiteAdmin
                 // Takes one item number per line, upper-cased, with single quotes doubled so each
                 // stays a literal. For example, "ab1\r\ncd2" becomes 'AB1','CD2'. A trailing line
                 // break adds an empty '' entry.
-                wh = "'" + numbers.Replace("'", "''").Replace("\r", "','").Replace("\n", "") + "'";
+                wh = "'" + numbers.Replace("'", "''").Replace(Environment.NewLine, "\r").Replace("\r", "','").Replace("\n", "") + "'";
                 wh = " and Number In (" + wh + ")";
             }
             else

@@ -85,7 +85,7 @@ namespace Velvotec.Net.SiteAdmin
             if (m_form.Numbers.Text.Length > 0)
             {
                 string NumberTemp = m_form.Numbers.Text.ToUpper().Replace("'", "");
-                strsqltxt = "'" + NumberTemp.Replace("\r", "','").Replace("\n", "") + "'";
+                strsqltxt = "'" + NumberTemp.Replace(Environment.NewLine, "\r").Replace("\r", "','").Replace("\n", "") + "'";
                 strsqltxt = " and Number In (" + strsqltxt + ")";
             }
             else

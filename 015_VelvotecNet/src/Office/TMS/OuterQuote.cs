@@ -163,7 +163,7 @@ namespace Velvotec.Net.Office.TMS
         {
             this.priceOrderId = id;
             DataTable dt = new DataTable();
-            using (SqlDataAdapter da = new SqlDataAdapter("select Client, BillID, Data_01, Data_02, Data_03, Data_04 from WI_TMS_PriceOrder where AutoID=@Key", ConfigDatabase.dbConn))
+            using (SqlDataAdapter da = new SqlDataAdapter("select Client, BillID, Data_01, Data_03, Data_04, Data_05 from WI_TMS_PriceOrder where AutoID=@Key", ConfigDatabase.dbConn))
             {
                 da.SelectCommand.Parameters.AddWithValue("@Key", Convert.ToInt32(id));
                 da.Fill(dt);
@@ -172,9 +172,9 @@ namespace Velvotec.Net.Office.TMS
             this.clientValue = Convert.ToInt32(dr["Client"]);
             this.txtBillID.Text = dr["BillID"].ToString();
             this.txtData1.Text = dr["Data_01"].ToString();
-            this.txtData2.Text = dr["Data_02"].ToString();
-            this.txtData3.Text = dr["Data_03"].ToString();
-            this.txtData4.Text = dr["Data_04"].ToString();
+            this.txtData2.Text = dr["Data_03"].ToString();
+            this.txtData3.Text = dr["Data_04"].ToString();
+            this.txtData4.Text = dr["Data_05"].ToString();
             this.Text = "外贸报价-" + this.txtBillID.Text;
             AddLines("select " + LineFields + " from WI_TMS_PriceList where Belong=@Key order by Box_No, AutoID", Convert.ToInt32(id));
         }
@@ -247,20 +247,20 @@ namespace Velvotec.Net.Office.TMS
                     cmd.Parameters.AddWithValue("@Client", this.cmbClient.SelectedValue);
                     cmd.Parameters.AddWithValue("@BillID", this.txtBillID.Text);
                     cmd.Parameters.AddWithValue("@Data_01", this.txtData1.Text);
-                    cmd.Parameters.AddWithValue("@Data_02", this.txtData2.Text);
-                    cmd.Parameters.AddWithValue("@Data_03", this.txtData3.Text);
-                    cmd.Parameters.AddWithValue("@Data_04", this.txtData4.Text);
+                    cmd.Parameters.AddWithValue("@Data_03", this.txtData2.Text);
+                    cmd.Parameters.AddWithValue("@Data_04", this.txtData3.Text);
+                    cmd.Parameters.AddWithValue("@Data_05", this.txtData4.Text);
                     cmd.Parameters.AddWithValue("@Operator", LoginInfo.CurrentUser.UserName ?? "");
                     if (this.priceOrderId == null)
                     {
-                        cmd.CommandText = "insert into WI_TMS_PriceOrder (Client, BillID, TypeID, MarkID, CreatDate, Data_01, Data_02, Data_03, Data_04, Data_05, Operator) values (@Client, @BillID, 'QF-', 'outer', getdate(), @Data_01, @Data_02, @Data_03, @Data_04, '', @Operator)";
+                        cmd.CommandText = "insert into WI_TMS_PriceOrder (Client, BillID, TypeID, MarkID, CreatDate, Data_01, Data_02, Data_03, Data_04, Data_05, Operator) values (@Client, @BillID, 'QF-', 'outer', getdate(), @Data_01, '', @Data_03, @Data_04, @Data_05, @Operator)";
                         cmd.ExecuteNonQuery();
                         cmd.CommandText = "select max(AutoID) from WI_TMS_PriceOrder where TypeID='QF-' and BillID=@BillID";
                         this.priceOrderId = Convert.ToString(cmd.ExecuteScalar());
                     }
                     else
                     {
-                        cmd.CommandText = "update WI_TMS_PriceOrder set Client=@Client, Data_01=@Data_01, Data_02=@Data_02, Data_03=@Data_03, Data_04=@Data_04 where AutoID=@Belong";
+                        cmd.CommandText = "update WI_TMS_PriceOrder set Client=@Client, Data_01=@Data_01, Data_03=@Data_03, Data_04=@Data_04, Data_05=@Data_05 where AutoID=@Belong";
                         cmd.Parameters.AddWithValue("@Belong", Convert.ToInt32(this.priceOrderId));
                         cmd.ExecuteNonQuery();
                     }
@@ -268,7 +268,7 @@ namespace Velvotec.Net.Office.TMS
                     del.Parameters.AddWithValue("@Belong", Convert.ToInt32(this.priceOrderId));
                     del.ExecuteNonQuery();
 
-                    string fields = LineFields + ", Belong, BillNo, Box_No, IsDele, IsSell, IsCase, Indate";
+                    string fields = LineFields + ", Price3, Belong, BillNo, Box_No, IsDele, IsSell, IsCase, Indate";
                     string values = "@" + fields.Replace(" ", "").Replace(",", ", @");
                     for (int i = 0; i < this.lines.Rows.Count; i++)
                     {
@@ -276,6 +276,9 @@ namespace Velvotec.Net.Office.TMS
                         SqlCommand ins = new SqlCommand("insert into WI_TMS_PriceList (" + fields + ") values (" + values + ")", conn, tran);
                         foreach (DataColumn c in this.lines.Columns)
                             ins.Parameters.Add("@" + c.ColumnName, c.DataType == typeof(decimal) ? SqlDbType.Decimal : SqlDbType.NVarChar).Value = dr[c];
+                        // 利润率 = 报价 / 厂价: 内贸合同从价格库取这一行时, 售价 = 厂价 × 利润率
+                        decimal price1 = dr["Price1"] == DBNull.Value ? 0 : (decimal)dr["Price1"];
+                        ins.Parameters.AddWithValue("@Price3", price1 == 0 || dr["Price2"] == DBNull.Value ? 0 : (decimal)dr["Price2"] / price1);
                         ins.Parameters.AddWithValue("@Belong", Convert.ToInt32(this.priceOrderId));
                         ins.Parameters.AddWithValue("@BillNo", "QF-" + this.txtBillID.Text);
                         ins.Parameters.AddWithValue("@Box_No", i + 1);

@@ -79,7 +79,10 @@ namespace Velvotec.Net.Office.TMS
                 memo.Height = 50;
                 edits[memo.Name] = memo;
                 if (cell % 2 == 1) cell++;
-                table.Controls.Add(NewLabel(name.Split('|')[1]), 0, cell / 2);
+                // 备注一行占去表格余下的高度: 标题靠上, 与输入框并排
+                LabelControl label = NewLabel(name.Split('|')[1]);
+                label.Anchor = AnchorStyles.Top | AnchorStyles.Left;
+                table.Controls.Add(label, 0, cell / 2);
                 table.Controls.Add(memo, 1, cell / 2);
                 table.SetColumnSpan(memo, 3);
                 cell += 2;
@@ -102,7 +105,7 @@ namespace Velvotec.Net.Office.TMS
             this.Name = "SampleNews";
             this.StartPosition = FormStartPosition.CenterScreen;
 
-            this.FillID.Properties.DataSource = ConfigDatabase.fillDataSet("select ClientID,ClientName from WT_CRM_Client order by ClientID").Tables[0];
+            this.FillID.Properties.DataSource = ConfigDatabase.fillDataSet("select ClientID,ClientName from WT_CRM_Client where ClientType='Factory' order by ClientID").Tables[0];
             this.FillID.Properties.ValueMember = "ClientID";
             this.FillID.Properties.DisplayMember = "ClientName";
             ComboBoxEdit pack = new ComboBoxEdit();

@@ -668,6 +668,7 @@ namespace Velvotec.Net.Office.TMS
                         MessageBox.Show("亲，选择报价不能大于1000条记录，请重新选择！当前选择:" + QuoteModel.AddsPriceParameters.Split(new char[] { '\r' }, StringSplitOptions.RemoveEmptyEntries).Length.ToString() + "条", "示例科技 提醒您", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     this.selection.ClearSelection();
+                    QuoteModel.AddsPriceParameters = ManageModel.AddGoodsParameters = null;
                 }
                 this.gridControl1.RefreshDataSource();
             }

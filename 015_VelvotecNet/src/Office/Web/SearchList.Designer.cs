@@ -269,7 +269,7 @@ namespace Velvotec.Net.Office.Web
 			string[] settingList = myService.getSngRecordString("select * from WY_MIS_SystemInfo");          
 			WaitDialogForm _fWaitDialog = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
 			if(Numbers.Text.Length>0){
-				string strNo = Numbers.Text.ToUpper().Replace("'","");                
+				string strNo = Numbers.Text.ToUpper().Replace("'","").Replace(Environment.NewLine,"\r");                
 				if(strNo.ToUpper().IndexOf(settingList[3].ToUpper())==0){
 					where = strNo.Replace("\r","").Replace("\n","").Replace(",","").Replace(".","").Replace(" ","");
 				}else{
