@@ -341,8 +341,8 @@ update WI_TMS_Goods g set ClientName = c.ClientName, Corporation = c.Corporation
 from WT_CRM_Client c where c.ClientID = g.FillID;
 
 insert into WI_TMS_PriceOrder (AutoID, Client, BillID, TypeID, MarkID, CreatDate, Mark_zm, Mark_cm, Data_01, Data_02, Data_03, Data_04, Data_05, Operator) values
-	(1, 1, to_char(current_date, 'YYMMDD') || '001', 'QF-', 'inner', current_date, 'HAMBURG', 'MADE IN CHINA', 'FOB 宁波', '美元', '30天', '', '', 'admin'),
-	(2, 2, to_char(current_date, 'YYMMDD') || '002', 'QF-', 'outer', current_date - 3, 'NEW YORK', 'MADE IN CHINA', 'CIF 纽约', '美元', '45天', '', '', 'admin');
+	(1, 1, to_char(current_date, 'YYMMDD') || '001', 'QF-', 'inner', current_date, 'HAMBURG', 'MADE IN CHINA', '600', '', '28', '6.8', '12%', 'admin'),
+	(2, 2, to_char(current_date, 'YYMMDD') || '002', 'QF-', 'outer', current_date - 3, 'NEW YORK', 'MADE IN CHINA', '1200', '', '68', '6.8', '15%', 'admin');
 
 insert into WI_TMS_PriceList (Belong, IsDele, IsSell, IsCase, BillNo, FillID, Number, WareID, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName,
 	Ware_l, Ware_w, Ware_h, Pack_l, Pack_w, Pack_h, PackLh, PackDs, PackSl, PackMz, PackJz, PackTj, PackCj, BoxSum, SumBox,
