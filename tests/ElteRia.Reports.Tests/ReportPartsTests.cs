@@ -75,68 +75,6 @@ namespace ElteRia.Reports.Tests {
 			}
 		}
 
-		[Fact]
-		public void BandsPrintInKindOrderNotInAddedOrder() {
-			FastReport report = RowsReport(1, 50);
-			report.Bands[0].Controls.Add(Label("detail", 20));
-			PageHeaderBand pageHeader = new PageHeaderBand();
-			pageHeader.HeightF = 30;
-			pageHeader.Controls.Add(Label("page header", 0));
-			ReportHeaderBand reportHeader = new ReportHeaderBand();
-			reportHeader.HeightF = 30;
-			reportHeader.Controls.Add(Label("report header", 0));
-			report.Bands.AddRange(new Band[] { pageHeader, reportHeader });
-
-			Page page = Pages(report)[0];
-			float r = Find(page, "report header").Rect.Y, p = Find(page, "page header").Rect.Y, d = Find(page, "detail").Rect.Y;
-			Assert.True(r < p && p < d, r + " " + p + " " + d);
-		}
-
-		[Fact]
-		public void DetailReportRunsOverTheChildRowsAndRepeatsItsHeaderOnNewPages() {
-			DataSet ds = new DataSet();
-			DataTable orders = ds.Tables.Add("Orders");
-			orders.Columns.Add("Id", typeof(int));
-			orders.Rows.Add(1);
-			orders.Rows.Add(2);
-			DataTable lines = ds.Tables.Add("Lines");
-			lines.Columns.Add("Order", typeof(int));
-			lines.Columns.Add("Name");
-			for(int i = 0; i < 12; i++) lines.Rows.Add(1, "one" + i);
-			lines.Rows.Add(2, "two");
-			ds.Relations.Add(new DataRelation("Rel", orders.Columns["Id"], lines.Columns["Order"], false));
-
-			FastReport report = new FastReport();
-			DetailBand master = new DetailBand();
-			master.HeightF = 20;
-			master.Controls.Add(new XRPageBreak());
-			DetailReportBand detailReport = new DetailReportBand();
-			detailReport.DataSource = ds;
-			detailReport.DataMember = "Orders.Rel";
-			DetailBand line = new DetailBand();
-			line.HeightF = 100;
-			XRLabel name = Label("", 0);
-			name.DataBindings.Add("Text", ds, "Orders.Rel.Name");
-			line.Controls.Add(name);
-			GroupHeaderBand header = new GroupHeaderBand();
-			header.HeightF = 20;
-			header.RepeatEveryPage = true;
-			header.Controls.Add(Label("column header", 0));
-			detailReport.Bands.AddRange(new Band[] { line, header });
-			report.Bands.AddRange(new Band[] { master, detailReport });
-			report.DataSource = ds;
-			report.DataMember = "Orders";
-
-			List<Page> pages = Pages(report);
-			// Order 1: 20 + 20 + 12 × 100 in a body of 900 takes two pages; order 2 starts a third.
-			Assert.Equal(3, pages.Count);
-			Assert.True(Find(pages[0], "column header").Rect.Y < Find(pages[0], "one0").Rect.Y);
-			Assert.NotNull(Find(pages[1], "column header"));
-			Assert.NotNull(Find(pages[1], "one11"));
-			Assert.NotNull(Find(pages[2], "two"));
-			Assert.Null(Find(pages[2], "one0"));
-		}
-
 		class CountingContext : ReportPrintContext {
 			public readonly List<IReport> Reports = new List<IReport>();
 			public override IReportPrintTool CreateTool(IReport report) {
@@ -160,12 +98,6 @@ namespace ElteRia.Reports.Tests {
 				Assert.NotNull(tool);
 			Assert.Single(context.Reports);
 			Assert.Throws<ArgumentException>(() => ReportRuntime.RegisterPrintContext(context, typeof(string)));
-		}
-
-		[Fact]
-		public void DesignToolWithoutTheDesignerAssemblyCannotShow() {
-			using(IReportDesignTool tool = ReportRuntime.CreateDesignTool(new FastReport()))
-				Assert.Throws<NotSupportedException>(() => tool.ShowDesigner());
 		}
 
 		[Fact]

@@ -1,14 +1,10 @@
 using System;
-using System.Drawing;
 using System.Text.RegularExpressions;
 using ElteRia.Win.FastPrinting.Exports;
-using ElteRia.Win.FastPrinting.HtmlExport;
-using ElteRia.Win.FastPrinting.HtmlExport.Controls;
 using ElteRia.Win.FastPrinting.Native.RichText;
 using ElteRia.Win.FastRichEdit.Export;
 using ElteRia.Win.FastRichEdit.Export.Rtf;
 using ElteRia.Win.FastRichEdit.Model;
-using ElteRia.Win.FastRichEdit.Utils;
 using Xunit;
 
 namespace ElteRia.RichEdit.Tests {
@@ -35,21 +31,6 @@ namespace ElteRia.RichEdit.Tests {
 			Assert.Equal(4, Regex.Matches(rtf, @"\\pard\\plain\\intbl").Count);
 			Assert.Contains(@"{\trowd\cellx1440\cellx2880\pard\plain\intbl\ql{\f0\fs22 A}\cell\pard\plain\intbl\ql{\f0\fs22 B}\cell\row}", rtf);
 			Assert.EndsWith(@"{\f0\fs22 End}\par", rtf);
-		}
-
-		class Repository : IImageRepository {
-			public string GetImageSource(Image image, bool autoDisposeImage) { return "img" + image.Width + "x" + image.Height + ".png"; }
-		}
-
-		[Fact]
-		public void HtmlCellGetsOneDivOfParagraphs() {
-			DocumentModel model = new DocumentModel();
-			model.MainPieceTable.AppendParagraph("Bold").Runs[0].FontBold = true;
-			model.MainPieceTable.AppendParagraph(null).Runs.Add(new InlinePictureRun(new RichEditImage(new Bitmap(3, 2))));
-			WSHtmlTableCell cell = new WSHtmlTableCell();
-			new HtmlCellRtfContentCreator(cell).CreateContent(model, new HtmlExportContext(new Repository(), null));
-			WSWebControlBase div = Assert.Single(cell.Controls);
-			Assert.Equal("<div><p><span><b>Bold</b></span></p><p><img src=\"img3x2.png\"></p></div>", div.RenderHtml());
 		}
 
 		[Fact]

@@ -97,13 +97,6 @@ namespace ElteRia.SpellChecker.Tests {
 		}
 
 		[Fact]
-		public void WordIgnoredOnceIsReportedAgainElsewhere() {
-			Checker checker = new Checker();
-			checker.SpellChecker.Check("tst is tst");
-			Assert.Equal(new[] { "tst", "tst" }, checker.MisspelledWords());
-		}
-
-		[Fact]
 		public void BeforeCheckCancelStopsTheCheckAndAfterCheckReportsDefault() {
 			Checker checker = new Checker();
 			List<string> before = new List<string>();

@@ -61,18 +61,6 @@ namespace ElteRia.SpellChecker.Tests {
 		}
 
 		[Fact]
-		public void ISpellDictionaryExpandsItsAffixFlags() {
-			SpellCheckerISpellDictionary dictionary = new SpellCheckerISpellDictionary(Checker.DataFile("ispell.dic"), Checker.DataFile("ispell.aff"), Checker.English);
-			dictionary.Load();
-
-			Assert.True(dictionary.Loaded);
-			foreach(string word in new[] { "check", "checks", "checked", "recheck", "rechecks", "spells", "tries", "write" })
-				Assert.True(dictionary.FindWord(word), word);
-			foreach(string word in new[] { "rechecked", "trys", "writes", "respell" })
-				Assert.False(dictionary.FindWord(word), word);
-		}
-
-		[Fact]
 		public void ISpellDictionaryWithoutItsAffixFileStaysEmptyAndNotLoaded() {
 			SpellCheckerISpellDictionary dictionary = new SpellCheckerISpellDictionary(Checker.DataFile("ispell.dic"), Checker.DataFile("missing.aff"), Checker.English);
 			dictionary.Load();

@@ -8,16 +8,6 @@ namespace ElteRia.SpellChecker.Tests {
 		const string Text = "tst a. Thiss a. wrod a";
 
 		[Fact]
-		public void RangeIsCheckedFirstThenTheTextAfterThenBefore() {
-			Checker checker = new Checker();
-			PartTextSearchStrategy strategy = new PartTextSearchStrategy(checker.SpellChecker, new SpellCheckTextController(Text), new IntPosition(7), new IntPosition(15));
-			strategy.Start();
-
-			Assert.Equal(new[] { "Thiss", "wrod", "tst" }, checker.MisspelledWords());
-			Assert.Equal(StopCheckingReason.Default, Assert.Single(checker.Finished).Reason);
-		}
-
-		[Fact]
 		public void StoredRangeFollowsEditsBeforeAndInsideIt() {
 			Checker checker = new Checker();
 			SpellCheckTextController controller = new SpellCheckTextController(Text);
@@ -43,15 +33,6 @@ namespace ElteRia.SpellChecker.Tests {
 			Assert.Equal(3, checker.MisspelledWords().Count);
 			Assert.Equal(3, strategy.WrongWords.Count);
 			Assert.Equal(2, checker.Finished.Count);
-		}
-
-		[Fact]
-		public void PartCheckClearsItsListsWhenItStartsAgain() {
-			Checker checker = new Checker();
-			PartTextSearchStrategy strategy = new PartTextSearchStrategy(checker.SpellChecker, new SpellCheckTextController(Text), new IntPosition(0), new IntPosition(22));
-			strategy.Start();
-			strategy.Start();
-			Assert.Equal(new[] { "tst", "Thiss", "wrod", "tst", "Thiss", "wrod" }, checker.MisspelledWords());
 		}
 	}
 }

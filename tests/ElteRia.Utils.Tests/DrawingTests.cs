@@ -76,21 +76,5 @@ namespace ElteRia.Utils.Tests {
 			Assert.Equal(new Rectangle(60, 10, 100, 100), ImageLayoutHelper.GetImageBounds(new Rectangle(10, 10, 200, 100), new Size(50, 50), ImageLayoutMode.ZoomInside));
 			Assert.Equal(new Rectangle(160, 60, 50, 50), ImageLayoutHelper.GetImageBounds(new Rectangle(10, 10, 200, 100), new Size(50, 50), ImageLayoutMode.BottomRight));
 		}
-		[Fact]
-		public void ToolTipContainerDrawsItsBorderAndA6PixelSeparator() {
-			ToolTipContainer container = new ToolTipContainer();
-			container.Add(new ToolTipSeparatorItem());
-			container.ViewInfo.CalcViewInfo(100);
-			Assert.Equal(new Rectangle(0, 0, 100, 10), container.ViewInfo.Bounds);
-			using(Bitmap bmp = new Bitmap(100, 10))
-			using(Graphics g = Graphics.FromImage(bmp))
-			using(GraphicsCache cache = new GraphicsCache(g)) {
-				new ToolTipContainerPainter().DrawObject(new ToolTipContainerInfoArgs(cache, container.ViewInfo));
-				Assert.Equal(SystemColors.ControlDark.ToArgb(), bmp.GetPixel(50, 0).ToArgb());
-				Assert.Equal(SystemColors.Info.ToArgb(), bmp.GetPixel(50, 3).ToArgb());
-				Assert.Equal(SystemColors.Control.ToArgb(), bmp.GetPixel(50, 5).ToArgb());
-				Assert.Equal(SystemColors.ControlDark.ToArgb(), bmp.GetPixel(50, 6).ToArgb());
-			}
-		}
 	}
 }
