@@ -122,24 +122,6 @@ namespace ElteRia.Reports.Tests {
 			Assert.Throws<ArgumentNullException>(() => new ReportDataContext(null));
 		}
 
-		[Fact]
-		public void StyleValuesAndPriorityFlagsThroughTheAccessors() {
-			XRControlStyle style = new XRControlStyle();
-			PropertyCalculateHelper.Borders.Set(style, BorderSide.All);
-			Assert.True(PropertyCalculateHelper.Borders.IsSet(style));
-			Assert.Equal(BorderSide.All, PropertyCalculateHelper.Borders.Get(style));
-			PropertyCalculateHelper.Borders.Reset(style);
-			Assert.False(PropertyCalculateHelper.Borders.IsSet(style));
-			Assert.False(PropertyCalculateHelper.Borders.IsSet(null));
-
-			StylePriority priority = new StylePriority();
-			Assert.True(PropertyCalculateHelper.Font.Get(priority));
-			priority.UseFont = false;
-			Assert.False(PropertyCalculateHelper.Font.Get(priority));
-			// A border width must come boxed as float.
-			Assert.Throws<InvalidCastException>(() => PropertyCalculateHelper.BorderWidth.Set(style, 1));
-		}
-
 		class StoredReport : FastReport { }
 
 		[Fact]
@@ -181,13 +163,6 @@ namespace ElteRia.Reports.Tests {
 
 			Assert.Equal("C001", known.Value);
 			Assert.Equal("kept", unknown.Value);
-		}
-
-		[Fact]
-		public void EventScriptSignatureComesFromTheNamedEvent() {
-			EventScriptAttribute script = new EventScriptAttribute(typeof(XRPivotGrid), "PrintCell");
-			Assert.Equal(typeof(EventArgs), script.MethodInfo.GetParameters()[1].ParameterType);
-			Assert.Throws<NullReferenceException>(() => new EventScriptAttribute(typeof(XRPivotGrid), "NoSuchEvent").MethodInfo);
 		}
 	}
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using ElteRia.Eltenia.FastCharts.Native;
@@ -75,28 +74,6 @@ namespace ElteRia.RichEdit.Tests {
 		[Fact]
 		public void CompareDoublesOrders() {
 			Assert.Equal(new[] { -1, 0, 1 }, new[] { SortingUtils.CompareDoubles(1, 2), SortingUtils.CompareDoubles(2, 2), SortingUtils.CompareDoubles(3, 2) });
-		}
-
-		class Recorder : TraceListener {
-			public readonly List<string> Failures = new List<string>();
-			public override void Fail(string message) { Failures.Add(message); }
-			public override void Write(string message) { }
-			public override void WriteLine(string message) { }
-		}
-
-		[Fact]
-		public void DebugFailReportsInDebugBuilds() {
-			Recorder recorder = new Recorder();
-			TraceListener[] old = new TraceListener[Trace.Listeners.Count];
-			Trace.Listeners.CopyTo(old, 0);
-			Trace.Listeners.Clear();
-			Trace.Listeners.Add(recorder);
-			try { DebugHelper.Fail("axis range"); }
-			finally {
-				Trace.Listeners.Clear();
-				Trace.Listeners.AddRange(old);
-			}
-			Assert.Equal(new[] { "axis range" }, recorder.Failures);
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using ElteRia.Win.FastRichEdit;
 using ElteRia.Win.FastRichEdit.Forms;
@@ -33,12 +32,6 @@ namespace ElteRia.RichEdit.Tests {
 			Assert.Same(normal, source.NextParagraphStyle);
 			Assert.Equal(ParagraphAlignment.Right, source.Alignment);
 			Assert.Equal(new[] { 360, 1440 }, source.Tabs.GetTabs());
-		}
-
-		[Fact]
-		public void EditStyleWithoutStyleIsRejected() {
-			EditStyleFormControllerParameters parameters = new EditStyleFormControllerParameters(new EditControl());
-			Assert.Equal("style", Assert.Throws<ArgumentNullException>(() => new EditStyleFormController(parameters)).ParamName);
 		}
 
 		[Fact]

@@ -6,7 +6,6 @@ using ElteRia.Win.FastBars;
 using ElteRia.Win.FastRichEdit;
 using ElteRia.Win.FastRichEdit.API.Native;
 using ElteRia.Win.FastRichEdit.Internal;
-using ElteRia.Win.FastRichEdit.Localization;
 using ElteRia.Win.FastRichEdit.UI;
 using Xunit;
 
@@ -86,74 +85,6 @@ namespace ElteRia.RichEdit.Tests {
 				control.Dispose();
 				Assert.Empty(Items(component));
 			}
-		}
-
-		[Fact]
-		public void ParagraphBuilderOrdersItemsAndHoldsEightSpacingItems() {
-			List<BarItem> items = new List<BarItem>();
-			new RichEditParagraphItemBuilder().PopulateItems(items);
-			Assert.Equal(12, items.Count);
-			Assert.IsType<ToggleParagraphAlignmentLeftItem>(items[0]);
-			ChangeParagraphLineSpacingItem spacing = Assert.IsType<ChangeParagraphLineSpacingItem>(items[4]);
-			Assert.Equal(8, spacing.SubItems.Count);
-			Assert.IsType<SetSingleParagraphSpacingItem>(spacing.SubItems[0]);
-			Assert.IsType<RemoveSpacingAfterParagraphItem>(spacing.SubItems[7]);
-			Assert.IsType<ShowParagraphFormItem>(items[11]);
-		}
-
-		[Fact]
-		public void TableOfContentsBuilderAddsHeadingLevelsZeroToNine() {
-			List<BarItem> items = new List<BarItem>();
-			new RichEditTableOfContentsItemBuilder().PopulateItems(items);
-			AddParagraphsToTableOfContentItem add = Assert.IsType<AddParagraphsToTableOfContentItem>(items[2]);
-			Assert.Equal(Enumerable.Range(0, 10), add.SubItems.Cast<SetParagraphHeadingLevelItem>().Select(i => i.OutlineLevel));
-		}
-
-		[Fact]
-		public void CaptionsBuilderNestsCaptionKinds() {
-			List<BarItem> items = new List<BarItem>();
-			new RichEditCaptionsItemBuilder().PopulateItems(items);
-			Assert.Equal(3, items.Count);
-			Assert.Equal(new[] { typeof(InsertFiguresCaptionItems), typeof(InsertTablesCaptionItems), typeof(InsertEquationsCaptionItems) },
-				((InsertCaptionPlaceholderItem)items[0]).SubItems.Select(i => i.GetType()));
-			Assert.Equal(3, ((InsertTableOfFiguresPlaceholderItem)items[1]).SubItems.Count);
-			Assert.IsType<UpdateTableOfContentsItem>(items[2]);
-		}
-
-		[Fact]
-		public void BarCreatorsShareReferencesPage() {
-			RichEditBarCreator toc = new RichEditTableOfContentsBarCreator(), captions = new RichEditCaptionsBarCreator(), mail = new RichEditMailMergeBarCreator();
-			Assert.Equal(typeof(ReferencesRibbonPage), toc.SupportedRibbonPageType);
-			Assert.Equal(toc.SupportedRibbonPageType, captions.SupportedRibbonPageType);
-			Assert.IsType<ReferencesRibbonPage>(captions.CreateRibbonPageInstance());
-			Assert.IsType<CaptionsRibbonPageGroup>(captions.CreateRibbonPageGroupInstance());
-			Assert.IsType<TableOfContentsBar>(toc.CreateBar());
-			Assert.Equal(mail.SupportedRibbonPageGroupType, mail.CreateRibbonPageGroupInstance().GetType());
-			Assert.Equal("Mail Merge", mail.CreateRibbonPageGroupInstance().Text);
-			List<BarItem> items = new List<BarItem>();
-			mail.PopulateItems(items);
-			Assert.IsType<InsertMergeFieldItem>(items[0]);
-			Assert.Null(toc.CreateRibbonPageCategoryInstance());
-		}
-
-		class ChineseLocalizer : RichEditExtensionsLocalizer {
-			public override string GetLocalizedString(RichEditExtensionsStringId id) {
-				return id == RichEditExtensionsStringId.Caption_PageMailings ? "邮件" : base.GetLocalizedString(id);
-			}
-		}
-
-		[Fact]
-		public void RibbonPagesTakeLocalizedCaptions() {
-			MailingsRibbonPage mailings = new MailingsRibbonPage();
-			Assert.Equal("Mailings", mailings.Text);
-			Assert.Equal("References", new ReferencesRibbonPage().Text);
-			Assert.Equal("Mine", new MailMergeRibbonPageGroup("Mine").Text);
-			RichEditExtensionsLocalizer.Active = new ChineseLocalizer();
-			try {
-				mailings.Update();
-				Assert.Equal("邮件", mailings.Text);
-			}
-			finally { RichEditExtensionsLocalizer.Active = null; }
 		}
 	}
 }

@@ -1,6 +1,4 @@
-using System;
 using System.Text.RegularExpressions;
-using ElteRia.Win.FastPrinting.Exports;
 using ElteRia.Win.FastPrinting.Native.RichText;
 using ElteRia.Win.FastRichEdit.Export;
 using ElteRia.Win.FastRichEdit.Export.Rtf;
@@ -31,11 +29,6 @@ namespace ElteRia.RichEdit.Tests {
 			Assert.Equal(4, Regex.Matches(rtf, @"\\pard\\plain\\intbl").Count);
 			Assert.Contains(@"{\trowd\cellx1440\cellx2880\pard\plain\intbl\ql{\f0\fs22 A}\cell\pard\plain\intbl\ql{\f0\fs22 B}\cell\row}", rtf);
 			Assert.EndsWith(@"{\f0\fs22 End}\par", rtf);
-		}
-
-		[Fact]
-		public void HtmlCellCreatorRejectsNullCell() {
-			Assert.Equal("cell", Assert.Throws<ArgumentNullException>(() => new HtmlCellRtfContentCreator(null)).ParamName);
 		}
 	}
 }

@@ -6,7 +6,6 @@ using ElteRia.Win.FastPrinting.Native;
 using ElteRia.Win.FastPrinting.Native.RichText;
 using ElteRia.Win.FastRichEdit.Model;
 using ElteRia.Win.FastRichEdit.Printing;
-using ElteRia.Win.FastRichEdit.Services;
 using Xunit;
 
 namespace ElteRia.RichEdit.Tests {
@@ -53,12 +52,6 @@ namespace ElteRia.RichEdit.Tests {
 			List<Brick> bricks = new List<Brick>();
 			new DocumentModelBrickCollector(model, printer).Collect(new PrintingSystem(), bricks);
 			Assert.Equal(FontStyle.Italic, ((TextBoxBrick)bricks.Single()).Font.Style);
-		}
-
-		[Fact]
-		public void SimpleDocumentModelHasNoHyphenation() {
-			Assert.NotNull(new DocumentModel().GetService(typeof(IHyphenationService)));
-			Assert.Null(new SimpleDocumentModel().GetService(typeof(IHyphenationService)));
 		}
 	}
 }

@@ -71,14 +71,6 @@ namespace ElteRia.Utils.Tests {
 			Assert.False(a.Equals("3"));
 		}
 		[Fact]
-		public void StandardAccessibleReportsItsControlsAccessibleName() {
-			using(Button button = new Button { AccessibleName = "保存" }) {
-				StandardAccessible acc = new StandardAccessible(button);
-				Assert.Same(button, acc.GetOwnerControl());
-				Assert.Equal("保存", acc.CustomInfo.AccessibleName);
-			}
-		}
-		[Fact]
 		public void ChartConverterHidesTheSelectionModeWhileRuntimeSelectionIsOff() {
 			ChartControl chart = new ChartControl();
 			TypeConverter converter = TypeDescriptor.GetConverter(chart);

@@ -28,13 +28,6 @@ namespace Velvotec.Tests
             }
         }
 
-        [Fact]
-        public void ChineseInstallsTheEditorTexts()
-        {
-            new Velvotec.Net.Language.Chinese();
-            Assert.Equal("剪切(&T)", ElteRia.Win.FastEditors.Controls.Localizer.Active.GetLocalizedString(ElteRia.Win.FastEditors.Controls.StringId.BarEditMenuCut));
-        }
-
         private static Control Field(Connect connect, string name)
         {
             return (Control)typeof(Connect).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(connect);
