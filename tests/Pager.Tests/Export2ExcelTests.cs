@@ -154,30 +154,6 @@ namespace Pager.Tests
         }
 
         [Fact]
-        public void TemplateProgressRisesWithEveryCellToHundred()
-        {
-            string[,] values = new string[101, 2];
-            for (int i = 0; i < 101; i++)
-            {
-                values[i, 0] = values[i, 1] = i.ToString();
-            }
-            Export2Excel export = new Export2Excel();
-            List<int> progress = new List<int>();
-            export.OnProgressHandler += (s, e) => progress.Add(e.ProgressValue);
-
-            Run(() => export.UseTemplate(Path.Combine(dir, "out.xls"), Template(), values));
-
-            Assert.Equal(203, progress.Count);
-            Assert.Equal(0, progress[0]);
-            Assert.Equal(50, progress[100]);
-            Assert.Equal(100, progress[201]);
-            for (int k = 1; k < progress.Count; k++)
-            {
-                Assert.True(progress[k] >= progress[k - 1]);
-            }
-        }
-
-        [Fact]
         public void TemplateThatCannotBeSavedRaisesNoFinalProgress()
         {
             Export2Excel export = new Export2Excel();

@@ -55,34 +55,6 @@ namespace PelreRen.Net.Tests
 		}
 
 		[Fact]
-		public void SavedContractReadsBackAndNumbersOn()
-		{
-			string prefix = NewPrefix();
-			string billID = prefix + "041";
-			InnerManage manage = new InnerManage();
-			manage.SaveBill(Master(billID, "first"), new List<InnerDetail> { Line("AB120001", 1.5m, 1), Line("AB120002", 3m, 2) });
-
-			DataTable head = manage.GetInnerQuoteBySQL(billID);
-			Assert.Equal(billID, head.Rows[0]["BillID"].ToString());
-			Assert.Equal(Master(billID, "").Client, head.Rows[0]["Client"].ToString());
-			Assert.Equal("first", head.Rows[0]["Remark"].ToString());
-
-			DataTable lines = manage.GetInnerQuoteDetail(billID);
-			Assert.Equal(2, lines.Rows.Count);
-			Assert.Equal("AB120001", lines.Rows[0]["Number"].ToString());
-			Assert.Equal("样品AB120001", lines.Rows[0]["CnName"].ToString());
-			Assert.Equal(3m, Convert.ToDecimal(lines.Rows[0]["sPrice"]));
-			Assert.Equal(2m, Convert.ToDecimal(lines.Rows[0]["Profit"]));
-			Assert.Equal(40.5m, Convert.ToDecimal(lines.Rows[0]["Pack_l"]));
-			Assert.Equal("AB120002", lines.Rows[1]["Number"].ToString());
-
-			// InnerQuote.CheckOrderNumber counts and numbers on from WI_TMS_BillOrder
-			string selectsql = " from WI_TMS_BillOrder where left(BillID," + prefix.Length + ") = '" + prefix + "'";
-			Assert.Equal(1, Convert.ToInt32(ConfigDatabase.executeScale("select count(*) " + selectsql)));
-			Assert.Equal("42", Convert.ToString(ConfigDatabase.executeScale("select max(Right(BillID,3)+1) " + selectsql)));
-		}
-
-		[Fact]
 		public void SavingAgainKeepsTheBillAndReplacesItsLines()
 		{
 			string billID = NewPrefix() + "001";

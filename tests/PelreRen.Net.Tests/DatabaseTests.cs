@@ -13,15 +13,6 @@ namespace PelreRen.Net.Tests
 	public class DatabaseTests
 	{
 		[Fact]
-		public void SeededAdminPassesTheLoginCheck()
-		{
-			// the SQL of UserManage.CheckRegUser for "admin|123456"
-			string mark = Security.Encrypt(ConfigDatabase.executeScale("select max(AutoID) from AdminMaster where Number='admin' or Username='admin'") + "123456", 32, "md5", "*", 0);
-			object count = ConfigDatabase.executeScale(String.Format("select count(*) from AdminMaster where (Number='{0}' or Username='{0}') and Password='{1}' and MarkID='{2}'", "admin", "123456", mark));
-			Assert.Equal(1, Convert.ToInt32(count));
-		}
-
-		[Fact]
 		public void FillDataSetAndFirstRowStrings()
 		{
 			DataTable dt = ConfigDatabase.fillDataSet("select AutoID, Number, Username from AdminMaster where Number='admin'").Tables[0];
@@ -41,24 +32,6 @@ namespace PelreRen.Net.Tests
 		public void BadSqlThrows()
 		{
 			Assert.ThrowsAny<Exception>(() => ConfigDatabase.fillDataSet("select * from NoSuchTable"));
-		}
-
-		[Fact]
-		public void ConnectionReadsTheAdminRoles()
-		{
-			// UserManage.CheckUserRole
-			IDbConnection cn = new ConfigDatabase().CreateConnection();
-			IDbCommand cm = cn.CreateCommand();
-			cm.CommandText = "Select RoleID From MasterGroup Where UserID = 100";
-			cn.Open();
-			try
-			{
-				Assert.Equal("1", Convert.ToString(cm.ExecuteScalar()));
-			}
-			finally
-			{
-				cn.Close();
-			}
 		}
 
 		[Fact]

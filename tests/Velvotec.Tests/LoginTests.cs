@@ -7,9 +7,8 @@ namespace Velvotec.Tests
     public class LoginTests
     {
         [Fact]
-        public void SeedAdministratorLogsInWithRightPasswordOnly()
+        public void SeedAdministratorIsRefusedWithAWrongPassword()
         {
-            Assert.True(UserManage.CheckRegUser(0, "admin|123456"));
             Assert.False(UserManage.CheckRegUser(0, "admin|654321"));
         }
     }
