@@ -5,7 +5,7 @@ using System.Runtime.Remoting.Proxies;
 using ElteRia.Eltenia.FastCharts.Native;
 using Xunit;
 
-namespace ElteRia.RichEdit.Tests {
+namespace ElteRia.Utils.Tests {
 	public class ChartCoreTests {
 		// An interface object whose property getters return the given values.
 		class Fake : RealProxy {
