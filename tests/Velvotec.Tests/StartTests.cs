@@ -14,11 +14,7 @@ namespace Velvotec.Tests
         {
             using (Connect connect = new Connect())
             {
-                ((ElteRia.Win.FastEditors.ComboBoxEdit)Field(connect, "edition")).EditValue = "生产管家";
-                Field(connect, "userName").Text = "admin";
-                Field(connect, "passWord").Text = "123456";
-                typeof(Connect).GetMethod("Login_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(connect, new object[] { null, EventArgs.Empty });
+                LogIn(connect, "生产管家");
 
                 Assert.Equal(DialogResult.OK, connect.DialogResult);
                 Assert.Equal(2, connect.Edition);
@@ -26,6 +22,27 @@ namespace Velvotec.Tests
                 Assert.Equal("admin", LoginInfo.CurrentUser.UserName);
                 Assert.Equal(DateTime.Today, LoginInfo.CurrentUser.LoginDate.Date);
             }
+        }
+
+        [Fact]
+        public void EditionChosenAtTheVersionSwitchIsKeptForTheRestartedLogin()
+        {
+            // 版本切换 shows Connect, then restarts the program, whose Main shows Connect again
+            Application.UserAppDataRegistry.DeleteValue("Edition", false);
+            using (Connect connect = new Connect())
+                LogIn(connect, "生产管家");
+
+            using (Connect restarted = new Connect())
+                Assert.Equal(2, restarted.Edition);
+        }
+
+        private static void LogIn(Connect connect, string edition)
+        {
+            ((ElteRia.Win.FastEditors.ComboBoxEdit)Field(connect, "edition")).EditValue = edition;
+            Field(connect, "userName").Text = "admin";
+            Field(connect, "passWord").Text = "123456";
+            typeof(Connect).GetMethod("Login_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(connect, new object[] { null, EventArgs.Empty });
         }
 
         private static Control Field(Connect connect, string name)
