@@ -6,7 +6,9 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using ElteRia.Usl.LookAndFeel;
 using Velvotec.Net;
+using Velvotec.Net.Office.TMS;
 using Xunit;
 
 namespace Velvotec.Tests
@@ -131,9 +133,35 @@ namespace Velvotec.Tests
             File.Delete(local + ".back");
         }
 
+        [Fact]
+        public void SkinPickedInTheGalleryColoursTheOpenForms()
+        {
+            Click(Desk(), "SearchList_Click");
+            ToolStripDropDownButton skins = (ToolStripDropDownButton)StripItem(desktop, "Skins");
+            skins.ShowDropDown();
+            skins.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Black").PerformClick();
+
+            Assert.All(new Form[] { desktop, desktop.MdiChildren.OfType<SearchList>().Single() }, f => Assert.Equal(UserLookAndFeel.GetSkinColor("Black"), f.BackColor));
+        }
+
         private Form Desk()
         {
             return desktop.MdiChildren.Single(f => f is Velvotec.Net.Office.DeskTop);
+        }
+
+        // the tool strip item that shows a ribbon item's caption
+        private static ToolStripItem StripItem(Control parent, string text)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                ToolStrip strip = control as ToolStrip;
+                ToolStripItem item = strip == null ? null : strip.Items.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text);
+                if (item == null)
+                    item = StripItem(control, text);
+                if (item != null)
+                    return item;
+            }
+            return null;
         }
 
         private static void Click(object form, string handler)
