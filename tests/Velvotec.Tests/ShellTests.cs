@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -7,6 +8,8 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ElteRia.Usl.LookAndFeel;
+using ElteRia.Win.FastGrid.Views.Grid;
+using PelreRen.Net.Forms.Manage;
 using Velvotec.Net;
 using Velvotec.Net.Office.TMS;
 using Xunit;
@@ -24,6 +27,9 @@ namespace Velvotec.Tests
         public ShellTests()
         {
             Environment.SetEnvironmentVariable("VELVOTEC_PROGRAMS_LOG", log);
+            // Connect has logged in before the main window opens
+            LoginInfo.CurrentUser.LoginID = "100";
+            LoginInfo.CurrentUser.UserName = "admin";
             if (Directory.Exists(apps))
                 Directory.Delete(apps, true);
             desktop = new Desktop(1);
@@ -144,6 +150,20 @@ namespace Velvotec.Tests
             Assert.All(new Form[] { desktop, desktop.MdiChildren.OfType<SearchList>().Single() }, f => Assert.Equal(UserLookAndFeel.GetSkinColor("Black"), f.BackColor));
         }
 
+        [Fact]
+        public void TickedSamplesOpenTheOuterQuoteAndTheInnerQuoteInTheMainWindow()
+        {
+            // as 样品搜索's 外贸报价 and 内贸报价 hand them over
+            QuoteModel.EditPriceParameters = null;
+            QuoteModel.AddsPriceParameters = "VT000001\rVT000002\r";
+            Assert.Empty(Boxes(() => desktop.OpenItem("OuterQuote", "VT000001\rVT000002")));
+            Assert.Empty(Boxes(() => desktop.OpenItem("QuickQuote", "VT000001\rVT000002")));
+            QuoteModel.AddsPriceParameters = null;
+
+            Assert.Equal(2, Field<DataTable>(desktop.MdiChildren.OfType<OuterQuote>().Single(), "lines").Rows.Count);
+            Assert.Equal(2, Field<GridView>(desktop.MdiChildren.OfType<InnerQuote>().Single(), "gridView1").RowCount);
+        }
+
         private Form Desk()
         {
             return desktop.MdiChildren.Single(f => f is Velvotec.Net.Office.DeskTop);
@@ -190,6 +210,11 @@ namespace Velvotec.Tests
                 Application.DoEvents();
             }
             return captions.ToArray();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private static void Set(Form form, string field, string text)
