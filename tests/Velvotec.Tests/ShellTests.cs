@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
@@ -164,9 +165,57 @@ namespace Velvotec.Tests
             Assert.Equal(2, Field<GridView>(desktop.MdiChildren.OfType<InnerQuote>().Single(), "gridView1").RowCount);
         }
 
+        [Fact]
+        public void EachDeskButtonOpensItsForm()
+        {
+            // the portal's buttons ask for the site login first
+            LoginInfo.CurrentUser.Account = "示例公司账号";
+            Dictionary<string, Type> forms = new Dictionary<string, Type>
+            {
+                { "GoodsAdmin_Click", typeof(Velvotec.Net.Office.TMS.GoodsAdmin) },
+                { "SearchList_Click", typeof(SearchList) },
+                { "Quoteprice_Click", typeof(QuotePrice) },
+                { "SampleDown_Click", typeof(Velvotec.Net.Office.Web.SampleDown) },
+                { "SendSample_Click", typeof(Velvotec.Net.Office.Web.GoodsAdmin) },
+                { "Ask_Manage_Click", typeof(Velvotec.Net.Office.Web.AskAdmin) },
+                { "ClientList_Click", typeof(Velvotec.Net.Office.Clients) },
+                { "BaseManage_Click", typeof(Velvotec.Net.Office.Basic) },
+                { "MyisClient_Click", typeof(Velvotec.Net.Office.Clients) },
+                { "SalesQuote_Click", typeof(SalesQuote) },
+                { "SalesOrder_Click", typeof(SalesOrder) },
+                { "StockQuote_Click", typeof(StockQuote) },
+                { "SalesPacts_Click", typeof(SalesPacts) },
+                { "StockPacts_Click", typeof(StockPacts) },
+                { "Containers_Click", typeof(Containers) },
+                { "CheckGoods_Click", typeof(CheckGoods) },
+                { "ReportAdmin_Click", typeof(ReportAdmin) },
+                { "DepotAdmin_Click", typeof(DepotAdmin) },
+                { "PayManage_Click", typeof(PayManage) },
+                { "Gatherings_Click", typeof(Gatherings) },
+                { "IntoClient_Click", typeof(Velvotec.Net.Office.Clients) },
+                { "InnerGoods_Click", typeof(Velvotec.Net.Office.TMS.GoodsAdmin) },
+                { "InnerOrder_Click", typeof(InnerQuote) },
+                { "InnerStock_Click", typeof(Form11) },
+                { "UpdateSite_Click", typeof(Velvotec.Net.SiteAdmin.SiteUpdate) },
+            };
+
+            Assert.Equal(forms.Select(f => f.Key + " " + f.Value), forms.Select(f => f.Key + " " + Opened(f.Key)));
+        }
+
         private Form Desk()
         {
             return desktop.MdiChildren.Single(f => f is Velvotec.Net.Office.DeskTop);
+        }
+
+        // clicks a desk button and closes the forms it opened; returns their types and the captions of the message boxes it showed
+        private string Opened(string handler)
+        {
+            Form[] before = Application.OpenForms.Cast<Form>().Concat(desktop.MdiChildren).ToArray();
+            string[] boxes = Boxes(() => Click(Desk(), handler));
+            Form[] opened = Application.OpenForms.Cast<Form>().Concat(desktop.MdiChildren).Distinct().Except(before).ToArray();
+            foreach (Form form in opened)
+                form.Dispose();
+            return string.Join(", ", boxes.Concat(opened.Select(f => f.GetType().ToString())));
         }
 
         // the tool strip item that shows a ribbon item's caption
