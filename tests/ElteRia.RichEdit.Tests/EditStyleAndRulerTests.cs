@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using ElteRia.Win.FastRichEdit;
 using ElteRia.Win.FastRichEdit.Forms;

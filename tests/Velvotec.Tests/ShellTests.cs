@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -6,7 +8,11 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using ElteRia.Usl.LookAndFeel;
+using ElteRia.Win.FastGrid.Views.Grid;
+using PelreRen.Net.Forms.Manage;
 using Velvotec.Net;
+using Velvotec.Net.Office.TMS;
 using Xunit;
 
 namespace Velvotec.Tests
@@ -22,6 +28,9 @@ namespace Velvotec.Tests
         public ShellTests()
         {
             Environment.SetEnvironmentVariable("VELVOTEC_PROGRAMS_LOG", log);
+            // Connect has logged in before the main window opens
+            LoginInfo.CurrentUser.LoginID = "100";
+            LoginInfo.CurrentUser.UserName = "admin";
             if (Directory.Exists(apps))
                 Directory.Delete(apps, true);
             desktop = new Desktop(1);
@@ -131,9 +140,97 @@ namespace Velvotec.Tests
             File.Delete(local + ".back");
         }
 
+        [Fact]
+        public void SkinPickedInTheGalleryColoursTheOpenForms()
+        {
+            Click(Desk(), "SearchList_Click");
+            ToolStripDropDownButton skins = (ToolStripDropDownButton)StripItem(desktop, "Skins");
+            skins.ShowDropDown();
+            skins.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Black").PerformClick();
+
+            Assert.All(new Form[] { desktop, desktop.MdiChildren.OfType<SearchList>().Single() }, f => Assert.Equal(UserLookAndFeel.GetSkinColor("Black"), f.BackColor));
+        }
+
+        [Fact]
+        public void TickedSamplesOpenTheOuterQuoteAndTheInnerQuoteInTheMainWindow()
+        {
+            // as 样品搜索's 外贸报价 and 内贸报价 hand them over
+            QuoteModel.EditPriceParameters = null;
+            QuoteModel.AddsPriceParameters = "VT000001\rVT000002\r";
+            Assert.Empty(Boxes(() => desktop.OpenItem("OuterQuote", "VT000001\rVT000002")));
+            Assert.Empty(Boxes(() => desktop.OpenItem("QuickQuote", "VT000001\rVT000002")));
+            QuoteModel.AddsPriceParameters = null;
+
+            Assert.Equal(2, Field<DataTable>(desktop.MdiChildren.OfType<OuterQuote>().Single(), "lines").Rows.Count);
+            Assert.Equal(2, Field<GridView>(desktop.MdiChildren.OfType<InnerQuote>().Single(), "gridView1").RowCount);
+        }
+
+        [Fact]
+        public void EachDeskButtonOpensItsForm()
+        {
+            // the portal's buttons ask for the site login first
+            LoginInfo.CurrentUser.Account = "示例公司账号";
+            Dictionary<string, Type> forms = new Dictionary<string, Type>
+            {
+                { "GoodsAdmin_Click", typeof(Velvotec.Net.Office.TMS.GoodsAdmin) },
+                { "SearchList_Click", typeof(SearchList) },
+                { "Quoteprice_Click", typeof(QuotePrice) },
+                { "SampleDown_Click", typeof(Velvotec.Net.Office.Web.SampleDown) },
+                { "SendSample_Click", typeof(Velvotec.Net.Office.Web.GoodsAdmin) },
+                { "Ask_Manage_Click", typeof(Velvotec.Net.Office.Web.AskAdmin) },
+                { "ClientList_Click", typeof(Velvotec.Net.Office.Clients) },
+                { "BaseManage_Click", typeof(Velvotec.Net.Office.Basic) },
+                { "MyisClient_Click", typeof(Velvotec.Net.Office.Clients) },
+                { "SalesQuote_Click", typeof(SalesQuote) },
+                { "SalesOrder_Click", typeof(SalesOrder) },
+                { "StockQuote_Click", typeof(StockQuote) },
+                { "SalesPacts_Click", typeof(SalesPacts) },
+                { "StockPacts_Click", typeof(StockPacts) },
+                { "Containers_Click", typeof(Containers) },
+                { "CheckGoods_Click", typeof(CheckGoods) },
+                { "ReportAdmin_Click", typeof(ReportAdmin) },
+                { "DepotAdmin_Click", typeof(DepotAdmin) },
+                { "PayManage_Click", typeof(PayManage) },
+                { "Gatherings_Click", typeof(Gatherings) },
+                { "IntoClient_Click", typeof(Velvotec.Net.Office.Clients) },
+                { "InnerGoods_Click", typeof(Velvotec.Net.Office.TMS.GoodsAdmin) },
+                { "InnerOrder_Click", typeof(InnerQuote) },
+                { "InnerStock_Click", typeof(Form11) },
+                { "UpdateSite_Click", typeof(Velvotec.Net.SiteAdmin.SiteUpdate) },
+            };
+
+            Assert.Equal(forms.Select(f => f.Key + " " + f.Value), forms.Select(f => f.Key + " " + Opened(f.Key)));
+        }
+
         private Form Desk()
         {
             return desktop.MdiChildren.Single(f => f is Velvotec.Net.Office.DeskTop);
+        }
+
+        // clicks a desk button and closes the forms it opened; returns their types and the captions of the message boxes it showed
+        private string Opened(string handler)
+        {
+            Form[] before = Application.OpenForms.Cast<Form>().Concat(desktop.MdiChildren).ToArray();
+            string[] boxes = Boxes(() => Click(Desk(), handler));
+            Form[] opened = Application.OpenForms.Cast<Form>().Concat(desktop.MdiChildren).Distinct().Except(before).ToArray();
+            foreach (Form form in opened)
+                form.Dispose();
+            return string.Join(", ", boxes.Concat(opened.Select(f => f.GetType().ToString())));
+        }
+
+        // the tool strip item that shows a ribbon item's caption
+        private static ToolStripItem StripItem(Control parent, string text)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                ToolStrip strip = control as ToolStrip;
+                ToolStripItem item = strip == null ? null : strip.Items.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text);
+                if (item == null)
+                    item = StripItem(control, text);
+                if (item != null)
+                    return item;
+            }
+            return null;
         }
 
         private static void Click(object form, string handler)
@@ -162,6 +259,11 @@ namespace Velvotec.Tests
                 Application.DoEvents();
             }
             return captions.ToArray();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private static void Set(Form form, string field, string text)
