@@ -180,8 +180,10 @@ namespace Velvotec.Net
             }
             LoginInfo.CurrentUser.LoginDate = DateTime.Now;
             PelreRen.Net.Core.User.HostName = Environment.MachineName;
-            // 登记本机的登录, 退出时 Desktop 按机器名注销
-            new PelreRen.DataAccessProxy.User().ServerLogin(LoginInfo.CurrentUser.LoginID, "", LoginInfo.CurrentUser.UserName, PelreRen.Net.Core.User.HostName,
+            // 登记本机的登录, 退出时 Desktop 按机器名注销; 版本切换时重新登录, 先结束本机之前的登录
+            PelreRen.DataAccessProxy.User proxy = new PelreRen.DataAccessProxy.User();
+            proxy.ServerLogout(PelreRen.Net.Core.User.HostName);
+            proxy.ServerLogin(LoginInfo.CurrentUser.LoginID, "", LoginInfo.CurrentUser.UserName, PelreRen.Net.Core.User.HostName,
                 System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName()).AddressList[0].ToString(), cn.Database, false);
             Application.UserAppDataRegistry.SetValue("Edition", edition.EditValue);
             this.DialogResult = DialogResult.OK;

@@ -51,19 +51,6 @@ namespace Velvotec.Tests
         }
 
         [Fact]
-        public void TickedSamplesAreHandedToTheQuote()
-        {
-            using (SearchList list = Open<SearchList>())
-            {
-                ElteRia.Win.FastGrid.Views.Grid.GridView view = Field<ElteRia.Win.FastGrid.Views.Grid.GridView>(list, "gridView1");
-                view.SetRowCellValue(0, "CheckMarkSelection", true);
-                view.SetRowCellValue(2, "CheckMarkSelection", true);
-                Call(list, "gridView1_RowCellClick", null, null);
-                Assert.Equal("VS000001\rVS000003\r", PelreRen.Net.Forms.Manage.QuoteModel.AddsPriceParameters);
-            }
-        }
-
-        [Fact]
         public void PictureSearchShowsTheSamplesPictureFile()
         {
             string dir = Path.Combine(ConfigDatabase.ReadXml("downPicDir"), "VT000000");

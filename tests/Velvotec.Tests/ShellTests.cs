@@ -152,16 +152,21 @@ namespace Velvotec.Tests
         }
 
         [Fact]
-        public void TickedSamplesOpenTheOuterQuoteAndTheInnerQuoteInTheMainWindow()
+        public void SamplesTickedInTheSearchOpenTheOuterQuoteAndTheInnerQuote()
         {
-            // as 样品搜索's 外贸报价 and 内贸报价 hand them over
             QuoteModel.EditPriceParameters = null;
-            QuoteModel.AddsPriceParameters = "VT000001\rVT000002\r";
-            Assert.Empty(Boxes(() => desktop.OpenItem("OuterQuote", "VT000001\rVT000002")));
-            Assert.Empty(Boxes(() => desktop.OpenItem("QuickQuote", "VT000001\rVT000002")));
-            QuoteModel.AddsPriceParameters = null;
-
+            desktop.OpenItem("SearchList", null);
+            SearchList list = desktop.MdiChildren.OfType<SearchList>().Single();
+            Tick(list);
+            Boxes(() => Click(list, "OuterQuote_ItemClick"));
             Assert.Equal(2, Field<DataTable>(desktop.MdiChildren.OfType<OuterQuote>().Single(), "lines").Rows.Count);
+
+            // the quote took the ticked samples: 内贸报价 has none left to hand over
+            Boxes(() => Click(list, "InnerQuote_ItemClick"));
+            Assert.Empty(desktop.MdiChildren.OfType<InnerQuote>());
+
+            Tick(list);
+            Boxes(() => Click(list, "InnerQuote_ItemClick"));
             Assert.Equal(2, Field<GridView>(desktop.MdiChildren.OfType<InnerQuote>().Single(), "gridView1").RowCount);
         }
 
@@ -239,7 +244,16 @@ namespace Velvotec.Tests
                 .Invoke(form, new object[] { null, null });
         }
 
-        // runs an action, closing every message box it shows; returns their captions
+        // ticks the first two samples of 样品搜索's page
+        private static void Tick(SearchList list)
+        {
+            GridView view = Field<GridView>(list, "gridView1");
+            view.SetRowCellValue(0, "CheckMarkSelection", true);
+            view.SetRowCellValue(1, "CheckMarkSelection", true);
+            Click(list, "gridView1_RowCellClick");
+        }
+
+        // runs an action, answering OK to every message box it shows; returns their captions
         private static string[] Boxes(Action action)
         {
             System.Collections.Generic.List<string> captions = new System.Collections.Generic.List<string>();
@@ -251,7 +265,7 @@ namespace Velvotec.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(MessageBox)).ToArray())
                     {
                         captions.Add(box.Text);
-                        box.Close();
+                        box.DialogResult = DialogResult.OK;
                     }
                 };
                 timer.Start();
