@@ -55,6 +55,10 @@ namespace ElteRia.Win.FastTabbedMdi {
 				TabPage added = page;
 				child.FormClosed += delegate { tabs.TabPages.Remove(added); };
 				child.TextChanged += delegate { added.Text = child.Text; };
+				// Showing or focusing an open child (Show(), Focus()) brings it and its tab forward too.
+				EventHandler bringForward = delegate { if(child.Visible && mdiParent.ActiveMdiChild != child) child.Activate(); };
+				child.VisibleChanged += bringForward;
+				child.GotFocus += bringForward;
 				tabs.TabPages.Add(page);
 				child.FormBorderStyle = FormBorderStyle.None;
 				child.Dock = DockStyle.Fill;
