@@ -164,10 +164,10 @@ namespace ElteRia.Win.FastEditors {
 		public SplitGroupPanel Panel1 { get { return panel1; } }
 		public SplitGroupPanel Panel2 { get { return panel2; } }
 		public SplitCollapsePanel CollapsePanel { get; set; }
-		public bool Horizontal { get { return horizontal; } set { horizontal = value; PerformLayout(); } }
-		public int SplitterPosition { get { return splitterPosition; } set { splitterPosition = value; PerformLayout(); } }
-		public bool Collapsed { get { return collapsed; } set { collapsed = value; PerformLayout(); } }
-		public SplitPanelVisibility PanelVisibility { get { return panelVisibility; } set { panelVisibility = value; PerformLayout(); } }
+		public bool Horizontal { get { return horizontal; } set { horizontal = value; LayoutPanels(); } }
+		public int SplitterPosition { get { return splitterPosition; } set { splitterPosition = value; LayoutPanels(); } }
+		public bool Collapsed { get { return collapsed; } set { collapsed = value; LayoutPanels(); } }
+		public SplitPanelVisibility PanelVisibility { get { return panelVisibility; } set { panelVisibility = value; LayoutPanels(); } }
 		SplitCollapsePanel HiddenPanel {
 			get {
 				if(panelVisibility == SplitPanelVisibility.Panel1) return SplitCollapsePanel.Panel2;
@@ -177,6 +177,14 @@ namespace ElteRia.Win.FastEditors {
 		}
 		protected override void OnLayout(LayoutEventArgs levent) {
 			base.OnLayout(levent);
+			LayoutPanels();
+		}
+		// The panels follow the size and the splitter at once, also while the layout is suspended: the designer places their children in panels of their final size.
+		protected override void OnSizeChanged(EventArgs e) {
+			base.OnSizeChanged(e);
+			LayoutPanels();
+		}
+		void LayoutPanels() {
 			Rectangle r = DisplayRectangle;
 			SplitCollapsePanel hidden = HiddenPanel;
 			panel1.Visible = hidden != SplitCollapsePanel.Panel1;
