@@ -92,6 +92,7 @@ namespace ElteRia.Win.FastBars.Ribbon {
 			quick.GripStyle = ToolStripGripStyle.Hidden;
 			quick.Dock = DockStyle.Top;
 			tabs.Dock = DockStyle.Fill;
+			tabs.MouseUp += delegate { if(minimized) ShowPage(shownPage == tabs.SelectedTab ? null : tabs.SelectedTab); };
 			Controls.Add(tabs);
 			Controls.Add(quick);
 			UserLookAndFeel.Default.StyleChanged += delegate { ApplySkin(); };
@@ -128,8 +129,18 @@ namespace ElteRia.Win.FastBars.Ribbon {
 		public DefaultBoolean ShowExpandCollapseButton { get; set; }
 		public RibbonStatusBar StatusBar { get; set; }
 		public RibbonQuickAccessToolbar Toolbar { get { return toolbar; } }
-		// The page contents stay shown: a click on a page always shows its items.
-		public bool Minimized { get; set; }
+		bool minimized;
+		int expandedHeight;
+		TabPage shownPage;
+		// A minimized ribbon shows its page tabs only: a tab click shows that page until one of its items or the tab is clicked again.
+		public bool Minimized {
+			get { return minimized; }
+			set { if(!minimized) expandedHeight = Height; minimized = value; ShowPage(null); }
+		}
+		void ShowPage(TabPage page) {
+			shownPage = page;
+			Height = !minimized || page != null ? expandedHeight : quick.Height + tabs.DisplayRectangle.Top;
+		}
 		RibbonPage SelectedPage {
 			get {
 				foreach(RibbonPage p in AllPages()) if(p.Tab != null && p.Tab == tabs.SelectedTab) return p;
@@ -178,6 +189,7 @@ namespace ElteRia.Win.FastBars.Ribbon {
 					strip.GripStyle = ToolStripGripStyle.Hidden;
 					strip.Dock = DockStyle.Fill;
 					strip.CanOverflow = false;
+					strip.ItemClicked += delegate(object s, ToolStripItemClickedEventArgs e) { if(minimized && !(e.ClickedItem is ToolStripDropDownItem)) ShowPage(null); };
 					group.ItemLinks.Fill(strip.Items, large ?? small, true);
 					box.Controls.Add(strip);
 					box.Size = new Size(Math.Max(strip.PreferredSize.Width + 12, TextRenderer.MeasureText(group.Text ?? "", Font).Width + 16), 66);
