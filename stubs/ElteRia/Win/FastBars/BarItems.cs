@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ElteRia.Usl.Core;
 using ElteRia.Win.FastBars.Ribbon;
+using ElteRia.Win.FastEditors;
 using ElteRia.Win.FastEditors.Controls;
 using ElteRia.Win.FastEditors.Repository;
 
@@ -185,9 +186,11 @@ namespace ElteRia.Win.FastBars {
 			RepositoryItemComboBox combo = Edit as RepositoryItemComboBox;
 			if(combo != null) {
 				ToolStripComboBox box = new ToolStripComboBox();
-				box.DropDownStyle = ComboBoxStyle.DropDownList;
-				box.ComboBox.ItemHeight = box.Font.Height + 4;
-				box.DropDown += delegate { updating = true; box.Items.Clear(); box.Items.AddRange(combo.Items.ToArray()); ShowValue(box); updating = false; };
+				// An editable list shows any value as its text, the others one of their items; in an editor's font (Mono draws no list text in the strip's larger one).
+				box.DropDownStyle = combo.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+				box.Font = Control.DefaultFont;
+				AppearanceHelper.FitItemHeight(box.ComboBox);
+				box.DropDown += delegate { ShowValue(box); };
 				box.SelectedIndexChanged += delegate {
 					if(updating || box.SelectedItem == null) return;
 					ImageComboBoxItem i = box.SelectedItem as ImageComboBoxItem;
@@ -226,6 +229,8 @@ namespace ElteRia.Win.FastBars {
 				ToolStripProgressBar bar = item as ToolStripProgressBar;
 				ToolStripControlHost host = item as ToolStripControlHost;
 				if(box != null) {
+					box.Items.Clear();
+					box.Items.AddRange(((RepositoryItemComboBox)Edit).Items.ToArray());
 					box.SelectedIndex = -1;
 					for(int i = 0; i < box.Items.Count; i++) {
 						ImageComboBoxItem c = box.Items[i] as ImageComboBoxItem;

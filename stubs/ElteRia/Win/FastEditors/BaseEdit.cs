@@ -16,12 +16,7 @@ namespace ElteRia.Win.FastEditors {
 			this.properties = properties;
 			inner.Dock = DockStyle.Fill;
 			Controls.Add(inner);
-			// Mono draws no list item taller than ItemHeight (CJK glyphs): the items get room for the font.
-			ComboBox box = inner as ComboBox;
-			if(box != null) {
-				box.ItemHeight = box.Font.Height + 4;
-				box.FontChanged += delegate { box.ItemHeight = box.Font.Height + 4; };
-			}
+			if(inner is ComboBox) AppearanceHelper.FitItemHeight((ComboBox)inner);
 			Size = new Size(100, 21);
 			inner.KeyPress += delegate(object s, KeyPressEventArgs e) { OnKeyPress(e); };
 			inner.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };

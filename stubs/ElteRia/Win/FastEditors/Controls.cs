@@ -24,6 +24,17 @@ namespace ElteRia.Win.FastEditors {
 			if(disposing) UserLookAndFeel.Default.StyleChanged -= OnSkinChanged;
 			base.Dispose(disposing);
 		}
+		// Every list on the form, plain WinForms ones too, gets room for its items (see AppearanceHelper.FitItemHeight).
+		protected override void OnLoad(EventArgs e) {
+			FitLists(this);
+			base.OnLoad(e);
+		}
+		static void FitLists(Control parent) {
+			foreach(Control c in parent.Controls) {
+				if(c is ComboBox) AppearanceHelper.FitItemHeight((ComboBox)c);
+				FitLists(c);
+			}
+		}
 		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
 		protected virtual bool GetAllowSkin() { return false; }
 		public AppearanceObject Appearance { get { return appearance; } }
@@ -40,6 +51,12 @@ namespace ElteRia.Win.FastEditors {
 			if(!a.ForeColor.IsEmpty) c.ForeColor = a.ForeColor;
 			if(a.Font != null) c.Font = a.Font;
 			if(a.Image != null) c.BackgroundImage = a.Image;
+		}
+		// Mono draws no list item (nor the chosen one) taller than ItemHeight: the items get room for a line of CJK glyphs in the list's font, also when it changes.
+		public static void FitItemHeight(ComboBox box) {
+			EventHandler fit = delegate { box.ItemHeight = TextRenderer.MeasureText("汉", box.Font).Height + 2; };
+			fit(box, EventArgs.Empty);
+			box.FontChanged += fit;
 		}
 		// Mono's button drops a caption line taller than its text box (CJK glyphs): the caption is drawn here instead.
 		public static void DrawCaption(ButtonBase b, Graphics g, string text) {
