@@ -200,20 +200,23 @@ namespace ElteRia.Win.FastBars {
 			}
 			else if(Edit is RepositoryItemProgressBar) item = new ToolStripProgressBar();
 			else if(Edit is RepositoryItemDateEdit) {
-				DateTimePicker picker = new DateTimePicker();
-				picker.Format = DateTimePickerFormat.Custom;
-				picker.CustomFormat = "yyyy-MM-dd";
-				picker.ValueChanged += delegate { if(!updating) EditValue = picker.Value.Date; };
+				DateBox picker = new DateBox();
+				picker.ValueChanged += delegate { if(!updating) EditValue = picker.Value; };
 				item = new ToolStripControlHost(picker);
 			}
 			else if(Edit is RepositoryItemPictureEdit || Edit == null) item = new ToolStripLabel();
 			else {
 				ToolStripTextBox box = new ToolStripTextBox();
-				box.TextChanged += delegate { if(!updating) { editValue = box.Text; if(EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); } };
+				// The typed text becomes the value on Enter or when the box is left, as an in-place editor posts its value.
+				EventHandler post = delegate { if(!updating && !Equals(editValue, box.Text)) EditValue = box.Text; };
+				box.KeyDown += delegate(object s, KeyEventArgs e) { if(e.KeyCode == Keys.Enter) post(box, e); };
+				box.Leave += post;
 				item = box;
 			}
 			item.AutoSize = false;
 			item.Width = width;
+			// Mono sizes a hosted editor by its control's own size: the control is as wide as the item.
+			if(item is ToolStripControlHost) ((ToolStripControlHost)item).Control.MinimumSize = new Size(width, 0);
 			editors.Add(item);
 			ShowValue(item);
 			return item;
@@ -245,10 +248,10 @@ namespace ElteRia.Win.FastBars {
 					int v = 0;
 					if(editValue != null && int.TryParse(editValue.ToString(), out v)) bar.Value = Math.Max(p.Minimum, Math.Min(p.Maximum, v));
 				}
-				else if(host != null && host.Control is DateTimePicker) {
+				else if(host != null && host.Control is DateBox) {
 					DateTime d;
-					if(editValue is DateTime) ((DateTimePicker)host.Control).Value = (DateTime)editValue;
-					else if(editValue != null && DateTime.TryParse(editValue.ToString(), out d)) ((DateTimePicker)host.Control).Value = d;
+					if(editValue is DateTime) ((DateBox)host.Control).Value = (DateTime)editValue;
+					else ((DateBox)host.Control).Value = editValue != null && DateTime.TryParse(editValue.ToString(), out d) ? d : (DateTime?)null;
 				}
 				else if(item is ToolStripTextBox) item.Text = editValue == null ? "" : editValue.ToString();
 				else {

@@ -176,16 +176,8 @@ namespace ElteRia.Win.FastEditors {
 		}
 	}
 	public class DateEdit : ButtonEdit {
-		bool hasValue;
-		public DateEdit() : base(new DateTimePicker(), new RepositoryItemDateEdit()) {
-			DateTimePicker picker = (DateTimePicker)inner;
-			picker.Format = DateTimePickerFormat.Custom;
-			picker.CustomFormat = " ";
-			picker.ValueChanged += delegate {
-				hasValue = true;
-				picker.CustomFormat = DateFormat;
-				OnEditValueChanged();
-			};
+		public DateEdit() : base(new DateBox(), new RepositoryItemDateEdit()) {
+			((DateBox)inner).ValueChanged += delegate { OnEditValueChanged(); };
 		}
 		public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)PropertiesCore; } }
 		string DateFormat {
@@ -195,25 +187,21 @@ namespace ElteRia.Win.FastEditors {
 				return "yyyy-MM-dd";
 			}
 		}
+		// The designed format is known once the designer is done.
+		protected override void OnCreateControl() {
+			((DateBox)inner).Format = DateFormat;
+			base.OnCreateControl();
+		}
 		public override object EditValue {
-			get { return hasValue ? (object)((DateTimePicker)inner).Value : null; }
+			get { return ((DateBox)inner).Value; }
 			set {
-				DateTimePicker picker = (DateTimePicker)inner;
-				if(value == null || value is DBNull || value as string == "") {
-					hasValue = false;
-					picker.CustomFormat = " ";
-					OnEditValueChanged();
-					return;
-				}
-				DateTime date = value is DateTime ? (DateTime)value : Convert.ToDateTime(value);
-				if(hasValue && picker.Value == date) return;
-				picker.Value = date;
-				hasValue = true;
-				picker.CustomFormat = DateFormat;
+				DateBox box = (DateBox)inner;
+				box.Format = DateFormat;
+				box.Value = value == null || value is DBNull || value as string == "" ? (DateTime?)null : value is DateTime ? (DateTime)value : Convert.ToDateTime(value);
 			}
 		}
 		public override string Text {
-			get { return hasValue ? ((DateTimePicker)inner).Value.ToString(DateFormat) : ""; }
+			get { DateTime? date = ((DateBox)inner).Value; return date.HasValue ? date.Value.ToString(DateFormat) : ""; }
 			set {
 				DateTime date;
 				if(DateTime.TryParse(value, out date)) EditValue = date;
