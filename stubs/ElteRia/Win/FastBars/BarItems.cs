@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ElteRia.Usl.Core;
 using ElteRia.Win.FastBars.Ribbon;
+using ElteRia.Win.FastEditors;
 using ElteRia.Win.FastEditors.Controls;
 using ElteRia.Win.FastEditors.Repository;
 
@@ -185,9 +186,11 @@ namespace ElteRia.Win.FastBars {
 			RepositoryItemComboBox combo = Edit as RepositoryItemComboBox;
 			if(combo != null) {
 				ToolStripComboBox box = new ToolStripComboBox();
-				box.DropDownStyle = ComboBoxStyle.DropDownList;
-				box.ComboBox.ItemHeight = box.Font.Height + 4;
-				box.DropDown += delegate { updating = true; box.Items.Clear(); box.Items.AddRange(combo.Items.ToArray()); ShowValue(box); updating = false; };
+				// An editable list shows any value as its text, the others one of their items; in an editor's font (Mono draws no list text in the strip's larger one).
+				box.DropDownStyle = combo.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+				box.Font = Control.DefaultFont;
+				AppearanceHelper.FitItemHeight(box.ComboBox);
+				box.DropDown += delegate { ShowValue(box); };
 				box.SelectedIndexChanged += delegate {
 					if(updating || box.SelectedItem == null) return;
 					ImageComboBoxItem i = box.SelectedItem as ImageComboBoxItem;
@@ -197,20 +200,23 @@ namespace ElteRia.Win.FastBars {
 			}
 			else if(Edit is RepositoryItemProgressBar) item = new ToolStripProgressBar();
 			else if(Edit is RepositoryItemDateEdit) {
-				DateTimePicker picker = new DateTimePicker();
-				picker.Format = DateTimePickerFormat.Custom;
-				picker.CustomFormat = "yyyy-MM-dd";
-				picker.ValueChanged += delegate { if(!updating) EditValue = picker.Value.Date; };
+				DateBox picker = new DateBox();
+				picker.ValueChanged += delegate { if(!updating) EditValue = picker.Value; };
 				item = new ToolStripControlHost(picker);
 			}
 			else if(Edit is RepositoryItemPictureEdit || Edit == null) item = new ToolStripLabel();
 			else {
 				ToolStripTextBox box = new ToolStripTextBox();
-				box.TextChanged += delegate { if(!updating) { editValue = box.Text; if(EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); } };
+				// The typed text becomes the value on Enter or when the box is left, as an in-place editor posts its value.
+				EventHandler post = delegate { if(!updating && !Equals(editValue, box.Text)) EditValue = box.Text; };
+				box.KeyDown += delegate(object s, KeyEventArgs e) { if(e.KeyCode == Keys.Enter) post(box, e); };
+				box.Leave += post;
 				item = box;
 			}
 			item.AutoSize = false;
 			item.Width = width;
+			// Mono sizes a hosted editor by its control's own size: the control is as wide as the item.
+			if(item is ToolStripControlHost) ((ToolStripControlHost)item).Control.MinimumSize = new Size(width, 0);
 			editors.Add(item);
 			ShowValue(item);
 			return item;
@@ -226,6 +232,8 @@ namespace ElteRia.Win.FastBars {
 				ToolStripProgressBar bar = item as ToolStripProgressBar;
 				ToolStripControlHost host = item as ToolStripControlHost;
 				if(box != null) {
+					box.Items.Clear();
+					box.Items.AddRange(((RepositoryItemComboBox)Edit).Items.ToArray());
 					box.SelectedIndex = -1;
 					for(int i = 0; i < box.Items.Count; i++) {
 						ImageComboBoxItem c = box.Items[i] as ImageComboBoxItem;
@@ -240,10 +248,10 @@ namespace ElteRia.Win.FastBars {
 					int v = 0;
 					if(editValue != null && int.TryParse(editValue.ToString(), out v)) bar.Value = Math.Max(p.Minimum, Math.Min(p.Maximum, v));
 				}
-				else if(host != null && host.Control is DateTimePicker) {
+				else if(host != null && host.Control is DateBox) {
 					DateTime d;
-					if(editValue is DateTime) ((DateTimePicker)host.Control).Value = (DateTime)editValue;
-					else if(editValue != null && DateTime.TryParse(editValue.ToString(), out d)) ((DateTimePicker)host.Control).Value = d;
+					if(editValue is DateTime) ((DateBox)host.Control).Value = (DateTime)editValue;
+					else ((DateBox)host.Control).Value = editValue != null && DateTime.TryParse(editValue.ToString(), out d) ? d : (DateTime?)null;
 				}
 				else if(item is ToolStripTextBox) item.Text = editValue == null ? "" : editValue.ToString();
 				else {
