@@ -74,13 +74,17 @@ namespace Velvotec.Tests
                 using (GoodsAdmin form = new GoodsAdmin())
                 {
                     GridView view = Field<GridView>(form, "gridView1");
+                    Tick(view, kept);
+                    Call(form, "newSearch_ItemClick", null, null);      // a newly loaded list starts with nothing ticked
                     Tick(view, a);
                     Tick(view, b);
                     view.FocusedRowHandle = Row(view, kept);
+                    int listed = view.RowCount;
                     Assert.Equal("样品删除成功！", Answer(() => Call(form, "DelSamples_ItemClick", null, null)));
 
                     Assert.Equal(0, Count("select count(*) from WI_TMS_Goods where Number in (@n, @d)", a, b));
                     List<string> numbers = Column(form, "gridControl1", "Number");
+                    Assert.Equal(listed - 2, numbers.Count);
                     Assert.DoesNotContain(a, numbers);
                     Assert.DoesNotContain(b, numbers);
                     Assert.Contains(kept, numbers);
@@ -292,7 +296,7 @@ namespace Velvotec.Tests
         static string SiteGoods()
         {
             string number = Unique("PT");
-            Site("insert into WI_TMS_Goods (Number, FillID, CnName, SaveDate) values (@n, 'F001', N'删除测试', @d)", number, DateTime.Today);
+            Site("insert into WI_TMS_Goods (Number, FillID, CnName, SaveDate, Save_Man) values (@n, 'F001', N'删除测试', @d, @e)", number, DateTime.Today, Account);
             return number;
         }
 

@@ -16,7 +16,7 @@ namespace Velvotec.Net.Selection
     {
         private GridView view;
         private GridColumn column;
-        private List<int> selected = new List<int>();   // 已勾选的数据源行号
+        private List<object> selected = new List<object>();   // 已勾选的数据行，新载入的列表不带勾选
 
         public GridCheckMarksSelection(GridView view)
         {
@@ -58,12 +58,12 @@ namespace Velvotec.Net.Selection
             if (e.Column != column) return;
             if (e.IsGetData)
             {
-                e.Value = selected.Contains(e.ListSourceRowIndex);
+                e.Value = selected.Contains(e.Row);
             }
             else if (e.IsSetData)
             {
-                selected.Remove(e.ListSourceRowIndex);
-                if (Convert.ToBoolean(e.Value)) selected.Add(e.ListSourceRowIndex);
+                selected.Remove(e.Row);
+                if (Convert.ToBoolean(e.Value)) selected.Add(e.Row);
             }
         }
 

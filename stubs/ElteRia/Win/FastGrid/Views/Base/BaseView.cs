@@ -46,14 +46,14 @@ namespace ElteRia.Win.FastGrid.Views.Base {
 	}
 	public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 	public class CustomColumnDataEventArgs : EventArgs {
-		public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object value, bool isGetData) {
+		public CustomColumnDataEventArgs(GridColumn column, object row, object value, bool isGetData) {
 			Column = column;
-			ListSourceRowIndex = listSourceRowIndex;
+			Row = row;
 			Value = value;
 			IsGetData = isGetData;
 		}
 		public GridColumn Column { get; private set; }
-		public int ListSourceRowIndex { get; private set; }
+		public object Row { get; private set; }
 		public object Value { get; set; }
 		public bool IsGetData { get; private set; }
 		public bool IsSetData { get { return !IsGetData; } }

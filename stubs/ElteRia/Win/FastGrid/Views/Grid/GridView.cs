@@ -305,7 +305,7 @@ namespace ElteRia.Win.FastGrid.Views.Grid {
 			if(!IsValidRowHandle(rowHandle) || column == null) return null;
 			rowHandle = RowIndex(rowHandle);
 			if(column.UnboundType != UnboundColumnType.Bound) {
-				CustomColumnDataEventArgs e = new CustomColumnDataEventArgs(column, rows.Table.Rows.IndexOf(rows[rowHandle].Row), null, true);
+				CustomColumnDataEventArgs e = new CustomColumnDataEventArgs(column, rows[rowHandle].Row, null, true);
 				if(CustomUnboundColumnData != null) CustomUnboundColumnData(this, e);
 				return e.Value;
 			}
@@ -322,7 +322,7 @@ namespace ElteRia.Win.FastGrid.Views.Grid {
 			int index = RowIndex(rowHandle);
 			if(column.UnboundType != UnboundColumnType.Bound) {
 				if(CustomUnboundColumnData != null)
-					CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, rows.Table.Rows.IndexOf(rows[index].Row), value, false));
+					CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, rows[index].Row, value, false));
 			}
 			else {
 				if(!rows.Table.Columns.Contains(column.FieldName)) return;
