@@ -245,7 +245,7 @@ namespace Velvotec.Tests
         }
 
         // Runs the action, closing every message box it shows; returns the last box's text (null: none).
-        static string Answer(Action action)
+        internal static string Answer(Action action)
         {
             string shown = null;
             Timer timer = new Timer();

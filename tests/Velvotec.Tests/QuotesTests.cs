@@ -31,14 +31,16 @@ namespace Velvotec.Tests
             {
                 SetEditValue(form, "textEdit5", 1);
                 Assert.Equal(6.8m, decimal.Parse(Field<Control>(form, "textEdit6").Text));
-                SetEditValue(form, "textEdit12", 1);
-                Assert.Equal("Hamburg Trading GmbH", Field<Control>(form, "textEdit13").Text);
-                bill = Field<Control>(form, "textEdit1").Text;
-                Assert.StartsWith("PI0C001-" + DateTime.Now.ToString("yy"), bill);
 
                 OptasQuote picked = new OptasQuote();
                 picked.Tag = new List<string> { GoodsId("VT000003") };
                 Invoke(form, "fillGoodsData", 0, picked);
+                // without a customer nothing is saved (退出 then keeps the form open)
+                Assert.Equal("请选择客户", PortalTests.Answer(() => Assert.False((bool)Invoke(form, "SaveData", 1))));
+                SetEditValue(form, "textEdit12", 1);
+                Assert.Equal("Hamburg Trading GmbH", Field<Control>(form, "textEdit13").Text);
+                bill = Field<Control>(form, "textEdit1").Text;
+                Assert.StartsWith("PI0C001-" + DateTime.Now.ToString("yy"), bill);
                 GridView view = Field<GridView>(form, "gridView1");
                 view.SetRowCellValue(0, "Profit", 1.15m);
                 // 5.75 × 1.15, PackSl 48 × 1 box
@@ -60,9 +62,11 @@ namespace Velvotec.Tests
                 Assert.Equal(1, view.RowCount);
                 Assert.Equal("VT000003", view.GetRowCellValue(0, "Number"));
                 Assert.Equal(6.6125m, Convert.ToDecimal(view.GetRowCellValue(0, "sPrice")));
-                // A blank row added by Flow4 is focused without a sample to show.
+                // A blank row added by Flow4, then clicked, has no sample to show.
                 Invoke(form, "Flow4_Click", null, EventArgs.Empty);
                 Assert.Equal(2, view.RowCount);
+                view.FocusedRowHandle = 1;
+                Assert.Equal("VT000003", Field<Control>(form, "Number").Text);
             }
         }
 

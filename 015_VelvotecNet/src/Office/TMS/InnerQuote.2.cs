@@ -31,7 +31,11 @@ namespace Velvotec.Net.Office.TMS {
             if (gridView1.RowCount > 0) {
                 InnerMaster value = new InnerMaster();
                 value.BillID = textEdit1.Text;
-                // A client must be chosen first; a null EditValue throws here.
+                // A client must be chosen first; without one nothing is saved.
+                if (textEdit12.EditValue == null) {
+                    MessageBox.Show("请选择客户", "示例软件 提示您", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return false;
+                }
                 value.Client = textEdit12.EditValue.ToString();
                 // The order date text must parse as a date.
                 value.Orderda = DateTime.Parse(textEdit2.Text);
@@ -171,8 +175,8 @@ namespace Velvotec.Net.Office.TMS {
                     MessageBox.Show("保存成功");
                 }
             }
-            // This always returns true, so the save on closing never cancels the close, and an
-            // empty grid returns true without saving.
+            // Only a missing client returns false (the close is then cancelled); an empty grid
+            // returns true without saving.
             return true;
         }
 
@@ -385,10 +389,13 @@ namespace Velvotec.Net.Office.TMS {
             {
                 fastTabControl2.SelectedTabPage = fastTabPage4;
                 string number = gridView1.GetRowCellValue(e.FocusedRowHandle, "Number").ToString();
+                if (number.Length < 4) {
+                    return;
+                }
                 // The folder name is the item number with its last four characters replaced by
                 // zeros, e.g. "123456789" gives "123450000", so the photo is
                 // "123450000/123456789.jpg" under downPicDir. Numbers shorter than four characters
-                // make Substring throw.
+                // (a blank new row) show no item details.
                 dirPic = string.Format(@"{0}/{1}/{2}.jpg", ConfigDatabase.ReadXml("downPicDir"), number.Substring(0, number.Length - 4).PadRight(number.Length, '0'), number);
                 // Single quotes are doubled so the number stays inside the SQL string literal. The
                 // indexes below follow this column list: PackDs (19), Price2 (26) and Timber (27)
