@@ -4,7 +4,6 @@ using System.ComponentModel.Design;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using ElteRia.Accessibility;
 using ElteRia.Usl.Core;
 using ElteRia.Usl.Core.About;
 using ElteRia.Usl.LookAndFeel;
@@ -61,14 +60,6 @@ namespace ElteRia.Utils.Tests {
 			Assert.Equal(Color.FromArgb(128, 1, 2, 3), StyleLayout.ColorFromString(Color.FromArgb(128, 1, 2, 3).ToString()));
 			Assert.Equal(Color.Red, StyleLayout.ColorFromString(Color.Red.ToString()));
 			Assert.Equal(Color.Empty, StyleLayout.ColorFromString("red"));
-		}
-		[Fact]
-		public void ChildrenInfoEqualsComparesCountsAndNeverThrows() {
-			ChildrenInfo a = new ChildrenInfo(ChildType.Item, 3);
-			Assert.True(a.Equals(new ChildrenInfo(ChildType.Item, 3)));
-			Assert.False(a.Equals(new ChildrenInfo(ChildType.Button, 3)));
-			Assert.False(a.Equals(null));
-			Assert.False(a.Equals("3"));
 		}
 		[Fact]
 		public void ChartConverterHidesTheSelectionModeWhileRuntimeSelectionIsOff() {

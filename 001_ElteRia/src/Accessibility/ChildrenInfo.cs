@@ -27,8 +27,7 @@ namespace ElteRia.Accessibility {
             return base.GetHashCode();
         }
         public override bool Equals(object obj) {
-            ChildrenInfo info = obj as ChildrenInfo;
-            if(info == null) return false;
+            ChildrenInfo info = (ChildrenInfo)obj;
             // Totals are compared first as a cheap reject. Two empty instances are equal even
             // though both tables are null.
             if(info.Count != Count) return false;
