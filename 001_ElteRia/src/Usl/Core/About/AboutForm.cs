@@ -429,9 +429,9 @@ namespace ElteRia.Usl.Core.About {
         private const string Info4 = "\r\nIf you have any questions regarding this product use, please feel free to visit our support center at: ";
         private const string HttpSC = "www.pelreren.example/sc";
         private const string Email = "support@pelreren.example";
-        private const string PurchaseInfo = "You have installed PelreRen Products in Evaluation Mode. To purchase a license, please visit us online at: ";
+        private const string PurchaseInfo = "You have installed PelreRen Products in Evaluation Mode To purchase a license, please visit us online at: ";
         private const string PurchaseLink = "www.pelreren.example/purchase";
-        private const string RegisterInfo = "\r\nIf you purchased PelreRen Products and need to register your license, please review: ";
+        private const string RegisterInfo = "\r\nIf youe purchased PelreRen Products and need to register your license, please review: ";
         private const string RegisterLink = "How to Convert a Trial and Register Your Product";
 		#endregion
         private void InitializeComponent()
