@@ -80,11 +80,8 @@ namespace ElteRia.Win.FastPrinting.Native {
 		protected void InvokePrintableLinkMember(string memberName, IPrintable printable, object[] args) {
 			ElteRia.Win.FastPrinting.ILink link = CreateLink(printable);
 			if(link == null) return;
-			try {
-				InvokeMethod(link, memberName, args);
-			} finally {
-				OnEndActivity(printable);
-			}
+			InvokeMethod(link, memberName, args);
+			OnEndActivity(printable);
 		}
 		private static object InvokeMethod(object obj, string name, object[] args) {
 			Type objectType = obj.GetType();
@@ -103,11 +100,8 @@ namespace ElteRia.Win.FastPrinting.Native {
 			// the PrintingSystem property. The method is matched by name and by the runtime types
 			// in args, so each overload's array must fit a PrintingSystem signature.
 			if(link == null) return;
-			try {
-				ps.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, ps, args);
-			} finally {
-				OnEndActivity(printable);
-			}
+			ps.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, ps, args);
+			OnEndActivity(printable);
 		}
 		public void ExportToXls(IPrintable printable, string filePath) {
 			InvokePSMember("ExportToXls", printable, new object[] { filePath });

@@ -252,28 +252,22 @@ namespace ElteRia.Win.FastPrinting.Native {
         protected static object InvokePrintableLinkMember(string memberName, IPrintable printable, object[] args) {
             object printableLink = CreateLink(printable, false);
             if (printableLink != null) {
-                try {
-                    printableLink.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, printableLink, args);
-                } finally {
-                    OnEndActivity(printable);
-                }
+                printableLink.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, printableLink, args);
+                OnEndActivity(printable);
             }
             return printableLink;
         }
         /// <summary>
-        /// OnEndActivity runs after the export, also when it throws, and only when a link was
-        /// created (and OnStartActivity called).
+        /// OnEndActivity runs after the export, only when a link was created (and OnStartActivity
+        /// called). An exception from the export skips it.
         /// </summary>
         static object InvokePSMember(string memberName, IPrintable printable, object[] args) {
             object printableLink = CreateLink(printable, false);
             if (printableLink != null) {
                 // Uses the shared ps field, which is the instance CreateLink just filled, so the
                 // export covers the document built above.
-                try {
-                    ps.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, ps, args);
-                } finally {
-                    OnEndActivity(printable);
-                }
+                ps.GetType().InvokeMember(memberName, BindingFlags.InvokeMethod, null, ps, args);
+                OnEndActivity(printable);
             }
             return printableLink;
         }
