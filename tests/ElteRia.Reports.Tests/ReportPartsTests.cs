@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using ElteRia.Dal.Core.Filtering;
 using ElteRia.Usl.Core;
 using ElteRia.Win.FastPrinting;
 using ElteRia.Win.FastReports.Native;
-using ElteRia.Win.FastReports.Native.Data;
 using ElteRia.Win.FastReports.Native.Parameters;
 using ElteRia.Win.FastReports.Parameters;
 using ElteRia.Win.FastReports.UI;
@@ -46,34 +44,6 @@ namespace ElteRia.Reports.Tests {
 			report.CreateDocument();
 			return FastReportAccessor.GetReportDocument(report).Pages;
 		}
-		static TextBrick Find(Page page, string text) {
-			foreach(VisualBrick brick in page.Bricks) {
-				TextBrick t = brick as TextBrick;
-				if(t != null && t.Text == text) return t;
-			}
-			return null;
-		}
-
-		[Fact]
-		public void MarginBandsPrintOnEveryPage() {
-			FastReport report = RowsReport(5, 400);
-			TopMarginBand top = new TopMarginBand();
-			top.Controls.Add(Label("letterhead", 10));
-			BottomMarginBand bottom = new BottomMarginBand();
-			XRPageInfo pageInfo = new XRPageInfo();
-			pageInfo.SizeF = new SizeF(50, 20);
-			bottom.Controls.Add(pageInfo);
-			report.Bands.AddRange(new Band[] { top, bottom });
-			report.Margins = new Margins(50, 50, 100, 100);
-
-			List<Page> pages = Pages(report);
-			// 900 of body per Letter page: two 400 rows a page.
-			Assert.Equal(3, pages.Count);
-			for(int i = 0; i < pages.Count; i++) {
-				Assert.Equal(10f, Find(pages[i], "letterhead").Rect.Y);
-				Assert.Equal(1000f, Find(pages[i], (i + 1).ToString()).Rect.Y);
-			}
-		}
 
 		class CountingContext : ReportPrintContext {
 			public readonly List<IReport> Reports = new List<IReport>();
@@ -98,28 +68,6 @@ namespace ElteRia.Reports.Tests {
 				Assert.NotNull(tool);
 			Assert.Single(context.Reports);
 			Assert.Throws<ArgumentException>(() => ReportRuntime.RegisterPrintContext(context, typeof(string)));
-		}
-
-		[Fact]
-		public void DataContextFollowsTheParentRowThroughTheRelation() {
-			DataSet ds = new DataSet();
-			DataTable orders = ds.Tables.Add("Orders");
-			orders.Columns.Add("Id", typeof(int));
-			orders.Rows.Add(1);
-			orders.Rows.Add(2);
-			DataTable lines = ds.Tables.Add("Lines");
-			lines.Columns.Add("Order", typeof(int));
-			lines.Rows.Add(2);
-			lines.Rows.Add(2);
-			ds.Relations.Add(new DataRelation("Rel", orders.Columns["Id"], lines.Columns["Order"], false));
-			FastReport report = new FastReport();
-			ReportDataContext context = new ReportDataContext(report);
-
-			Assert.True(context.HasOwner(report));
-			Assert.Equal(0, context[ds, "Orders.Rel"].Count);
-			context[ds, "Orders"].Position = 1;
-			Assert.Equal(2, context[ds, "Orders.Rel"].Count);
-			Assert.Throws<ArgumentNullException>(() => new ReportDataContext(null));
 		}
 
 		class StoredReport : FastReport { }

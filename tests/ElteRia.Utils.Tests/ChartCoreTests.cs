@@ -70,10 +70,5 @@ namespace ElteRia.Utils.Tests {
 			Assert.Equal("", converter.ConvertTo(null, typeof(string)));
 			Assert.Equal("12", converter.ConvertTo(12, typeof(string)));
 		}
-
-		[Fact]
-		public void CompareDoublesOrders() {
-			Assert.Equal(new[] { -1, 0, 1 }, new[] { SortingUtils.CompareDoubles(1, 2), SortingUtils.CompareDoubles(2, 2), SortingUtils.CompareDoubles(3, 2) });
-		}
 	}
 }

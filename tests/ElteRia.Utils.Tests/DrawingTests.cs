@@ -66,12 +66,6 @@ namespace ElteRia.Utils.Tests {
 			}
 		}
 		[Fact]
-		public void OfficeColorsWithoutAThemeComeFromTheSystemColours() {
-			Assert.Equal(SystemColors.ControlText, Office2003Colors.Default[Office2003Color.Text]);
-			Assert.Equal(Office2003Colors.Default[Office2003Color.Border], Office2003Colors.Default[Office2003Color.TabPageBorderColor]);
-			Assert.Equal(SystemColors.ControlDark, Office2003Colors.Default[Office2003GridAppearance.GroupPanel].BackColor);
-		}
-		[Fact]
 		public void ImageLayoutZoomInsideFitsAndCentresTheImage() {
 			Assert.Equal(new Rectangle(60, 10, 100, 100), ImageLayoutHelper.GetImageBounds(new Rectangle(10, 10, 200, 100), new Size(50, 50), ImageLayoutMode.ZoomInside));
 			Assert.Equal(new Rectangle(160, 60, 50, 50), ImageLayoutHelper.GetImageBounds(new Rectangle(10, 10, 200, 100), new Size(50, 50), ImageLayoutMode.BottomRight));

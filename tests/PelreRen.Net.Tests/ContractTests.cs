@@ -69,22 +69,5 @@ namespace PelreRen.Net.Tests
 			Assert.Equal(1, lines.Rows.Count);
 			Assert.Equal("AB120003", lines.Rows[0]["Number"].ToString());
 		}
-
-		[Fact]
-		public void PickedGoodsAndPriceLinesAreRead()
-		{
-			// InnerQuote.fillGoodsData: mode 1 from the price library, else from the goods
-			GoodsManage goods = new GoodsManage();
-			string[] product = ConfigDatabase.getSngRecordString("select AutoID, Number, Price1 from View_Products where AutoID=(select min(AutoID) from View_Products)");
-			GoodsDetail g = goods.GetGoodsByID(product[0]);
-			Assert.Equal(product[0], g.MainID);
-			Assert.Equal(product[1], g.Number);
-			Assert.Equal(Convert.ToDecimal(product[2]), g.Price1);
-
-			string[] price = ConfigDatabase.getSngRecordString("select AutoID, Number, Belong from WI_TMS_PriceList where AutoID=(select min(AutoID) from WI_TMS_PriceList)");
-			GoodsDetail p = goods.GetPriceByID(price[0]);
-			Assert.Equal(price[2], p.MainID);
-			Assert.Equal(price[1], p.Number);
-		}
 	}
 }

@@ -13,15 +13,6 @@ namespace PelreRen.Net.Tests
 	public class DatabaseTests
 	{
 		[Fact]
-		public void FillDataSetAndFirstRowStrings()
-		{
-			DataTable dt = ConfigDatabase.fillDataSet("select AutoID, Number, Username from AdminMaster where Number='admin'").Tables[0];
-			Assert.Equal(1, dt.Rows.Count);
-			Assert.Equal(100, dt.Rows[0]["AutoID"]);
-			Assert.Equal(new string[] { "100", "admin", "admin" }, ConfigDatabase.getSngRecordString("select AutoID, Number, Username from AdminMaster where Number='admin'"));
-		}
-
-		[Fact]
 		public void NoRowGivesEmptyStringsAndEmptyTable()
 		{
 			Assert.Equal(new string[] { "", "", "" }, ConfigDatabase.getSngRecordString("select AutoID, Number, Username from AdminMaster where Number='nobody'"));

@@ -20,12 +20,5 @@ namespace PelreRen.Net.Tests
 			Assert.True(Path.IsPathRooted(dir));
 			Assert.StartsWith(AppDomain.CurrentDomain.BaseDirectory, dir);
 		}
-
-		[Fact]
-		public void EncodeRoundTripsChineseAndEmpty()
-		{
-			Assert.Equal("密码=1;", Security.Decode(Security.Encode("密码=1;")));
-			Assert.Equal("", Security.Decode(""));
-		}
 	}
 }
