@@ -401,13 +401,11 @@ namespace ELTENIA.Pager.WinControl
             try
             {
                 System.Diagnostics.Process[] myProcesses;
-                myProcesses = System.Diagnostics.Process.GetProcesses();
+                // 只取Excel进程: Mono下读取其它已结束进程的名称会抛异常
+                myProcesses = System.Diagnostics.Process.GetProcessesByName("excel");
                 foreach (System.Diagnostics.Process myProcess in myProcesses)
                 {
-                    if (myProcess.ProcessName.ToLower().Equals("excel"))
-                    {
-                        myProcess.Kill();	// 终止Excel进程
-                    }
+                    myProcess.Kill();	// 终止Excel进程
                 }
             }
             catch (Exception exp)
