@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Linq;
-using System.Windows.Forms;
 using ELTENIA.Pager.WinControl;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -41,21 +39,6 @@ namespace Pager.Tests
             return t.DefaultView;
         }
 
-        /// <summary>
-        /// Runs an export with a timer that closes any message box it shows: under Mono
-        /// killProcess() throws for a process that ends while it reads the process names,
-        /// and the export then waits on "不能结束进程".
-        /// </summary>
-        private static void Run(Action export)
-        {
-            using (Timer timer = new Timer { Interval = 500 })
-            {
-                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
-                timer.Start();
-                export();
-            }
-        }
-
         private static Excel.Workbook Open(string path)
         {
             return new Excel.ApplicationClass().Workbooks.Open(
@@ -79,7 +62,7 @@ namespace Pager.Tests
             List<int> progress = new List<int>();
             export.OnProgressHandler += (s, e) => progress.Add(e.ProgressValue);
 
-            Run(() => export.ExportToExcel(new List<DataView> { goods, clients }, path, "货品"));
+            export.ExportToExcel(new List<DataView> { goods, clients }, path, "货品");
 
             Excel.Workbook book = Open(path);
             Assert.Equal("货品", ((Excel.Worksheet)book.Sheets[1]).Name);
@@ -101,9 +84,9 @@ namespace Pager.Tests
         public void ExportAgainToTheSameSheetClearsOldRowsAndKeepsTheirStyle()
         {
             string path = Path.Combine(dir, "goods.xls");
-            Run(() => new Export2Excel().ExportToExcel(View("Code", "a", "b", "c"), path, "Goods"));
+            new Export2Excel().ExportToExcel(View("Code", "a", "b", "c"), path, "Goods");
 
-            Run(() => new Export2Excel().ExportToExcel(View("Code", "x"), path, "Goods"));
+            new Export2Excel().ExportToExcel(View("Code", "x"), path, "Goods");
 
             Excel.Workbook book = Open(path);
             Assert.Equal(1, book.Sheets.Count);
@@ -116,10 +99,10 @@ namespace Pager.Tests
         public void ExportToAnotherSheetNameAppendsItAfterTheOthers()
         {
             string path = Path.Combine(dir, "book.xls");
-            Run(() => new Export2Excel().ExportToExcel(View("Code", "a"), path, "One"));
-            Run(() => new Export2Excel().ExportToExcel(View("Code", "b"), path, "Two"));
+            new Export2Excel().ExportToExcel(View("Code", "a"), path, "One");
+            new Export2Excel().ExportToExcel(View("Code", "b"), path, "Two");
 
-            Run(() => new Export2Excel().ExportToExcel(View("Code", "c"), path, "Three"));
+            new Export2Excel().ExportToExcel(View("Code", "c"), path, "Three");
 
             Excel.Workbook book = Open(path);
             Assert.Equal(3, book.Sheets.Count);
@@ -143,7 +126,7 @@ namespace Pager.Tests
             string path = Path.Combine(dir, "审核.xls");
             string templatePath = Template();
 
-            Run(() => new Export2Excel().UseTemplate(path, templatePath, new string[,] { { "a", "b", "c" }, { "d", "e", "f" } }));
+            new Export2Excel().UseTemplate(path, templatePath, new string[,] { { "a", "b", "c" }, { "d", "e", "f" } });
 
             Excel.Workbook book = Open(path);
             Assert.Equal("审核项目汇总", ((Excel.Worksheet)book.Sheets[1]).Name);
@@ -161,7 +144,7 @@ namespace Pager.Tests
             export.OnProgressHandler += (s, e) => progress.Add(e.ProgressValue);
             string path = Path.Combine(dir, "missing", "out.xls");
 
-            Run(() => export.UseTemplate(path, Template(), new string[,] { { "a" } }));
+            export.UseTemplate(path, Template(), new string[,] { { "a" } });
 
             Assert.False(File.Exists(path));
             Assert.Single(progress);
