@@ -152,6 +152,27 @@ create table WI_TMS_Goods (
 	ClientFaxs citext
 );
 
+-- 样品的供应商名称与联系方式随 FillID 取自 WT_CRM_Client, 工厂资料改了也随之更新
+create function WI_TMS_Goods_Client() returns trigger language plpgsql as $$
+begin
+	select ClientName, Corporation, ClientTels, ClientFaxs into new.ClientName, new.Corporation, new.ClientTels, new.ClientFaxs
+	from WT_CRM_Client where ClientID = new.FillID limit 1;
+	return new;
+end $$;
+
+create trigger WI_TMS_Goods_Client before insert or update of FillID on WI_TMS_Goods
+	for each row execute function WI_TMS_Goods_Client();
+
+create function WT_CRM_Client_Goods() returns trigger language plpgsql as $$
+begin
+	update WI_TMS_Goods set ClientName = new.ClientName, Corporation = new.Corporation, ClientTels = new.ClientTels, ClientFaxs = new.ClientFaxs
+	where FillID = new.ClientID;
+	return new;
+end $$;
+
+create trigger WT_CRM_Client_Goods after update on WT_CRM_Client
+	for each row execute function WT_CRM_Client_Goods();
+
 create view View_Products as
 select g.AutoID, g.FillID, g.Number, g.WareID, g.RootID, g.SortID, g.States, g.Ceased,
 	c.ClientName, c.Corporation, c.ClientTels, c.ClientFaxs, c.MobilePhone,
@@ -337,8 +358,6 @@ select n,
 	current_date - (i % 30), current_date - (1 + i % 10), case when i <= 100 then 'admin' else '业务员' end
 from generate_series(1, 120) as i,
 	lateral (select case when i <= 100 then 'VT' || lpad(i::text, 6, '0') else 'VS' || lpad((i - 100)::text, 6, '0') end as n) x;
-update WI_TMS_Goods g set ClientName = c.ClientName, Corporation = c.Corporation, ClientTels = c.ClientTels, ClientFaxs = c.ClientFaxs
-from WT_CRM_Client c where c.ClientID = g.FillID;
 
 insert into WI_TMS_PriceOrder (AutoID, Client, BillID, TypeID, MarkID, CreatDate, Mark_zm, Mark_cm, Data_01, Data_02, Data_03, Data_04, Data_05, Operator) values
 	(1, 1, to_char(current_date, 'YYMMDD') || '001', 'QF-', 'inner', current_date, 'HAMBURG', 'MADE IN CHINA', '600', '', '28', '6.8', '12%', 'admin'),

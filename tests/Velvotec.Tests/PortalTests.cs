@@ -121,19 +121,26 @@ namespace Velvotec.Tests
         }
 
         [Fact]
-        public void SiteAdminFiltersByThePanelWithoutBarDatesAndSendsTheSample()
+        public void SiteAdminFindsSamplesByTheirFactoryAndSendsThem()
         {
-            string number = Unique("PT"), ware = Unique("W");
-            Local("insert into WI_TMS_Goods (Number, WareID, CnName, MendDate) values (@n, @d, N'网站管理', '2020-01-01')", number, ware);
+            string number = Unique("PT"), factory = Unique("厂");
+            Local("insert into WT_CRM_Client (ClientID, ClientName, ClientTels, ClientType) values (@n, @n, '0798-1', 'Factory')", factory);
+            Local("insert into WI_TMS_Goods (Number, FillID, CnName, MendDate) values (@n, @d, N'网站管理', '2020-01-01')", number, factory);
             try
             {
                 using (SmapleEdit form = new SmapleEdit())
                 {
                     Field<ElteRia.Win.FastBars.BarEditItem>(form, "barEditItem1").EditValue = null;
                     Field<ElteRia.Win.FastBars.BarEditItem>(form, "barEditItem2").EditValue = null;
-                    Field<Control>(form, "WareID").Text = ware;
+                    Field<Control>(form, "FillID").Text = factory;
                     Call(form, "barButtonItem1_ItemClick", null, null);
                     ListView list = Field<ListView>(form, "lvGoods");
+                    Assert.Equal(new[] { number }, list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+                    // the factory's changed 电话 reaches its samples
+                    Local("update WT_CRM_Client set ClientTels = @n where ClientID = @d", factory + "-2", factory);
+                    Field<Control>(form, "FillID").Text = "";
+                    Field<Control>(form, "Fill_t").Text = factory + "-2";
+                    Call(form, "barButtonItem1_ItemClick", null, null);
                     Assert.Equal(new[] { number }, list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
                     Call(form, "barButtonItem2_ItemClick", null, null);
                 }
@@ -142,6 +149,7 @@ namespace Velvotec.Tests
             finally
             {
                 Local("delete from WI_TMS_Goods where Number=@n", number);
+                Local("delete from WT_CRM_Client where ClientID=@n", factory);
                 Site("delete from WI_TMS_Goods where Number=@n", number);
             }
         }
