@@ -156,7 +156,7 @@ create table WI_TMS_Goods (
 create function WI_TMS_Goods_Client() returns trigger language plpgsql as $$
 begin
 	select ClientName, Corporation, ClientTels, ClientFaxs into new.ClientName, new.Corporation, new.ClientTels, new.ClientFaxs
-	from WT_CRM_Client where ClientID = new.FillID limit 1;
+	from WT_CRM_Client where ClientID = new.FillID;
 	return new;
 end $$;
 
