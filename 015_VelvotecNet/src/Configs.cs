@@ -101,15 +101,18 @@ namespace Velvotec.Net
 
         public static byte[] GetImage(string strPath)
         {
-            Stream stream = System.Net.WebRequest.Create(strPath).GetResponse().GetResponseStream();
-            Image img = System.Drawing.Image.FromStream(stream);
-            int sourceWidth = img.Width;//原来图片的大小
-            int sourceHeight = img.Height;
-            int outputWidth = 300;
-            int outputHeight = 225;
-            byte[] result = Velvotec.Net.Configs.ImageToByteArray(img, sourceWidth, sourceHeight, outputWidth, outputHeight);
-            img.Dispose();
-            return result;
+            using (WebResponse response = System.Net.WebRequest.Create(strPath).GetResponse())
+            using (Stream stream = response.GetResponseStream())
+            {
+                Image img = System.Drawing.Image.FromStream(stream);
+                int sourceWidth = img.Width;//原来图片的大小
+                int sourceHeight = img.Height;
+                int outputWidth = 300;
+                int outputHeight = 225;
+                byte[] result = Velvotec.Net.Configs.ImageToByteArray(img, sourceWidth, sourceHeight, outputWidth, outputHeight);
+                img.Dispose();
+                return result;
+            }
         }
 
         #region ImageToByteArray
@@ -303,6 +306,10 @@ namespace Velvotec.Net
                     {
                         isAvailable = false;
                     }
+                    finally
+                    {
+                        conn.Close();
+                    }
                 }
                 else
                 {
@@ -350,6 +357,7 @@ namespace Velvotec.Net
             {
                 WebRequest req = WebRequest.Create(URL);
                 WebResponse resp = req.GetResponse();
+                resp.Close();
                 return true;
             }
             catch
@@ -393,6 +401,9 @@ namespace Velvotec.Net
                 System.Text.RegularExpressions.Match m = rex.Match(message);
                 if (m.Success)
                 {
+                    int parsed;
+                    if (int.TryParse(message, out parsed))
+                        result = parsed;
                     return true;
                 }
                 else
