@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Data;
 using System.IO;
 using System.Runtime.Serialization;
@@ -56,6 +58,7 @@ namespace Velvotec.Net
             MemoryStream memStream = new MemoryStream(binaryData);
 
             IFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            formatter.Binder = new DataSetBinder();
 
 
             object binaryObject = formatter.Deserialize(memStream);
@@ -64,6 +67,24 @@ namespace Velvotec.Net
 
 
             return rebornDataSet;
+        }
+
+        /// <summary>
+        /// 只允许还原DataSet相关的类型：DataSet按Binary格式保存时用到的版本号、集合，以及Guid列的值
+        /// </summary>
+        private sealed class DataSetBinder : SerializationBinder
+        {
+            private static readonly Type[] dataSetParts = { typeof(Version), typeof(ArrayList), typeof(BitArray), typeof(Hashtable), typeof(Guid) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type != null && (typeof(DataSet).IsAssignableFrom(type) || type == typeof(SerializationFormat) || type == typeof(SchemaSerializationMode) || type == typeof(PropertyCollection) || Array.IndexOf(dataSetParts, type) >= 0))
+                {
+                    return type;
+                }
+                throw new SerializationException("Unexpected type: " + typeName);
+            }
         }
     }
 }
