@@ -109,8 +109,14 @@ namespace Velvotec.Net
                     case ".gif":
                         b.Save(savePath, System.Drawing.Imaging.ImageFormat.Gif);
                         break;
+                    case ".jpe":
+                    case ".jpeg":
                     case ".jpg":
                         b.Save(savePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        break;
+                    case ".tif":
+                    case ".tiff":
+                        b.Save(savePath, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
                     case ".bmp":
                         b.Save(savePath, System.Drawing.Imaging.ImageFormat.Bmp);
