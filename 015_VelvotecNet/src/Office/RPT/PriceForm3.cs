@@ -58,11 +58,11 @@ namespace Velvotec.Net.Office.RPT
                     String sql3 = "SELECT AutoID,Client,BillID as 报价编号,CreatDate as 报价日期 FROM WI_TMS_PriceOrder where AutoID=" + id;
                     // The picture path puts the last four characters of Number as zeros in a
                     // folder name. For example, AB123456 gives {dir}/AB120000/AB123456.jpg. Number
-                    // must be at least four characters, or LEFT gets a negative length. A NULL in
+                    // shorter than four characters gets the folder {dir}/0000. A NULL in
                     // any size or weight makes the whole joined text NULL.
                     string sql4 = @"SELECT Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, CAST(Ware_l AS varchar) +'*'+ CAST(Ware_w AS varchar) +'*'+ CAST(Ware_h AS varchar) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, 
                       PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, CAST(PackMz AS varchar) +'*'+ CAST(PackJz AS varchar) as 毛重净重, PackTj as 体积, PackCj as 材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, 
-                      '{0}/' + LEFT(Number,LEN(Number)-4) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
+                      '{0}/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
                     using (SqlDataAdapter ad = new SqlDataAdapter(sql1, conn))
                     {
                         ad.Fill(ds, "公司表头");
@@ -97,7 +97,7 @@ namespace Velvotec.Net.Office.RPT
                     // for positive numbers, so 10, 5 and 3 print as " 10* 5* 3".
                     string sql4 = @"SELECT CLng(Belong) as Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, STR(Ware_l) +'*'+ STR(Ware_w) +'*'+ STR(Ware_h) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, 
                       PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, STR(PackMz) +'*'+ STR(PackJz) as 毛重净重, PackTj as 体积, PackCj as 材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, 
-                      '{0}/' + LEFT(Number,LEN(Number)-4) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
+                      '{0}/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
                     using (OleDbDataAdapter ad = new OleDbDataAdapter(sql1, conn))
                     {
                         ad.Fill(ds, "公司表头");

@@ -147,7 +147,7 @@ namespace Velvotec.Net.Office.RPT
                     // 3.532. SQL Server rounds it to 3 decimals; the Access query does not.
                     string CpQuery = @"SELECT Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, CAST(Ware_l AS varchar) +'*'+ CAST(Ware_w AS varchar) +'*'+ CAST(Ware_h AS varchar) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, 
                       PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, CAST(PackMz AS varchar) +'*'+ CAST(PackJz AS varchar) as 毛重净重, PackTj as 体积, Convert(decimal(18,3),PackTj*35.32) as 材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, 
-                      '" + EscapeSql(ConfigDatabase.ReadXml("downPicDir")) + @"/' + LEFT(Number,LEN(Number)-4) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
+                      '" + EscapeSql(ConfigDatabase.ReadXml("downPicDir")) + @"/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
                     // These table names are the first part of every binding path, so they must not
                     // be renamed on their own.
                     using (System.Data.SqlClient.SqlDataAdapter dataAdapter = new System.Data.SqlClient.SqlDataAdapter(CoQuery, myConnection)) dataAdapter.Fill(ds, "公司表头");
@@ -169,7 +169,7 @@ namespace Velvotec.Net.Office.RPT
                     // columns to have the same type, and AutoID is compared against it.
                     string CpQuery = @"SELECT CLng(Belong) as Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, STR(Ware_l) +'*'+ STR(Ware_w) +'*'+ STR(Ware_h) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, 
                       PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, STR(PackMz) +'*'+ STR(PackJz) as 毛重净重, PackTj as 体积, PackTj*35.32 as 材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, 
-                      '" + EscapeSql(ConfigDatabase.ReadXml("downPicDir")) + @"/' + LEFT(Number,LEN(Number)-4) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
+                      '" + EscapeSql(ConfigDatabase.ReadXml("downPicDir")) + @"/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
                     using (System.Data.OleDb.OleDbDataAdapter dataAdapter = new System.Data.OleDb.OleDbDataAdapter(CoQuery, myConnection)) dataAdapter.Fill(ds, "公司表头");
                     using (System.Data.OleDb.OleDbDataAdapter dataAdapter = new System.Data.OleDb.OleDbDataAdapter(SpQuery, myConnection)) dataAdapter.Fill(ds, "客户资料");
                     using (System.Data.OleDb.OleDbDataAdapter dataAdapter = new System.Data.OleDb.OleDbDataAdapter(BmQuery, myConnection)) dataAdapter.Fill(ds, "报价主表");

@@ -625,7 +625,7 @@ namespace Velvotec.Net.Office.RPT {
                     // the lines whose Belong matches this order.
                     string DetailSql = @"SELECT Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, 
                       PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, PackTj as 体积, PackCj as 材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, 
-                      '" + SqlText(ConfigDatabase.ReadXml("downPicDir")) + "/' + LEFT(Number,LEN(Number)-4) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList"; //创建SQL报价从表
+                      '" + SqlText(ConfigDatabase.ReadXml("downPicDir")) + "/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList"; //创建SQL报价从表
 
                     using (System.Data.SqlClient.SqlDataAdapter cmd = new System.Data.SqlClient.SqlDataAdapter(CompanySql, objConn)) {
                         cmd.Fill(ds, "公司表头");   //连接创建公司表头(表)
@@ -652,7 +652,7 @@ namespace Velvotec.Net.Office.RPT {
                     // child columns of different types.
                     string DetailSql = @"SELECT CLng(Belong) as Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, 
                       PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, PackTj as 体积, PackCj as 材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, 
-                      '" + SqlText(ConfigDatabase.ReadXml("downPicDir")) + "/' + LEFT(Number,LEN(Number)-4) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList"; //创建SQL报价从表
+                      '" + SqlText(ConfigDatabase.ReadXml("downPicDir")) + "/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList"; //创建SQL报价从表
 
 
                     using (System.Data.OleDb.OleDbDataAdapter cmd = new System.Data.OleDb.OleDbDataAdapter(CompanySql, cn)) {
