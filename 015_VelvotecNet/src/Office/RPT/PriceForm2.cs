@@ -933,7 +933,9 @@ namespace Velvotec.Net.Office.RPT
             //表头数据绑定
             this.Report.DataSource = myDataSet;
             this.Report.DataMember = "报价主表";
-            this.xrTableCell4.DataBindings.Add("Text", myDataSet, "报价主表.报价日期");
+            this.xrTableCell4.DataBindings.Clear();
+            this.xrTableCell4.DataBindings.Add("Text", myDataSet, "报价主表.报价日期", "{0:yyyy-MM-dd}");
+            this.xrTableCell6.DataBindings.Clear();
             this.xrTableCell6.DataBindings.Add("Text", myDataSet, "报价主表.报价编号");
             
 

@@ -158,7 +158,9 @@ namespace Velvotec.Net.Office.RPT
 
             this.Report.DataSource = ds;
             this.Report.DataMember = "报价主表";
-            this.xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期");
+            this.xrTableCell4.DataBindings.Clear();
+            this.xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期", "{0:yyyy-MM-dd}");
+            this.xrTableCell6.DataBindings.Clear();
             this.xrTableCell6.DataBindings.Add("Text", ds, "报价主表.报价编号");
 
             #region 总报价金额计算

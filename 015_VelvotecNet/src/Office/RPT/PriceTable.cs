@@ -700,7 +700,9 @@ namespace Velvotec.Net.Office.RPT {
             /*设置主表数据源*/
             this.Report.DataSource = ds;
             this.Report.DataMember = "报价主表";
-            this.xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期");
+            this.xrTableCell4.DataBindings.Clear();
+            this.xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期", "{0:yyyy-MM-dd}");
+            this.xrTableCell6.DataBindings.Clear();
             this.xrTableCell6.DataBindings.Add("Text", ds, "报价主表.报价编号");
 
             // This is a page-running sum of 报价. It is held in xrLabel1, which the designer sets to
@@ -726,6 +728,7 @@ namespace Velvotec.Net.Office.RPT {
             this.表体.DataMember = "报价主表.明细表";
             // The packing and name columns follow lang. All other detail columns are the same in
             // both languages.
+            this.tableCell4.DataBindings.Clear();
             if (lang == 0) {
                 this.tableCell3.DataBindings.Add("Text", ds, "报价主表.明细表.中文包装");
                 this.tableCell4.DataBindings.Add("Text", ds, "报价主表.明细表.中文名称");

@@ -163,7 +163,10 @@ namespace ElteRia.Win.FastReports.UI {
 			}
 		}
 		public XRBinding Add(string propertyName, object dataSource, string dataMember) {
-			XRBinding binding = new XRBinding(propertyName, dataSource, dataMember);
+			return Add(propertyName, dataSource, dataMember, string.Empty);
+		}
+		public XRBinding Add(string propertyName, object dataSource, string dataMember, string formatString) {
+			XRBinding binding = new XRBinding(propertyName, dataSource, dataMember, formatString);
 			Add(binding);
 			return binding;
 		}
