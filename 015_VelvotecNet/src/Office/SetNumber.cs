@@ -177,7 +177,7 @@ namespace Velvotec.Net.Office
             }
             else if (e.KeyChar == '\r')//按的是"Enter" 键
             {
-                Ok();
+                buOk_Click(sender, EventArgs.Empty);
                 return;
             }
             TextEdit txt = (TextEdit)sender;
