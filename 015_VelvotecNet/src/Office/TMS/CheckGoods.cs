@@ -178,7 +178,7 @@ namespace Velvotec.Net.Office.TMS
             GridHitInfo info = gridView1.CalcHitInfo(new Point(e.X, e.Y));
             // Requiring two clicks inside a row keeps double-clicks on headers or empty space from
             // opening anything.
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && info.InRow)
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && info.InRow && this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "AutoID") != null)
             {
                 string AID = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "AutoID").ToString();
                 new BeginPrice(AID).ShowDialog();

@@ -154,7 +154,7 @@ namespace Velvotec.Net.Office.TMS
             ElteRia.Win.FastGrid.Views.Grid.ViewInfo.GridHitInfo row = this.gridView1.CalcHitInfo(new Point(e.X, e.Y));
             // Acts only on a left double-click over a row. It reads the focused row, which the
             // click has just moved to the clicked row.
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && row.InRow)
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && row.InRow && this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "AutoID") != null)
             {
                 string mingxi = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "AutoID").ToString();
                 BeginPrice beginPrice = new BeginPrice(mingxi);

@@ -239,7 +239,7 @@ namespace Velvotec.Net.Office.TMS
             // Clicks must equal 2, so a single left click does nothing here.
             if (e.Button == MouseButtons.Left && e.Clicks == 2)
             {
-                if (info.InRow == true)
+                if (info.InRow == true && gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID") != null)
                 {
                     // AutoID is passed to BeginPrice as a string. ShowDialog blocks this screen
                     // until the quotation window closes.

@@ -191,7 +191,7 @@ namespace Velvotec.Net.Office.TMS
             ElteRia.Win.FastGrid.Views.Grid.ViewInfo.GridHitInfo hitInfo = gridView1.CalcHitInfo(new System.Drawing.Point(e.X, e.Y));
             // CalcHitInfo checks that the double-click was on a row. The id is still taken from
             // the focused row.
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow)
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow && gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID") != null)
             {
                 string ids = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID").ToString();
                 BeginPrice ddak = new BeginPrice(ids);

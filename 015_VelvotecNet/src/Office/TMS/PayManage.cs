@@ -884,7 +884,7 @@ namespace Velvotec.Net.Office.TMS
             // Both checks together mean double-clicks on headers, the filter row or empty space do
             // nothing. The row used is the focused one, which the first click of the pair has
             // already focused.
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow)
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow && this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "AutoID") != null)
             {
                 string autoid = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "AutoID").ToString();
                 // ShowDialog blocks this form until the new quotation window closes. Any exception

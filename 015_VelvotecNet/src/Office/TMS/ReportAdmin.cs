@@ -223,7 +223,7 @@ namespace Velvotec.Net.Office.TMS
         {
             GridHitInfo hitInfo = gridView1.CalcHitInfo(new Point(e.X, e.Y));
             // Only a left double-click on a data row opens a new quote.
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow)
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow && gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID") != null)
             {
                 string RowID = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID").ToString();
                 // ShowDialog blocks this screen until the quote form closes.

@@ -259,10 +259,9 @@ namespace Velvotec.Net.Office.TMS
             GridHitInfo info = gridView1.CalcHitInfo(new Point(e.X, e.Y));
             // Double-clicks on headers or empty space are ignored. Only a left double-click on a
             // data row opens a quote.
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && info.InRow)
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && info.InRow && gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID") != null)
             {
-                // Reads AutoID by field name, so this still works while that column is hidden. A
-                // null cell would throw on ToString.
+                // Reads AutoID by field name, so this still works while that column is hidden.
                 string code = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID").ToString();
                 // Modal: the customer list is blocked until the new-quote form closes.
                 BeginPrice form = new BeginPrice(code);

@@ -585,7 +585,7 @@ namespace Velvotec.Net.Office.TMS
         {
             WaitDialogForm wf = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
             GridHitInfo my = this.gridView1.CalcHitInfo(new Point(e.X, e.Y));
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && my.InRow)
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && my.InRow && this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "AutoID") != null)
             {
                 string AutoID = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "AutoID").ToString();
                 SampleNews singlein = new SampleNews(AutoID);

@@ -164,7 +164,7 @@ namespace Velvotec.Net.Office.TMS
         {
             GridHitInfo grid = gridView1.CalcHitInfo(new Point(e.X, e.Y));
             // Double-clicks outside a data row, such as on a column header, do nothing.
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && grid.InRow)
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && grid.InRow && gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID") != null)
             {
                 // The first click of the double-click has already moved focus to this row.
                 string RecNo = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID").ToString();

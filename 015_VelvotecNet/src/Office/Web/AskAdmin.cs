@@ -175,7 +175,7 @@ namespace Velvotec.Net.Office.Web
             WaitDialogForm pro = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
 
             GridHitInfo hitInfo = gridView1.CalcHitInfo(new Point(e.X, e.Y));
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow)//如果双击的是行记录
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow && gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "GoodsID") != null)//如果双击的是行记录
             {
                 string GoodsID = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "GoodsID").ToString();
                 if (LoginInfo.CurrentUser.Account == "Admin" || LoginInfo.CurrentUser.Account == "partner" || LoginInfo.CurrentUser.Account == "Master")

@@ -198,7 +198,7 @@ namespace Velvotec.Net.Office.Web {
         private void gridControl1_MouseDoubleClick(object sender, MouseEventArgs e) {
             WaitDialogForm wf = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
             GridHitInfo ghi = gridView1.CalcHitInfo(new Point(e.X, e.Y));
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && ghi.InRow) {
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && ghi.InRow && gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID") != null) {
                 string strID = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID").ToString();
                 if (LoginInfo.CurrentUser.Account == "Admin" || LoginInfo.CurrentUser.Account == "sampleadmin" || LoginInfo.CurrentUser.Account == "Master") {
                     new SampleNews(strID).Show();

@@ -383,7 +383,7 @@ namespace Velvotec.Net.Office.Web
 		{
 			WaitDialogForm _fWaitDialog = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
 			ElteRia.Win.FastGrid.Views.Grid.ViewInfo.GridHitInfo hitInfo= this.gridView1.CalcHitInfo(new Point(e.X, e.Y));
-			if(e.Button==MouseButtons.Left && e.Clicks==2 && hitInfo.InRow)
+			if(e.Button==MouseButtons.Left && e.Clicks==2 && hitInfo.InRow && gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle,"AutoID") != null)
 			{
 				string strAutoID = gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle,"AutoID").ToString();
 				new SampleInfo(strAutoID).Show();
