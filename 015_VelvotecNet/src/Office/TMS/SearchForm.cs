@@ -255,8 +255,8 @@ namespace Velvotec.Net.Office.TMS
         public SearchForm()
         {
             InitializeComponent();
-            // Because Save1 starts filled with today's date, the SaveDate range branch is taken
-            // unless the user clears this box, and the MendDate boxes are then ignored.
+            // Save1 starts filled with today's date; it alone does not override MendDate input
+            // when Save0 is left empty.
             this.Save1.Text = DateTime.Now.AddDays(0).ToString("yyyy-MM-dd");
         }
 
@@ -275,8 +275,8 @@ namespace Velvotec.Net.Office.TMS
         private void DateSearch_Click(object sender, EventArgs e)
         {
             // Only one condition is ever added. The first non-empty box wins, in the order Save1,
-            // Save0, Mend1, Mend0.
-            if (!string.IsNullOrEmpty(Save1.Text))
+            // Save0, Mend1, Mend0, except that Save1 without Save0 yields to any MendDate box.
+            if (!string.IsNullOrEmpty(Save1.Text) && (!string.IsNullOrEmpty(Save0.Text) || (string.IsNullOrEmpty(Mend1.Text) && string.IsNullOrEmpty(Mend0.Text))))
             {
                 // Single quotes are doubled so a typed quote stays inside the SQL string literal.
                 this.where += string.Format(" (SaveDate >= '{0}' and SaveDate <= '{1}')", Save0.Text.Replace("'", "''"), Save1.Text.Replace("'", "''"));
