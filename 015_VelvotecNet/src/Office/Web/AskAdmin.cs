@@ -273,11 +273,11 @@ namespace Velvotec.Net.Office.Web
             {
                 if (LoginInfo.CurrentUser.Account == "Admin" || LoginInfo.CurrentUser.Account == "partner" || LoginInfo.CurrentUser.Account == "Master")
                 {
-                    gridControl1.DataSource = LoadData(0, "View_UserProducts", sql, string.Format(" where RIGHT(LEFT(REPLACE(CONVERT(char, AskDate, 111), '/', '-'), 7), 2) = '{0}'", System.DateTime.Now.AddDays(0).ToString("yyyy-MM-dd").Substring(5, 2)));
+                    gridControl1.DataSource = LoadData(0, "View_UserProducts", sql, string.Format(" where LEFT(REPLACE(CONVERT(char, AskDate, 111), '/', '-'), 7) = '{0}'", System.DateTime.Now.AddDays(0).ToString("yyyy-MM-dd").Substring(0, 7)));
                 }
                 else
                 {
-                    gridControl1.DataSource = LoadData(0, "View_UserProducts", sql, string.Format(" where FillID=(select ISPClient From U_UserInfo where LoginName='{0}') and RIGHT(LEFT(REPLACE(CONVERT(char, AskDate, 111), '/', '-'), 7), 2) = '{1}' order by AutoID desc", SqlText(LoginInfo.CurrentUser.Account), System.DateTime.Now.AddDays(0).ToString("yyyy-MM-dd").Substring(5, 2)));
+                    gridControl1.DataSource = LoadData(0, "View_UserProducts", sql, string.Format(" where FillID=(select ISPClient From U_UserInfo where LoginName='{0}') and LEFT(REPLACE(CONVERT(char, AskDate, 111), '/', '-'), 7) = '{1}' order by AutoID desc", SqlText(LoginInfo.CurrentUser.Account), System.DateTime.Now.AddDays(0).ToString("yyyy-MM-dd").Substring(0, 7)));
                 }
                 pro.Close();
             }
