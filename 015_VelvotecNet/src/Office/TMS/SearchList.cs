@@ -413,7 +413,7 @@ namespace Velvotec.Net.Office.TMS
                     if (this.FillID.Text.Length > 0) { where += string.Format(" and ClientName like '%{0}%'", this.FillID.Text.Replace("'", "")); }
                     if (this.Fill_l.Text.Length > 0) { where += string.Format(" and Corporation like '%{0}%'", this.Fill_l.Text.Replace("'", "")); }
                     if (this.Fill_t.Text.Length > 0) { where += string.Format(" and ClientTels like '%{0}%'", this.Fill_t.Text.Replace("'", "")); }
-                    if (this.Fill_m.Text.Length > 0) { where += string.Format(" and ClientFaxs like '%{0}%'", this.Fill_m.Text.Replace("'", "")); }
+                    if (this.Fill_m.Text.Length > 0) { where += string.Format(" and MobilePhone like '%{0}%'", this.Fill_m.Text.Replace("'", "")); }
                     if (this.Ware_l.Text.Length > 0) { where += string.Format(" and Ware_l like '{0}%'", this.Ware_l.Text.Replace("'", "")); }
                     if (this.Ware_w.Text.Length > 0) { where += string.Format(" and Ware_w like '{0}%'", this.Ware_w.Text.Replace("'", "")); }
                     if (this.Ware_h.Text.Length > 0) { where += string.Format(" and Ware_h like '{0}%'", this.Ware_h.Text.Replace("'", "")); }

@@ -290,7 +290,7 @@ namespace Velvotec.Net.Office.Web
 					where += string.Format(" and ClientTels like '%{0}%'",this.Fill_t.Text.Replace("'",""));
 				}
 				if(this.Fill_m.Text.Length>0){
-					where += string.Format(" and ClientFaxs like '%{0}%'",this.Fill_m.Text.Replace("'",""));
+					where += string.Format(" and MobilePhone like '%{0}%'",this.Fill_m.Text.Replace("'",""));
 				}
 				if(this.Ware_l.Text.Length>0){
 					where += string.Format(" and Ware_l like '{0}%'",this.Ware_l.Text.Replace("'",""));
