@@ -58,6 +58,7 @@ namespace Velvotec.Net
         /// </summary>
         public string CheckUserRole(int userID)
         {
+            html = null;
             #region OleDb
             System.Data.IDbConnection cn = (new ConfigDatabase()).CreateConnection();
             System.Data.IDbCommand cm = cn.CreateCommand();
@@ -87,7 +88,8 @@ namespace Velvotec.Net
         /// </summary>
         public string CheckUserPurview(string RoleID)
         {
-            html += ",";
+            html = ",";
+            if (string.IsNullOrEmpty(RoleID)) return html;
             #region OleDb
             System.Data.IDbConnection cn = (new ConfigDatabase()).CreateConnection();
             System.Data.IDbCommand cm = cn.CreateCommand();
