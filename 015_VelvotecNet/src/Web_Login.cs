@@ -310,7 +310,7 @@ namespace Velvotec.Net
                 System.Net.NetworkInformation.PingReply pr = p.Send(new Uri(PelreRen.Net.Data.ConfigDatabase.ReadXml("siteElteRia")).Host);
                 if (pr.Status != System.Net.NetworkInformation.IPStatus.Success)
                 {
-                    Login_Info();
+                    MessageBox.Show(this, "无法连接服务器，请稍后重试!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else
                 {
@@ -326,7 +326,7 @@ namespace Velvotec.Net
             }
             catch (Exception)
             {
-                Login_Info();                                
+                MessageBox.Show(this, "无法连接服务器，请稍后重试!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         /// <summary>
