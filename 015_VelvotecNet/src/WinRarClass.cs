@@ -24,6 +24,8 @@ namespace Velvotec.Net
                     rar_Process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     rar_Process.Start();
                     rar_Process.WaitForExit();
+                    if (rar_Process.ExitCode != 0)
+                        return false;
                     rar_Process.Close();
                 }
                 return true;
