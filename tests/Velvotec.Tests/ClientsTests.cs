@@ -123,6 +123,20 @@ namespace Velvotec.Tests
             }
         }
 
+        [Fact]
+        public void UserWithoutRolesSeesOnlyTheirOwnCustomers()
+        {
+            SignIn("102", "业务员");
+            string own = Unique("自己的客户"), other = Unique("别人的客户");
+            Insert(own, "Clients", "业务员");
+            Insert(other, "Clients", "admin");
+            using (Clients clients = Open())
+            {
+                Assert.Contains(own, Names(clients, "gridControl1"));
+                Assert.DoesNotContain(other, Names(clients, "gridControl1"));
+            }
+        }
+
         private static void SignIn(string id, string user)
         {
             LoginInfo.CurrentUser.LoginID = id;

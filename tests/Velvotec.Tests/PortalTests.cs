@@ -45,9 +45,10 @@ namespace Velvotec.Tests
         public void ThisMonthsInquiriesAreListedAndOtherMonthsLeftOut()
         {
             LoginInfo.CurrentUser.Account = Account;
-            string now = Unique("今"), old = Unique("旧");
+            string now = Unique("今"), old = Unique("旧"), lastYear = Unique("去年");
             Site("insert into U_AskPrice (GoodsID, UserName, LoginName, AskDate) select AutoID, @n, 'x', @d from WI_TMS_Goods where Number='VT000001'", now, DateTime.Today);
             Site("insert into U_AskPrice (GoodsID, UserName, LoginName, AskDate) select AutoID, @n, 'x', @d from WI_TMS_Goods where Number='VT000001'", old, DateTime.Today.AddMonths(-1));
+            Site("insert into U_AskPrice (GoodsID, UserName, LoginName, AskDate) select AutoID, @n, 'x', @d from WI_TMS_Goods where Number='VT000001'", lastYear, DateTime.Today.AddYears(-1));
             try
             {
                 using (AskAdmin form = new AskAdmin())
@@ -56,11 +57,12 @@ namespace Velvotec.Tests
                     List<string> users = Column(form, "gridControl1", "UserName");
                     Assert.Contains(now, users);
                     Assert.DoesNotContain(old, users);
+                    Assert.DoesNotContain(lastYear, users);
                 }
             }
             finally
             {
-                Site("delete from U_AskPrice where UserName in (@n, @d)", now, old);
+                Site("delete from U_AskPrice where UserName in (@n, @d, @e)", now, old, lastYear);
             }
         }
 

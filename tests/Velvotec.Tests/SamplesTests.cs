@@ -12,6 +12,7 @@ using ElteRia.Win.FastTreeList;
 using ElteRia.Win.FastTreeList.Nodes;
 using PelreRen.Net.Data;
 using Velvotec.Net;
+using Velvotec.Net.Office;
 using Velvotec.Net.Office.TMS;
 using Xunit;
 
@@ -47,6 +48,10 @@ namespace Velvotec.Tests
                 Tick(list, "毛绒玩具", CheckState.Unchecked);
                 Call(list, "SearchGoodsList");
                 Assert.Contains("总记录：【" + Count("select count(*) from View_Products") + "】", Text(list, "PageCode"));
+
+                Field<Control>(list, "Fill_m").Text = "500200";     // 厂家手机
+                Call(list, "SearchGoodsList");
+                Assert.Contains("总记录：【" + Count("select count(*) from View_Products where MobilePhone like '%500200%'") + "】", Text(list, "PageCode"));
             }
         }
 
@@ -113,10 +118,27 @@ namespace Velvotec.Tests
                 Call(search, "DateSearch_Click", null, null);
                 Assert.Equal(Count("select count(*) from View_Products where SaveDate >= '" + from + "' and SaveDate <= '" + to + "'"), Column(admin, "Number").Length);
 
+                search = new SearchForm();      // today's date stays in Save1: the MendDate range still counts
+                Field<Control>(search, "Mend0").Text = from;
+                Field<Control>(search, "Mend1").Text = to;
+                Call(search, "DateSearch_Click", null, null);
+                Assert.Equal(Count("select count(*) from View_Products where MendDate >= '" + from + "' and MendDate <= '" + to + "'"), Column(admin, "Number").Length);
+
                 search = new SearchForm();
                 Call(search, "WeekSearch_Click", null, null);
                 Assert.Equal(Count("select count(*) from View_Products where SaveDate >= '" + DateTime.Today.AddDays(-7).ToString("yyyy-MM-dd") + "'"), Column(admin, "Number").Length);
             }
+        }
+
+        [Fact]
+        public void EnterInAnEmptyIdentifierBoxAsksForOneAndKeepsTheOld()
+        {
+            string rowId = Scalar("select RowID from WY_MIS_SystemInfo");
+            using (SetNumber form = new SetNumber())
+            {
+                Assert.Equal("请输入标识符，需以字母开头！", PortalTests.Answer(() => Call(form, "NumID_KeyPress", Field<Control>(form, "NumID"), new KeyPressEventArgs('\r'))));
+            }
+            Assert.Equal(rowId, Scalar("select RowID from WY_MIS_SystemInfo"));
         }
 
         private static string Pager(int page, int pages, int total)

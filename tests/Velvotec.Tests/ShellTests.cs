@@ -113,12 +113,15 @@ namespace Velvotec.Tests
             Set(img, "txtSave", target);
             Set(img, "txtMark", "WWWW");
             Click(img, "btnMark_Click");
+            Set(img, "txtSave", Path.ChangeExtension(source, ".tif"));      // the open dialog offers .tif too
+            Assert.Null(PortalTests.Answer(() => Click(img, "btnMark_Click")));
             img.Close();
 
             using (Bitmap marked = new Bitmap(target))
                 Assert.Contains(Enumerable.Range(0, 100).Select(x => marked.GetPixel(x, 80)), p => p.ToArgb() != Color.Navy.ToArgb());
             File.Delete(source);
             File.Delete(target);
+            File.Delete(Path.ChangeExtension(source, ".tif"));
         }
 
         [Fact]
