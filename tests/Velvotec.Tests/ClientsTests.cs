@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Velvotec.Tests
 {
-    // 往来客户 (issue 7). WinForms: run under xvfb-run; needs the SQL Server replacement with the seed rows.
+    // 往来客户. WinForms: run under xvfb-run; needs the SQL Server replacement with the seed rows.
     public class ClientsTests
     {
         [Fact]

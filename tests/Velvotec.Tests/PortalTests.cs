@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Velvotec.Tests
 {
-    // 网站登录, 询盘管理, 发布样品, 供应产品, 网站更新, 网站管理, 我的配置, 一点找样, 我的广告 (issue 10).
+    // 网站登录, 询盘管理, 发布样品, 供应产品, 网站更新, 网站管理, 我的配置, 一点找样, 我的广告.
     // WinForms: run under xvfb-run; needs the SQL Server replacement with the seed rows.
     public class PortalTests
     {

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Velvotec.Tests
 {
-    // Quotes and 内贸合同 (issue 8 items 4-6, issue 9 PrintPrice opener). WinForms: run under xvfb-run;
+    // Quotes, 内贸合同 and the PrintPrice opener. WinForms: run under xvfb-run;
     // needs the SQL Server replacement with the seed rows.
     public class QuotesTests
     {

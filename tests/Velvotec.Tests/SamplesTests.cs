@@ -18,7 +18,7 @@ using Xunit;
 
 namespace Velvotec.Tests
 {
-    // 样品搜索, 样品管理, 高级搜索, 样品资料 (issue 8 items 1-3). WinForms: run under xvfb-run; needs the SQL Server replacement with the seed rows.
+    // 样品搜索, 样品管理, 高级搜索, 样品资料. WinForms: run under xvfb-run; needs the SQL Server replacement with the seed rows.
     public class SamplesTests
     {
         [Fact]
