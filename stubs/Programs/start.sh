@@ -27,7 +27,7 @@ for app in TeamViewer LeapFTP; do
 	(cd "$out/pkg" && python3 -m zipfile -c "$out/site/Plugins/$app.rar" "$app.exe")
 done
 # beside the program: the unpacker and IEXPLORE.EXE
-for dir in "$root/015_VelvotecNet/bin/Debug/net48" "$root/tests/Velvotec.Tests/bin/Debug/net48"; do
+for dir in "$root/Velvotec.Net/bin/Debug/net48" "$root/tests/Velvotec.Tests/bin/Debug/net48"; do
 	mkdir -p "$dir/Build"
 	cp "$out/StandIn.exe" "$dir/Build/Velvotec.Rar.exe"
 	cp "$out/StandIn.exe" "$dir/IEXPLORE.EXE"

@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Stand-in for SQL Server: starts the private PostgreSQL cluster and the TDS replacement (127.0.0.1:14330); "stop" stops both.
-# Each start that finds them not running reloads the databases from the prelude and 015_VelvotecNet/Database/*.sql.
+# Each start that finds them not running reloads the databases from the prelude and Velvotec.Net/Database/*.sql.
 set -euo pipefail
 here="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 root="$(cd "$here/../.." && pwd)"
@@ -57,12 +57,12 @@ for db in master Velvotec VelvotecSite; do
 	psql_ -d "$db" -f "$here/prelude.sql"
 done
 shopt -s nullglob
-for f in "$root"/015_VelvotecNet/Database/Velvotec*.sql; do
+for f in "$root"/Velvotec.Net/Database/Velvotec*.sql; do
 	case "$(basename "$f")" in VelvotecSite*) psql_ -d VelvotecSite -f "$f" ;; *) psql_ -d Velvotec -f "$f" ;; esac
 done
 
 dotnet build "$here/SqlServer.csproj" -c Release -nologo -v q -o "$build/sqlserver" >"$build/sqlserver-build.log" 2>&1 || { cat "$build/sqlserver-build.log"; exit 1; }
-VELVOTEC_SCHEMA="$here/prelude.sql:$root/015_VelvotecNet/Database" nohup dotnet "$build/sqlserver/SqlServer.dll" >"$build/sqlserver.log" 2>&1 &
+VELVOTEC_SCHEMA="$here/prelude.sql:$root/Velvotec.Net/Database" nohup dotnet "$build/sqlserver/SqlServer.dll" >"$build/sqlserver.log" 2>&1 &
 echo $! >"$pidfile"
 for _ in $(seq 1 60); do
 	if (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then echo "SQL Server replacement running on 127.0.0.1:$port (log: build/sqlserver.log)"; exit 0; fi
