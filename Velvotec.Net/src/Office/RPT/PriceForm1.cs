@@ -120,7 +120,7 @@ namespace Velvotec.Net.Office.RPT
             // Telephone is appended to the company Tel in the SQL branch. Email goes into the
             // contact line in both branches. SqlText doubles quotes because both values are pasted
             // into SQL literals.
-            string[] strArray = ConfigDatabase.getSngRecordString(string.Format("select top 1 Telephone, Email_add from AdminMaster where (Number='{0}')", SqlText(LoginInfo.CurrentUser.LoginID)));
+            string[] contact = ConfigDatabase.getSngRecordString(string.Format("select top 1 Telephone, Email_add from AdminMaster where (Number='{0}')", SqlText(LoginInfo.CurrentUser.LoginID)));
             // Only the exact value "sql" selects SQL Server; anything else uses OLE DB with the
             // same dbConn string.
             if (ConfigDatabase.ReadXml("Connection") == "sql")
@@ -129,34 +129,34 @@ namespace Velvotec.Net.Office.RPT
                 {
                     // Tel "T" with Telephone "E" gives "电话：T-E". A NULL Tel or Fax makes the whole
                     // line NULL under SQL Server's default null concatenation.
-                    string str2 = string.Format("SELECT C_name as 中文名称, E_name as 英文名称, C_adds as 中文地址, E_adds as 英文地址, '电话：'+Tel+'-{0}　传真：'+Fax+'　电子邮箱：{1}' as 中文信息, 'TEL：'+Tel+'-{0}　FAX：'+Fax+'　E-mail：{1}' as 英文信息, Logoimg as 企业LOGO FROM WY_MIS_SystemInfo", SqlText(strArray[0]), SqlText(strArray[1]));
+                    string sqlCompany = string.Format("SELECT C_name as 中文名称, E_name as 英文名称, C_adds as 中文地址, E_adds as 英文地址, '电话：'+Tel+'-{0}　传真：'+Fax+'　电子邮箱：{1}' as 中文信息, 'TEL：'+Tel+'-{0}　FAX：'+Fax+'　E-mail：{1}' as 英文信息, Logoimg as 企业LOGO FROM WY_MIS_SystemInfo", SqlText(contact[0]), SqlText(contact[1]));
                     // The client id comes from the order row and is pasted in unquoted, so
                     // WT_CRM_Client.AutoID must be numeric.
-                    string selectCommandText = "SELECT AutoID,ClientID,ClientName as 客户名称,Address as 客户地址, ClientTels as 联系电话, Corporation as 联系人, MobilePhone as 联系手机, ClientMail as 电子邮箱, ClientSite as 企业网站 FROM WT_CRM_Client where AutoID=" + ConfigDatabase.getSngRecordString("select Client from WI_TMS_PriceOrder where AutoID=" + id)[0];
-                    string str4 = "SELECT AutoID,Client,BillID as 报价编号,CreatDate as 报价日期 FROM WI_TMS_PriceOrder where AutoID=" + id;
+                    string sqlClient = "SELECT AutoID,ClientID,ClientName as 客户名称,Address as 客户地址, ClientTels as 联系电话, Corporation as 联系人, MobilePhone as 联系手机, ClientMail as 电子邮箱, ClientSite as 企业网站 FROM WT_CRM_Client where AutoID=" + ConfigDatabase.getSngRecordString("select Client from WI_TMS_PriceOrder where AutoID=" + id)[0];
+                    string sqlQuote = "SELECT AutoID,Client,BillID as 报价编号,CreatDate as 报价日期 FROM WI_TMS_PriceOrder where AutoID=" + id;
                     // Reads every price-list row; only rows whose Belong equals the order's AutoID
                     // reach the detail band through the 明细表 relation. Picture path example: Number
                     // "AB12345678" gives "<downPicDir>/AB12340000/AB12345678.jpg". A Number shorter
                     // than four characters keeps none of its characters, so its folder is "0000".
-                    string str5 = "SELECT Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, CAST(Ware_l AS varchar) +'×'+ CAST(Ware_w AS varchar) +'×'+ CAST(Ware_h AS varchar) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, CAST(Pack_l AS varchar) +'×'+ CAST(Pack_w AS varchar) +'×'+ CAST(Pack_h AS varchar) as 外箱规格, \r\n                      PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, CAST(PackMz AS varchar) +'×'+ CAST(PackJz AS varchar) as 毛重净重, PackTj as 体积, PackCj as 材积, CAST(PackTj AS varchar) +'×'+ CAST(PackCj AS varchar) as 体积材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, \r\n                      '" + ConfigDatabase.ReadXml("downPicDir") + "/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
+                    string sqlPrice = "SELECT Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, CAST(Ware_l AS varchar) +'×'+ CAST(Ware_w AS varchar) +'×'+ CAST(Ware_h AS varchar) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, CAST(Pack_l AS varchar) +'×'+ CAST(Pack_w AS varchar) +'×'+ CAST(Pack_h AS varchar) as 外箱规格, \r\n                      PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, CAST(PackMz AS varchar) +'×'+ CAST(PackJz AS varchar) as 毛重净重, PackTj as 体积, PackCj as 材积, CAST(PackTj AS varchar) +'×'+ CAST(PackCj AS varchar) as 体积材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, \r\n                      '" + ConfigDatabase.ReadXml("downPicDir") + "/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
                     // Opened once so the four Fill calls share it instead of each opening and
                     // closing its own.
                     connection.Open();
-                    using (SqlDataAdapter adapter = new SqlDataAdapter(str2, connection))
+                    using (SqlDataAdapter adapter = new SqlDataAdapter(sqlCompany, connection))
                     {
                         // These table names are the first segment of every binding path, including
                         // those set in InitializeComponent.
                         adapter.Fill(ds, "公司表头");
                     }
-                    using (SqlDataAdapter adapter2 = new SqlDataAdapter(selectCommandText, connection))
+                    using (SqlDataAdapter adapter2 = new SqlDataAdapter(sqlClient, connection))
                     {
                         adapter2.Fill(ds, "客户资料");
                     }
-                    using (SqlDataAdapter adapter3 = new SqlDataAdapter(str4, connection))
+                    using (SqlDataAdapter adapter3 = new SqlDataAdapter(sqlQuote, connection))
                     {
                         adapter3.Fill(ds, "报价主表");
                     }
-                    using (SqlDataAdapter adapter4 = new SqlDataAdapter(str5, connection))
+                    using (SqlDataAdapter adapter4 = new SqlDataAdapter(sqlPrice, connection))
                     {
                         adapter4.Fill(ds, "报价从表");
                     }
@@ -165,34 +165,34 @@ namespace Velvotec.Net.Office.RPT
             }
             else
             {
-                using (OleDbConnection connection4 = new OleDbConnection(ConfigDatabase.dbConn))
+                using (OleDbConnection connection = new OleDbConnection(ConfigDatabase.dbConn))
                 {
                     // In this branch the names, phone and fax are literal text and only the user's
                     // e-mail is inserted; Telephone is not used.
-                    string str14 = "SELECT '网亿天下智能管理信息系统' as 中文名称, 'SAMPLE INTELLIGENT MANAGEMENT INFORMATION SYSTEM' as 英文名称, C_adds as 中文地址, E_adds as 英文地址, '电话：100 0000 0000　传真：0000-0000 0000　电子邮箱：" + SqlText(strArray[1]) + "' as 中文信息, 'TEL：100 0000 0000　FAX：0000-0000 0000　E-mail：" + SqlText(strArray[1]) + "' as 英文信息, Logoimg as 企业LOGO FROM WY_MIS_SystemInfo";
-                    string str15 = "SELECT AutoID,ClientID,ClientName as 客户名称,Address as 客户地址, ClientTels as 联系电话, Corporation as 联系人, MobilePhone as 联系手机, ClientMail as 电子邮箱, ClientSite as 企业网站 FROM WT_CRM_Client where AutoID=" + ConfigDatabase.getSngRecordString("select Client from WI_TMS_PriceOrder where AutoID=" + id)[0];
-                    string str16 = "SELECT AutoID,Client,BillID as 报价编号,CreatDate as 报价日期 FROM WI_TMS_PriceOrder where AutoID=" + id;
+                    string sqlCompany = "SELECT '网亿天下智能管理信息系统' as 中文名称, 'SAMPLE INTELLIGENT MANAGEMENT INFORMATION SYSTEM' as 英文名称, C_adds as 中文地址, E_adds as 英文地址, '电话：100 0000 0000　传真：0000-0000 0000　电子邮箱：" + SqlText(contact[1]) + "' as 中文信息, 'TEL：100 0000 0000　FAX：0000-0000 0000　E-mail：" + SqlText(contact[1]) + "' as 英文信息, Logoimg as 企业LOGO FROM WY_MIS_SystemInfo";
+                    string sqlClient = "SELECT AutoID,ClientID,ClientName as 客户名称,Address as 客户地址, ClientTels as 联系电话, Corporation as 联系人, MobilePhone as 联系手机, ClientMail as 电子邮箱, ClientSite as 企业网站 FROM WT_CRM_Client where AutoID=" + ConfigDatabase.getSngRecordString("select Client from WI_TMS_PriceOrder where AutoID=" + id)[0];
+                    string sqlQuote = "SELECT AutoID,Client,BillID as 报价编号,CreatDate as 报价日期 FROM WI_TMS_PriceOrder where AutoID=" + id;
                     // STR replaces CAST here, so the joined dimension text is formatted by the OLE
                     // DB provider's STR.
-                    string str17 = "SELECT Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, STR(Ware_l) +'×'+ STR(Ware_w) +'×'+ STR(Ware_h) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, STR(Pack_l) +'×'+ STR(Pack_w) +'×'+ STR(Pack_h) as 外箱规格, \r\n                      PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, STR(PackMz) +'×'+ STR(PackJz) as 毛重净重, PackTj as 体积, PackCj as 材积, STR(PackTj) +'×'+ STR(PackCj) as 体积材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, \r\n                      '" + ConfigDatabase.ReadXml("downPicDir") + "/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
-                    connection4.Open();
-                    using (OleDbDataAdapter adapter13 = new OleDbDataAdapter(str14, connection4))
+                    string sqlPrice = "SELECT Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, STR(Ware_l) +'×'+ STR(Ware_w) +'×'+ STR(Ware_h) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, STR(Pack_l) +'×'+ STR(Pack_w) +'×'+ STR(Pack_h) as 外箱规格, \r\n                      PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, STR(PackMz) +'×'+ STR(PackJz) as 毛重净重, PackTj as 体积, PackCj as 材积, STR(PackTj) +'×'+ STR(PackCj) as 体积材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, \r\n                      '" + ConfigDatabase.ReadXml("downPicDir") + "/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
+                    connection.Open();
+                    using (OleDbDataAdapter adapter = new OleDbDataAdapter(sqlCompany, connection))
                     {
-                        adapter13.Fill(ds, "公司表头");
+                        adapter.Fill(ds, "公司表头");
                     }
-                    using (OleDbDataAdapter adapter14 = new OleDbDataAdapter(str15, connection4))
+                    using (OleDbDataAdapter adapter2 = new OleDbDataAdapter(sqlClient, connection))
                     {
-                        adapter14.Fill(ds, "客户资料");
+                        adapter2.Fill(ds, "客户资料");
                     }
-                    using (OleDbDataAdapter adapter15 = new OleDbDataAdapter(str16, connection4))
+                    using (OleDbDataAdapter adapter3 = new OleDbDataAdapter(sqlQuote, connection))
                     {
-                        adapter15.Fill(ds, "报价主表");
+                        adapter3.Fill(ds, "报价主表");
                     }
-                    using (OleDbDataAdapter adapter16 = new OleDbDataAdapter(str17, connection4))
+                    using (OleDbDataAdapter adapter4 = new OleDbDataAdapter(sqlPrice, connection))
                     {
-                        adapter16.Fill(ds, "报价从表");
+                        adapter4.Fill(ds, "报价从表");
                     }
-                    connection4.Close();
+                    connection.Close();
                 }
             }
             // The later assignment through Report sets DataMember to 报价主表; that table, not 公司表头,
@@ -294,14 +294,14 @@ namespace Velvotec.Net.Office.RPT
         {
             using (SqlConnection connection = new SqlConnection(this.connectionString))
             {
-                string selectCommandText = "SELECT top 100 AutoID,BillID as 单据编号,Client,Mark_zm,Mark_cm FROM WI_TMS_PriceOrder";
-                string str2 = "SELECT AutoID, IsDele, IsSell, IsCase, BillNo, FillID, Number, WareID, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName, Ware_l, Ware_w, Ware_h, Pack_l, Pack_w, Pack_h, \r\n                      PackLh, PackDs, PackSl, PackMz, PackJz, PackTj, PackCj, BoxSum, SumBox, Price1, Price2, Price3, Price4, Price5, Price6, Profit, Belong, Box_No, Payday, Jhdate, \r\n                      Indate, Ckdate, Barcode, Explain, Remarks, Akdesire, Spdesire, Ckdesire, Ckresult, Opnotion, Feedback, ImageUrl, Custom_1, Custom_2, Endboxup, Notboxup, \r\n                      SendGoods, SendState, Goodstime FROM WI_TMS_PriceList";
+                string sqlOrder = "SELECT top 100 AutoID,BillID as 单据编号,Client,Mark_zm,Mark_cm FROM WI_TMS_PriceOrder";
+                string sqlList = "SELECT AutoID, IsDele, IsSell, IsCase, BillNo, FillID, Number, WareID, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName, Ware_l, Ware_w, Ware_h, Pack_l, Pack_w, Pack_h, \r\n                      PackLh, PackDs, PackSl, PackMz, PackJz, PackTj, PackCj, BoxSum, SumBox, Price1, Price2, Price3, Price4, Price5, Price6, Profit, Belong, Box_No, Payday, Jhdate, \r\n                      Indate, Ckdate, Barcode, Explain, Remarks, Akdesire, Spdesire, Ckdesire, Ckresult, Opnotion, Feedback, ImageUrl, Custom_1, Custom_2, Endboxup, Notboxup, \r\n                      SendGoods, SendState, Goodstime FROM WI_TMS_PriceList";
                 DataSet set = new DataSet();
-                using (SqlDataAdapter adapter = new SqlDataAdapter(selectCommandText, connection))
+                using (SqlDataAdapter adapter = new SqlDataAdapter(sqlOrder, connection))
                 {
                     adapter.Fill(set, "WI_TMS_PriceOrder");
                 }
-                using (SqlDataAdapter adapter2 = new SqlDataAdapter(str2, connection))
+                using (SqlDataAdapter adapter2 = new SqlDataAdapter(sqlList, connection))
                 {
                     adapter2.Fill(set, "WI_TMS_PriceList");
                 }

@@ -336,32 +336,32 @@ namespace Velvotec.Net.Office.TMS {
                 && e.Column.Name != "gridPack_w" && e.Column.Name != "gridPack_h" && e.Column.Name != "gridPackLh" && e.Column.Name != "gridPackMz"
                 && e.Column.Name != "gridPackJz" && e.Column.Name != "gridPackTj" && e.Column.Name != "gridsPrice" && e.Column.Name != "gridSumBox"
                 && e.Column.Name != "gridBarcode") {
-                    decimal num1 = decimal.Zero;
-                    decimal num2 = decimal.Zero;
-                    decimal num4 = decimal.Zero;
-                    decimal num5 = decimal.Zero;
+                    decimal packSl = decimal.Zero;
+                    decimal boxSum = decimal.Zero;
+                    decimal profit = decimal.Zero;
+                    decimal price1 = decimal.Zero;
                     // An empty cell counts as zero. A null cell value would throw on ToString.
                     if (gridView1.GetFocusedRowCellValue("PackSl").ToString() != "") {
-                        num1 = System.Convert.ToDecimal(gridView1.GetFocusedRowCellValue("PackSl").ToString());
+                        packSl = System.Convert.ToDecimal(gridView1.GetFocusedRowCellValue("PackSl").ToString());
                     }
                     if (gridView1.GetFocusedRowCellValue("BoxSum").ToString() != "") {
-                        num2 = System.Convert.ToDecimal(gridView1.GetFocusedRowCellValue("BoxSum").ToString());
+                        boxSum = System.Convert.ToDecimal(gridView1.GetFocusedRowCellValue("BoxSum").ToString());
                     }
                     if (gridView1.GetFocusedRowCellValue("Price1").ToString() != "") {
-                        num5 = System.Convert.ToDecimal(gridView1.GetFocusedRowCellValue("Price1").ToString());
+                        price1 = System.Convert.ToDecimal(gridView1.GetFocusedRowCellValue("Price1").ToString());
                     }
                     if (gridView1.GetFocusedRowCellValue("Profit").ToString() != "") {
-                        num4 = System.Convert.ToDecimal(gridView1.GetFocusedRowCellValue("Profit").ToString());
+                        profit = System.Convert.ToDecimal(gridView1.GetFocusedRowCellValue("Profit").ToString());
                     }
-                    decimal num3 = (num5 * num4);
+                    decimal sPrice = (price1 * profit);
                     // The box total is pieces per box times boxes, e.g. PackSl 24 and BoxSum 10
                     // give SumBox 240.
-                    decimal num6 = (num1 * num2);
+                    decimal sumBox = (packSl * boxSum);
                     // The selling price is Price1 times Profit rounded to four places, e.g. 3.3333
                     // × 1.15 = 3.833295 gives 3.8333.
-                    num3 = decimal.Parse(num3.ToString("0.0000"));
-                    gridView1.SetFocusedRowCellValue(this.gridsPrice, num3);
-                    gridView1.SetRowCellValue(e.RowHandle, gridSumBox, num6);
+                    sPrice = decimal.Parse(sPrice.ToString("0.0000"));
+                    gridView1.SetFocusedRowCellValue(this.gridsPrice, sPrice);
+                    gridView1.SetRowCellValue(e.RowHandle, gridSumBox, sumBox);
             }
         }
 
