@@ -72,7 +72,7 @@ namespace Velvotec.Net
         /// <summary>
         /// 只允许还原DataSet相关的类型：DataSet按Binary格式保存时用到的版本号、集合，以及Guid列的值
         /// </summary>
-        private sealed class DataSetBinder : SerializationBinder
+        internal sealed class DataSetBinder : SerializationBinder
         {
             private static readonly Type[] dataSetParts = { typeof(Version), typeof(ArrayList), typeof(BitArray), typeof(Hashtable), typeof(Guid) };
 

@@ -72,6 +72,7 @@ namespace Velvotec.Net
 
             ds.RemotingFormat = SerializationFormat.Binary;
             BinaryFormatter dez = new BinaryFormatter();
+            dez.Binder = new DataFormatter.DataSetBinder();
 
             //将文件写入dataset对象
             ds = (DataSet)dez.Deserialize(stream);
