@@ -235,7 +235,9 @@ namespace Velvotec.Net.Office.RPT
             }
             ((XRControl) this).Report.DataSource = ds;
             ((XRControl) this).Report.DataMember = "报价主表";
-            this.xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期");
+            this.xrTableCell4.DataBindings.Clear();
+            this.xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期", "{0:yyyy-MM-dd}");
+            this.xrTableCell6.DataBindings.Clear();
             this.xrTableCell6.DataBindings.Add("Text", ds, "报价主表.报价编号");
             XRSummary summary1 = new XRSummary();
             summary1.FormatString = "{0}";

@@ -216,7 +216,9 @@ namespace Velvotec.Net.Office.RPT
             }
             this.Report.DataSource = ds;
             this.Report.DataMember = "报价主表";
-            xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期");
+            xrTableCell4.DataBindings.Clear();
+            xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期", "{0:yyyy-MM-dd}");
+            xrTableCell6.DataBindings.Clear();
             xrTableCell6.DataBindings.Add("Text", ds, "报价主表.报价编号");
 
             // Summarize the cost

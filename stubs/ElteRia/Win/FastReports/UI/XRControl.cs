@@ -173,11 +173,10 @@ namespace ElteRia.Win.FastReports.UI {
 		public void AddRange(XRBinding[] bindings) {
 			foreach(XRBinding b in bindings) Add(b);
 		}
-		// A property holds one binding: a later one replaces the earlier, and keeps its format where it brings none.
+		// A property holds one binding: a later one replaces the earlier.
 		protected override void InsertItem(int index, XRBinding item) {
 			XRBinding old = this[item.PropertyName];
 			if(old != null) {
-				if(string.IsNullOrEmpty(item.FormatString)) item.FormatString = old.FormatString;
 				SetItem(IndexOf(old), item);
 				return;
 			}
