@@ -148,17 +148,17 @@ namespace Velvotec.Net.Office.RPT
                         // those set in InitializeComponent.
                         adapter.Fill(ds, "公司表头");
                     }
-                    using (SqlDataAdapter adapter2 = new SqlDataAdapter(sqlClient, connection))
+                    using (SqlDataAdapter adapter = new SqlDataAdapter(sqlClient, connection))
                     {
-                        adapter2.Fill(ds, "客户资料");
+                        adapter.Fill(ds, "客户资料");
                     }
-                    using (SqlDataAdapter adapter3 = new SqlDataAdapter(sqlQuote, connection))
+                    using (SqlDataAdapter adapter = new SqlDataAdapter(sqlQuote, connection))
                     {
-                        adapter3.Fill(ds, "报价主表");
+                        adapter.Fill(ds, "报价主表");
                     }
-                    using (SqlDataAdapter adapter4 = new SqlDataAdapter(sqlPrice, connection))
+                    using (SqlDataAdapter adapter = new SqlDataAdapter(sqlPrice, connection))
                     {
-                        adapter4.Fill(ds, "报价从表");
+                        adapter.Fill(ds, "报价从表");
                     }
                     connection.Close();
                 }
@@ -180,17 +180,17 @@ namespace Velvotec.Net.Office.RPT
                     {
                         adapter.Fill(ds, "公司表头");
                     }
-                    using (OleDbDataAdapter adapter2 = new OleDbDataAdapter(sqlClient, connection))
+                    using (OleDbDataAdapter adapter = new OleDbDataAdapter(sqlClient, connection))
                     {
-                        adapter2.Fill(ds, "客户资料");
+                        adapter.Fill(ds, "客户资料");
                     }
-                    using (OleDbDataAdapter adapter3 = new OleDbDataAdapter(sqlQuote, connection))
+                    using (OleDbDataAdapter adapter = new OleDbDataAdapter(sqlQuote, connection))
                     {
-                        adapter3.Fill(ds, "报价主表");
+                        adapter.Fill(ds, "报价主表");
                     }
-                    using (OleDbDataAdapter adapter4 = new OleDbDataAdapter(sqlPrice, connection))
+                    using (OleDbDataAdapter adapter = new OleDbDataAdapter(sqlPrice, connection))
                     {
-                        adapter4.Fill(ds, "报价从表");
+                        adapter.Fill(ds, "报价从表");
                     }
                     connection.Close();
                 }
@@ -233,23 +233,23 @@ namespace Velvotec.Net.Office.RPT
                 this.ComAdd.DataBindings.Add("Text", ds, "公司表头.英文地址");
                 this.CoInfo.DataBindings.Add("Text", ds, "公司表头.英文信息");
             }
-            ((XRControl) this).Report.DataSource = ds;
-            ((XRControl) this).Report.DataMember = "报价主表";
+            this.Report.DataSource = ds;
+            this.Report.DataMember = "报价主表";
             this.xrTableCell4.DataBindings.Add("Text", ds, "报价主表.报价日期");
             this.xrTableCell6.DataBindings.Add("Text", ds, "报价主表.报价编号");
-            XRSummary summary1 = new XRSummary();
-            summary1.FormatString = "{0}";
-            summary1.Func = SummaryFunc.Sum;
-            summary1.Running = SummaryRunning.Report;
+            XRSummary summary = new XRSummary();
+            summary.FormatString = "{0}";
+            summary.Func = SummaryFunc.Sum;
+            summary.Running = SummaryRunning.Report;
             // The page break sits in 表头, so each order header starts a new page.
-            XRPageBreak @break = new XRPageBreak();
-            this.表头.Controls.Add((XRControl) @break);
-            DataColumn column = ds.Tables["报价主表"].Columns["AutoID"];
-            DataColumn column2 = ds.Tables["报价从表"].Columns["Belong"];
+            XRPageBreak pageBreak = new XRPageBreak();
+            this.表头.Controls.Add(pageBreak);
+            DataColumn orderColumn = ds.Tables["报价主表"].Columns["AutoID"];
+            DataColumn belongColumn = ds.Tables["报价从表"].Columns["Belong"];
             // Built without constraints because 报价从表 holds rows for every order. A foreign key
             // would make Relations.Add throw on rows whose Belong has no parent in the single-row
             // 报价主表.
-            DataRelation relation = new DataRelation("明细表", column, column2, false);
+            DataRelation relation = new DataRelation("明细表", orderColumn, belongColumn, false);
             ds.Relations.Add(relation);
             // Must follow Relations.Add; the path "报价主表.明细表" resolves through the relation by
             // name.
@@ -296,20 +296,20 @@ namespace Velvotec.Net.Office.RPT
             {
                 string sqlOrder = "SELECT top 100 AutoID,BillID as 单据编号,Client,Mark_zm,Mark_cm FROM WI_TMS_PriceOrder";
                 string sqlList = "SELECT AutoID, IsDele, IsSell, IsCase, BillNo, FillID, Number, WareID, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName, Ware_l, Ware_w, Ware_h, Pack_l, Pack_w, Pack_h, \r\n                      PackLh, PackDs, PackSl, PackMz, PackJz, PackTj, PackCj, BoxSum, SumBox, Price1, Price2, Price3, Price4, Price5, Price6, Profit, Belong, Box_No, Payday, Jhdate, \r\n                      Indate, Ckdate, Barcode, Explain, Remarks, Akdesire, Spdesire, Ckdesire, Ckresult, Opnotion, Feedback, ImageUrl, Custom_1, Custom_2, Endboxup, Notboxup, \r\n                      SendGoods, SendState, Goodstime FROM WI_TMS_PriceList";
-                DataSet set = new DataSet();
+                DataSet ds = new DataSet();
                 using (SqlDataAdapter adapter = new SqlDataAdapter(sqlOrder, connection))
                 {
-                    adapter.Fill(set, "WI_TMS_PriceOrder");
+                    adapter.Fill(ds, "WI_TMS_PriceOrder");
                 }
-                using (SqlDataAdapter adapter2 = new SqlDataAdapter(sqlList, connection))
+                using (SqlDataAdapter adapter = new SqlDataAdapter(sqlList, connection))
                 {
-                    adapter2.Fill(set, "WI_TMS_PriceList");
+                    adapter.Fill(ds, "WI_TMS_PriceList");
                 }
-                DataColumn column = set.Tables["WI_TMS_PriceOrder"].Columns["AutoID"];
-                DataColumn column2 = set.Tables["WI_TMS_PriceList"].Columns["Belong"];
-                DataRelation relation = new DataRelation("Rl", column, column2, false);
-                set.Relations.Add(relation);
-                return set;
+                DataColumn orderColumn = ds.Tables["WI_TMS_PriceOrder"].Columns["AutoID"];
+                DataColumn belongColumn = ds.Tables["WI_TMS_PriceList"].Columns["Belong"];
+                DataRelation relation = new DataRelation("Rl", orderColumn, belongColumn, false);
+                ds.Relations.Add(relation);
+                return ds;
             }
         }
 
@@ -320,9 +320,9 @@ namespace Velvotec.Net.Office.RPT
         private DataView CreateEmptyDataView(string tbl)
         {
             DataTable table = new DataTable(tbl);
-            foreach (string str in this.sCustomers)
+            foreach (string name in this.sCustomers)
             {
-                table.Columns.Add(str);
+                table.Columns.Add(name);
             }
             return new DataView(table);
         }
