@@ -42,7 +42,7 @@ namespace Velvotec.Net.Office.RPT
             string id2 = ConfigDatabase.getSngRecordString("select Rowid from WY_MIS_SystemInfo")[0];
             // Telephone is read from index 0 and Email_add from index 1. Both values are escaped
             // because they are spliced into quoted SQL text.
-            string[] rst2 = ConfigDatabase.getSngRecordString(String.Format("select top 1 Telephone, Email_add from AdminMaster where (Number='{0}')", EscapeSql(LoginInfo.CurrentUser.LoginID)));
+            string[] contact = ConfigDatabase.getSngRecordString(String.Format("select top 1 Telephone, Email_add from AdminMaster where (Number='{0}')", EscapeSql(LoginInfo.CurrentUser.LoginID)));
             // Only the value "sql" selects SQL Server. Any other value opens the connection string
             // through OleDb.
             if (ConfigDatabase.ReadXml("Connection") == "sql")
@@ -51,35 +51,35 @@ namespace Velvotec.Net.Office.RPT
                 {
                     // {0} is appended to the company Tel as an extension, and {1} is the user's
                     // email. For example, Tel 0571-8888 with phone 12 gives 0571-8888-12.
-                    String sql1 = string.Format(@"SELECT C_name as 中文名称, E_name as 英文名称, C_adds as 中文地址, E_adds as 英文地址, '电话：'+Tel+'-{0}　传真：'+Fax+'　电子邮箱：{1}' as 中文信息, 'TEL：'+Tel+'-{0}　FAX：'+Fax+'　E-mail：{1}' as 英文信息, Logoimg as 企业LOGO FROM WY_MIS_SystemInfo", EscapeSql(rst2[0]), EscapeSql(rst2[1]));
+                    String sqlCompany = string.Format(@"SELECT C_name as 中文名称, E_name as 英文名称, C_adds as 中文地址, E_adds as 英文地址, '电话：'+Tel+'-{0}　传真：'+Fax+'　电子邮箱：{1}' as 中文信息, 'TEL：'+Tel+'-{0}　FAX：'+Fax+'　E-mail：{1}' as 英文信息, Logoimg as 企业LOGO FROM WY_MIS_SystemInfo", EscapeSql(contact[0]), EscapeSql(contact[1]));
                     // The client ID comes from the order's Client column and is inserted unquoted
                     // as a number literal. Index 0 is the first column of that result.
-                    String sql2 = "SELECT AutoID,ClientID,ClientName as 客户名称,Address as 客户地址, ClientTels as 联系电话, Corporation as 联系人, MobilePhone as 联系手机, ClientMail as 电子邮箱, ClientSite as 企业网站 FROM WT_CRM_Client where AutoID=" + ConfigDatabase.getSngRecordString("select Client from WI_TMS_PriceOrder where AutoID=" + id)[0];
-                    String sql3 = "SELECT AutoID,Client,BillID as 报价编号,CreatDate as 报价日期 FROM WI_TMS_PriceOrder where AutoID=" + id;
+                    String sqlClient = "SELECT AutoID,ClientID,ClientName as 客户名称,Address as 客户地址, ClientTels as 联系电话, Corporation as 联系人, MobilePhone as 联系手机, ClientMail as 电子邮箱, ClientSite as 企业网站 FROM WT_CRM_Client where AutoID=" + ConfigDatabase.getSngRecordString("select Client from WI_TMS_PriceOrder where AutoID=" + id)[0];
+                    String sqlQuote = "SELECT AutoID,Client,BillID as 报价编号,CreatDate as 报价日期 FROM WI_TMS_PriceOrder where AutoID=" + id;
                     // The picture path puts the last four characters of Number as zeros in a
                     // folder name. For example, AB123456 gives {dir}/AB120000/AB123456.jpg. Number
                     // shorter than four characters gets the folder {dir}/0000. A NULL in
                     // any size or weight makes the whole joined text NULL.
-                    string sql4 = @"SELECT Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, CAST(Ware_l AS varchar) +'*'+ CAST(Ware_w AS varchar) +'*'+ CAST(Ware_h AS varchar) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, 
+                    string sqlPrice = @"SELECT Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, CAST(Ware_l AS varchar) +'*'+ CAST(Ware_w AS varchar) +'*'+ CAST(Ware_h AS varchar) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, 
                       PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, CAST(PackMz AS varchar) +'*'+ CAST(PackJz AS varchar) as 毛重净重, PackTj as 体积, PackCj as 材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, 
                       '{0}/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
-                    using (SqlDataAdapter ad = new SqlDataAdapter(sql1, conn))
+                    using (SqlDataAdapter ad = new SqlDataAdapter(sqlCompany, conn))
                     {
                         ad.Fill(ds, "公司表头");
                     }
-                    using (SqlDataAdapter ad2 = new SqlDataAdapter(sql2, conn))
+                    using (SqlDataAdapter ad = new SqlDataAdapter(sqlClient, conn))
                     {
-                        ad2.Fill(ds, "客户资料");
+                        ad.Fill(ds, "客户资料");
                     }
-                    using (SqlDataAdapter ad2 = new SqlDataAdapter(sql3, conn))
+                    using (SqlDataAdapter ad = new SqlDataAdapter(sqlQuote, conn))
                     {
-                        ad2.Fill(ds, "报价主表");
+                        ad.Fill(ds, "报价主表");
                     }
                     // downPicDir goes into a quoted SQL literal without escaping, so it must not
                     // contain a single quote.
-                    using (SqlDataAdapter ad2 = new SqlDataAdapter(string.Format(sql4, ConfigDatabase.ReadXml("downPicDir")), conn))
+                    using (SqlDataAdapter ad = new SqlDataAdapter(string.Format(sqlPrice, ConfigDatabase.ReadXml("downPicDir")), conn))
                     {
-                        ad2.Fill(ds, "报价从表");
+                        ad.Fill(ds, "报价从表");
                     }
                 }
             }
@@ -89,30 +89,30 @@ namespace Velvotec.Net.Office.RPT
                 {
                     // In this branch the names and phone or fax text are fixed literals. Only the
                     // email comes from the user's record.
-                    String sql1 = @"SELECT '示例智能管理信息系统' as 中文名称, 'EXAMPLE INTELLIGENT MANAGEMENT INFORMATION SYSTEM' as 英文名称, C_adds as 中文地址, E_adds as 英文地址, '电话：000 0000 0000　传真：0000-0000 0000　电子邮箱：" + EscapeSql(rst2[1]) + @"' as 中文信息, 'TEL：000 0000 0000　FAX：0000-0000 0000　E-mail：" + EscapeSql(rst2[1]) + @"' as 英文信息, Logoimg as 企业LOGO FROM WY_MIS_SystemInfo";
-                    String sql2 = "SELECT AutoID,ClientID,ClientName as 客户名称,Address as 客户地址, ClientTels as 联系电话, Corporation as 联系人, MobilePhone as 联系手机, ClientMail as 电子邮箱, ClientSite as 企业网站 FROM WT_CRM_Client where AutoID=" + ConfigDatabase.getSngRecordString("select Client from WI_TMS_PriceOrder where AutoID=" + id)[0];
-                    String sql3 = "SELECT AutoID,Client,BillID as 报价编号,CreatDate as 报价日期 FROM WI_TMS_PriceOrder where AutoID=" + id;
+                    String sqlCompany = @"SELECT '示例智能管理信息系统' as 中文名称, 'EXAMPLE INTELLIGENT MANAGEMENT INFORMATION SYSTEM' as 英文名称, C_adds as 中文地址, E_adds as 英文地址, '电话：000 0000 0000　传真：0000-0000 0000　电子邮箱：" + EscapeSql(contact[1]) + @"' as 中文信息, 'TEL：000 0000 0000　FAX：0000-0000 0000　E-mail：" + EscapeSql(contact[1]) + @"' as 英文信息, Logoimg as 企业LOGO FROM WY_MIS_SystemInfo";
+                    String sqlClient = "SELECT AutoID,ClientID,ClientName as 客户名称,Address as 客户地址, ClientTels as 联系电话, Corporation as 联系人, MobilePhone as 联系手机, ClientMail as 电子邮箱, ClientSite as 企业网站 FROM WT_CRM_Client where AutoID=" + ConfigDatabase.getSngRecordString("select Client from WI_TMS_PriceOrder where AutoID=" + id)[0];
+                    String sqlQuote = "SELECT AutoID,Client,BillID as 报价编号,CreatDate as 报价日期 FROM WI_TMS_PriceOrder where AutoID=" + id;
                     // CLng gives Belong the same type as AutoID, because DataRelation needs
                     // matching parent and child column types. Access STR leaves a leading space
                     // for positive numbers, so 10, 5 and 3 print as " 10* 5* 3".
-                    string sql4 = @"SELECT CLng(Belong) as Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, STR(Ware_l) +'*'+ STR(Ware_w) +'*'+ STR(Ware_h) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, 
+                    string sqlPrice = @"SELECT CLng(Belong) as Belong, FillID, Number as 样品编号, WareID as 货号, CnUnit as 中文单位, EnUnit as 英文单位, CnPack as 中文包装, EnPack as 英文包装, CnName as 中文名称, EnName as 英文名称, Ware_l as 产品长, Ware_w as 产品宽, Ware_h as 产品高, STR(Ware_l) +'*'+ STR(Ware_w) +'*'+ STR(Ware_h) as 产品规格, Pack_l as 外箱长, Pack_w as 外箱宽, Pack_h as 外箱高, 
                       PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, STR(PackMz) +'*'+ STR(PackJz) as 毛重净重, PackTj as 体积, PackCj as 材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, 
                       '{0}/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList";
-                    using (OleDbDataAdapter ad = new OleDbDataAdapter(sql1, conn))
+                    using (OleDbDataAdapter ad = new OleDbDataAdapter(sqlCompany, conn))
                     {
                         ad.Fill(ds, "公司表头");
                     }
-                    using (OleDbDataAdapter ad2 = new OleDbDataAdapter(sql2, conn))
+                    using (OleDbDataAdapter ad = new OleDbDataAdapter(sqlClient, conn))
                     {
-                        ad2.Fill(ds, "客户资料");
+                        ad.Fill(ds, "客户资料");
                     }
-                    using (OleDbDataAdapter ad2 = new OleDbDataAdapter(sql3, conn))
+                    using (OleDbDataAdapter ad = new OleDbDataAdapter(sqlQuote, conn))
                     {
-                        ad2.Fill(ds, "报价主表");
+                        ad.Fill(ds, "报价主表");
                     }
-                    using (OleDbDataAdapter ad2 = new OleDbDataAdapter(string.Format(sql4, ConfigDatabase.ReadXml("downPicDir")), conn))
+                    using (OleDbDataAdapter ad = new OleDbDataAdapter(string.Format(sqlPrice, ConfigDatabase.ReadXml("downPicDir")), conn))
                     {
-                        ad2.Fill(ds, "报价从表");
+                        ad.Fill(ds, "报价从表");
                     }
                 }
             }
@@ -251,18 +251,18 @@ namespace Velvotec.Net.Office.RPT
         {
             using (SqlConnection conn = new SqlConnection(connectionString))
             {
-                String sql1 = "SELECT top 100 AutoID,BillID as 单据编号,Client,Mark_zm,Mark_cm FROM WI_TMS_PriceOrder";
-                String sql2 = @"SELECT AutoID, IsDele, IsSell, IsCase, BillNo, FillID, Number, WareID, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName, Ware_l, Ware_w, Ware_h, Pack_l, Pack_w, Pack_h, 
+                String sqlOrder = "SELECT top 100 AutoID,BillID as 单据编号,Client,Mark_zm,Mark_cm FROM WI_TMS_PriceOrder";
+                String sqlList = @"SELECT AutoID, IsDele, IsSell, IsCase, BillNo, FillID, Number, WareID, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName, Ware_l, Ware_w, Ware_h, Pack_l, Pack_w, Pack_h, 
                       PackLh, PackDs, PackSl, PackMz, PackJz, PackTj, PackCj, BoxSum, SumBox, Price1, Price2, Price3, Price4, Price5, Price6, Profit, Belong, Box_No, Payday, Jhdate, 
                       Indate, Ckdate, Barcode, Explain, Remarks, Akdesire, Spdesire, Ckdesire, Ckresult, Opnotion, Feedback, ImageUrl, Custom_1, Custom_2, Endboxup, Notboxup, 
                       SendGoods, SendState, Goodstime FROM WI_TMS_PriceList";
                 DataSet ds = new DataSet();
-                using (SqlDataAdapter ad = new SqlDataAdapter(sql1, conn))
+                using (SqlDataAdapter ad = new SqlDataAdapter(sqlOrder, conn))
                 {
                     ad.Fill(ds, "WI_TMS_PriceOrder");
                 }
 
-                using (SqlDataAdapter ad = new SqlDataAdapter(sql2, conn))
+                using (SqlDataAdapter ad = new SqlDataAdapter(sqlList, conn))
                 {
                     ad.Fill(ds, "WI_TMS_PriceList");
                 }
@@ -279,12 +279,12 @@ namespace Velvotec.Net.Office.RPT
         /// </summary>
         private DataView CreateEmptyDataView(string tbl)
         {
-            DataTable tbl2 = new DataTable(tbl);
+            DataTable table = new DataTable(tbl);
             foreach (string col_name in sCustomers)
             {
-                tbl2.Columns.Add(col_name);
+                table.Columns.Add(col_name);
             }
-            return new DataView(tbl2);
+            return new DataView(table);
         }
 
         private readonly string[] sCustomers = new string[]{ "CustomerID", "CompanyName", "ContactName", "ContactTitle",

@@ -627,17 +627,17 @@ namespace Velvotec.Net.Office.RPT {
                       PackLh as 内盒, PackDs as 打数, PackSl as 每箱数量, PackMz as 毛重, PackJz as 净重, PackTj as 体积, PackCj as 材积, Price1 as 厂价, Price2 as 报价, Barcode as 条形码, Explain as 中文备注, Remarks as 英文备注, 
                       '" + SqlText(ConfigDatabase.ReadXml("downPicDir")) + "/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList"; //创建SQL报价从表
 
-                    using (System.Data.SqlClient.SqlDataAdapter cmd = new System.Data.SqlClient.SqlDataAdapter(CompanySql, objConn)) {
-                        cmd.Fill(ds, "公司表头");   //连接创建公司表头(表)
+                    using (System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(CompanySql, objConn)) {
+                        adapter.Fill(ds, "公司表头");   //连接创建公司表头(表)
                     }
-                    using (System.Data.SqlClient.SqlDataAdapter cmd1 = new System.Data.SqlClient.SqlDataAdapter(CustomerSql, objConn)) {//连接一个SqlDataAdapter对象去处理客户资料。
-                        cmd1.Fill(ds, "客户资料");//创建客户资料(表)
+                    using (System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(CustomerSql, objConn)) {//连接一个SqlDataAdapter对象去处理客户资料。
+                        adapter.Fill(ds, "客户资料");//创建客户资料(表)
                     }
-                    using (System.Data.SqlClient.SqlDataAdapter cmd2 = new System.Data.SqlClient.SqlDataAdapter(MainSql, objConn)) {//连接一个SqlDataAdapter对象去处理报价主表。
-                        cmd2.Fill(ds, "报价主表");//创建报价主表(表)
+                    using (System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(MainSql, objConn)) {//连接一个SqlDataAdapter对象去处理报价主表。
+                        adapter.Fill(ds, "报价主表");//创建报价主表(表)
                     }
-                    using (System.Data.SqlClient.SqlDataAdapter cmd3 = new System.Data.SqlClient.SqlDataAdapter(DetailSql, objConn)) {//连接一个SqlDataAdapter对象去处理报价明细。
-                        cmd3.Fill(ds, "报价从表");//创建报价明细(表)
+                    using (System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(DetailSql, objConn)) {//连接一个SqlDataAdapter对象去处理报价明细。
+                        adapter.Fill(ds, "报价从表");//创建报价明细(表)
                     }
                 }
             } else {  //创建OleDB源
@@ -655,17 +655,17 @@ namespace Velvotec.Net.Office.RPT {
                       '" + SqlText(ConfigDatabase.ReadXml("downPicDir")) + "/' + LEFT(Number,CASE WHEN LEN(Number)>4 THEN LEN(Number)-4 ELSE 0 END) + '0000/' + Number + '.jpg' as 样品图片 FROM WI_TMS_PriceList"; //创建SQL报价从表
 
 
-                    using (System.Data.OleDb.OleDbDataAdapter cmd = new System.Data.OleDb.OleDbDataAdapter(CompanySql, cn)) {
-                        cmd.Fill(ds, "公司表头");//连接创建公司表头(表)
+                    using (System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(CompanySql, cn)) {
+                        adapter.Fill(ds, "公司表头");//连接创建公司表头(表)
                     }
-                    using (System.Data.OleDb.OleDbDataAdapter cmd1 = new System.Data.OleDb.OleDbDataAdapter(CustomerSql, cn)) {
-                        cmd1.Fill(ds, "客户资料");//创建客户资料(表)
+                    using (System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(CustomerSql, cn)) {
+                        adapter.Fill(ds, "客户资料");//创建客户资料(表)
                     }
-                    using (System.Data.OleDb.OleDbDataAdapter cmd2 = new System.Data.OleDb.OleDbDataAdapter(MainSql, cn)) {
-                        cmd2.Fill(ds, "报价主表");//创建报价主表(表)
+                    using (System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(MainSql, cn)) {
+                        adapter.Fill(ds, "报价主表");//创建报价主表(表)
                     }
-                    using (System.Data.OleDb.OleDbDataAdapter cmd3 = new System.Data.OleDb.OleDbDataAdapter(DetailSql, cn)) {
-                        cmd3.Fill(ds, "报价从表");//创建报价明细(表)
+                    using (System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(DetailSql, cn)) {
+                        adapter.Fill(ds, "报价从表");//创建报价明细(表)
                     }
                 }
             }
@@ -774,23 +774,23 @@ namespace Velvotec.Net.Office.RPT {
             // Loads up to 100 orders and all price list rows, then links them through "Rl" without
             // constraints. The tbl and sql arguments are not read.
             using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(connectionString)) {
-                string sql1 = "SELECT top 100 AutoID,BillID as 单据编号,Client,Mark_zm,Mark_cm FROM WI_TMS_PriceOrder";
-                string sql2 = @"SELECT AutoID, IsDele, IsSell, IsCase, BillNo, FillID, Number, WareID, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName, Ware_l, Ware_w, Ware_h, Pack_l, Pack_w, Pack_h, 
+                string sqlOrder = "SELECT top 100 AutoID,BillID as 单据编号,Client,Mark_zm,Mark_cm FROM WI_TMS_PriceOrder";
+                string sqlList = @"SELECT AutoID, IsDele, IsSell, IsCase, BillNo, FillID, Number, WareID, CnUnit, EnUnit, CnPack, EnPack, CnName, EnName, Ware_l, Ware_w, Ware_h, Pack_l, Pack_w, Pack_h, 
                       PackLh, PackDs, PackSl, PackMz, PackJz, PackTj, PackCj, BoxSum, SumBox, Price1, Price2, Price3, Price4, Price5, Price6, Profit, Belong, Box_No, Payday, Jhdate, 
                       Indate, Ckdate, Barcode, Explain, Remarks, Akdesire, Spdesire, Ckdesire, Ckresult, Opnotion, Feedback, ImageUrl, Custom_1, Custom_2, Endboxup, Notboxup, 
                       SendGoods, SendState, Goodstime FROM WI_TMS_PriceList";
-                DataSet g = new DataSet();
-                using (System.Data.SqlClient.SqlDataAdapter cmd = new System.Data.SqlClient.SqlDataAdapter(sql1, cn)) {
-                    cmd.Fill(g, "WI_TMS_PriceOrder");
+                DataSet ds = new DataSet();
+                using (System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(sqlOrder, cn)) {
+                    adapter.Fill(ds, "WI_TMS_PriceOrder");
                 }
-                using (System.Data.SqlClient.SqlDataAdapter cmd1 = new System.Data.SqlClient.SqlDataAdapter(sql2, cn)) {
-                    cmd1.Fill(g, "WI_TMS_PriceList");
+                using (System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(sqlList, cn)) {
+                    adapter.Fill(ds, "WI_TMS_PriceList");
                 }
-                System.Data.DataColumn master = g.Tables["WI_TMS_PriceOrder"].Columns["AutoID"];
-                System.Data.DataColumn detail = g.Tables["WI_TMS_PriceList"].Columns["Belong"];
+                System.Data.DataColumn master = ds.Tables["WI_TMS_PriceOrder"].Columns["AutoID"];
+                System.Data.DataColumn detail = ds.Tables["WI_TMS_PriceList"].Columns["Belong"];
                 System.Data.DataRelation relation = new System.Data.DataRelation("Rl", master, detail, false);
-                g.Relations.Add(relation);
-                return g;
+                ds.Relations.Add(relation);
+                return ds;
             }
         }
         /// <summary>
