@@ -417,12 +417,12 @@ namespace Velvotec.Net {
             barStaticItem1.Caption = LoginInfo.CurrentUser.Account;
 
             if (xForm == "Site") {
-                string pClient1 = myService.getSngRecordString("select ISPClient from U_UserInfo where LoginName='" + SqlText(LoginInfo.CurrentUser.Account) + "'")[0];
-                string FirstMax = myService.getSngRecordString("select Max(AutoID) from View_Products where FillID='" + SqlText(pClient1) + "'")[0];
-                System.Diagnostics.Process ps1 = new System.Diagnostics.Process();
-                ps1.StartInfo.FileName = "IEXPLORE.EXE";
-                ps1.StartInfo.Arguments = "http://www.sample-store.example/SiteSearch/SitePages/Default.aspx?s=" + FirstMax + "&UserID=" + LoginInfo.CurrentUser.Account;
-                ps1.Start();
+                string ispClient = myService.getSngRecordString("select ISPClient from U_UserInfo where LoginName='" + SqlText(LoginInfo.CurrentUser.Account) + "'")[0];
+                string FirstMax = myService.getSngRecordString("select Max(AutoID) from View_Products where FillID='" + SqlText(ispClient) + "'")[0];
+                System.Diagnostics.Process ps = new System.Diagnostics.Process();
+                ps.StartInfo.FileName = "IEXPLORE.EXE";
+                ps.StartInfo.Arguments = "http://www.sample-store.example/SiteSearch/SitePages/Default.aspx?s=" + FirstMax + "&UserID=" + LoginInfo.CurrentUser.Account;
+                ps.Start();
                 return;
             }
             if (!string.IsNullOrEmpty(xForm)) {
@@ -522,10 +522,7 @@ namespace Velvotec.Net {
             Key = Registry.ClassesRoot;
             Key = Key.OpenSubKey(@"http\shell\open\command");
             FilePath = Key.GetValue("").ToString();
-            string strStr = FilePath;
-            string StrStrpos = strStr;
-            StrStrpos = strStr;
-            string[] Strgetpath = StrStrpos.Split('"');
+            string[] Strgetpath = FilePath.Split('"');
             FilePath = Strgetpath[1];
             return FilePath;
         }
@@ -664,14 +661,14 @@ namespace Velvotec.Net {
                 Stream so = new FileStream(filename, FileMode.Create);
                 long totalDownloadedByte = 0;
                 byte[] by = new byte[2048];
-                int osize = st.Read(by, 0, (int)by.Length);
+                int osize = st.Read(by, 0, by.Length);
                 while (osize > 0) {
                     totalDownloadedByte = osize + totalDownloadedByte;
                     so.Write(by, 0, osize);
                     if (prog != null) {
                         prog.Value = (int)totalDownloadedByte;
                     }
-                    osize = st.Read(by, 0, (int)by.Length);
+                    osize = st.Read(by, 0, by.Length);
                     percent = (float)totalDownloadedByte / (float)totalBytes * 100;
                     Load.Text = "正在安装应用-当前进度" + percent.ToString() + "%";
                     Application.DoEvents();
