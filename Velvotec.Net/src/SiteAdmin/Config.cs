@@ -135,23 +135,23 @@ namespace Velvotec.Net.SiteAdmin
             //加载Xml文件
             xmlDoc.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "DraneVex.xml"));
 
-            XmlNode xn0 = xmlDoc.GetElementsByTagName("db_NativeLink")[0];
+            XmlNode nativeLink = xmlDoc.GetElementsByTagName("db_NativeLink")[0];
             // The key order here must match the indexes the constructor splits on: Data Source is
             // 1, Initial catalog is 2, User ID is 3 and Password is 4. Adding or moving a key
             // before Password breaks reading the file back.
-            xn0.InnerText = PelreRen.Net.Data.Security.Encode(string.Format("Data Source={0};Initial catalog={1};User ID={2};Password={3};Persist Security Info=True;Pooling=true;", dbipNative.Text, nameNative.Text, userNative.Text, passNative.Text));
+            nativeLink.InnerText = PelreRen.Net.Data.Security.Encode(string.Format("Data Source={0};Initial catalog={1};User ID={2};Password={3};Persist Security Info=True;Pooling=true;", dbipNative.Text, nameNative.Text, userNative.Text, passNative.Text));
 
-            XmlNode xn1 = xmlDoc.GetElementsByTagName("db_ElteRiaLink")[0];
-            xn1.InnerText = PelreRen.Net.Data.Security.Encode(string.Format("Data Source={0};Initial catalog={1};User ID={2};Password={3};Persist Security Info=True;Pooling=true;", dbipElteRia.Text, nameElteRia.Text, userElteRia.Text, passElteRia.Text));
+            XmlNode elteRiaLink = xmlDoc.GetElementsByTagName("db_ElteRiaLink")[0];
+            elteRiaLink.InnerText = PelreRen.Net.Data.Security.Encode(string.Format("Data Source={0};Initial catalog={1};User ID={2};Password={3};Persist Security Info=True;Pooling=true;", dbipElteRia.Text, nameElteRia.Text, userElteRia.Text, passElteRia.Text));
 
-            XmlNode xn2 = xmlDoc.GetElementsByTagName("db_RemoteLink")[0];
-            xn2.InnerText = PelreRen.Net.Data.Security.Encode(string.Format("Data Source={0};Initial catalog={1};User ID={2};Password={3};Persist Security Info=True;Pooling=true;", dbipRemote.Text, nameRemote.Text, userRemote.Text, passRemote.Text));
+            XmlNode remoteLink = xmlDoc.GetElementsByTagName("db_RemoteLink")[0];
+            remoteLink.InnerText = PelreRen.Net.Data.Security.Encode(string.Format("Data Source={0};Initial catalog={1};User ID={2};Password={3};Persist Security Info=True;Pooling=true;", dbipRemote.Text, nameRemote.Text, userRemote.Text, passRemote.Text));
 
-            XmlNode xn3 = xmlDoc.GetElementsByTagName("db_FiscalLink")[0];
-            xn3.InnerText = PelreRen.Net.Data.Security.Encode(string.Format("Data Source={0};Initial catalog={1};User ID={2};Password={3};Persist Security Info=True;Pooling=true;", dbipFiscal.Text, nameFiscal.Text, userFiscal.Text, passFiscal.Text));
+            XmlNode fiscalLink = xmlDoc.GetElementsByTagName("db_FiscalLink")[0];
+            fiscalLink.InnerText = PelreRen.Net.Data.Security.Encode(string.Format("Data Source={0};Initial catalog={1};User ID={2};Password={3};Persist Security Info=True;Pooling=true;", dbipFiscal.Text, nameFiscal.Text, userFiscal.Text, passFiscal.Text));
 
-            XmlNode xn4 = xmlDoc.GetElementsByTagName("db_OthersLink")[0];
-            xn4.InnerText = PelreRen.Net.Data.Security.Encode(string.Format("Data Source={0};Initial catalog={1};User ID={2};Password={3};Persist Security Info=True;Pooling=true;", dbipOthers.Text, nameOthers.Text, userOthers.Text, passOthers.Text));
+            XmlNode othersLink = xmlDoc.GetElementsByTagName("db_OthersLink")[0];
+            othersLink.InnerText = PelreRen.Net.Data.Security.Encode(string.Format("Data Source={0};Initial catalog={1};User ID={2};Password={3};Persist Security Info=True;Pooling=true;", dbipOthers.Text, nameOthers.Text, userOthers.Text, passOthers.Text));
 
             xmlDoc.GetElementsByTagName("lastupDate")[0].InnerText = lastupDate.Text;
             xmlDoc.GetElementsByTagName("downPicDir")[0].InnerText = downPicDir.Text;

@@ -184,11 +184,11 @@ namespace Velvotec.Net.Office.TMS
 
             // Same scheme with 11 entries for 10 columns. Index 5 is Data_01 (运费) and index 6 is
             // Data_03 (货柜体积), because Data_02 has no column.
-            string columnCaption1 = "|类型|报价日期|报价编号|客户名称|运费|货柜体积|汇率|利润|业务员|";
-            string[] columnList1 = columnCaption1.Split('|');
+            string quoteColumnCaption = "|类型|报价日期|报价编号|客户名称|运费|货柜体积|汇率|利润|业务员|";
+            string[] quoteColumnList = quoteColumnCaption.Split('|');
             for (int i = 0; i < gridView2.Columns.Count; i++)
             {
-                this.gridView2.Columns[i].Caption = columnList1[i];
+                this.gridView2.Columns[i].Caption = quoteColumnList[i];
                 this.gridView2.Columns[i].OptionsColumn.AllowEdit = false;  // 设置为只读状态
                 this.gridView2.Columns[i].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
             }
