@@ -60,9 +60,9 @@ namespace Velvotec.Net.Office.Web {
             } else {
                 DelSamples.Enabled = false;
             }
-            WaitDialogForm wf1 = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
+            WaitDialogForm wf = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
             gridControl1.DataSource = LoadData(0, "View_Products", ssql, " where FillID=(select ISPClient From U_UserInfo where LoginName='" + LoginInfo.CurrentUser.Account.Replace("'", "''") + "')", "AutoID", "Number");
-            wf1.Close();
+            wf.Close();
             #endregion
         }
         #endregion
@@ -271,9 +271,9 @@ namespace Velvotec.Net.Office.Web {
                 }
             }
             string strID = string.Empty;
-            foreach (int o in lstCheckedOfficeID)
+            foreach (int officeID in lstCheckedOfficeID)
             {
-                strID += o + ",";
+                strID += officeID + ",";
             }
             gridControl1.DataSource = LoadData(0, "View_Products", ssql, string.Format(" where SortID in ({0} 0) order by AutoID desc ", strID), "AutoID", "Number");
             wf.Close();
