@@ -82,8 +82,7 @@ namespace Velvotec.Net
                 {
                     //判断指定条码商品是否有图  
                     var client = new DraneVex.WebClient();
-                    bool flag = client.IsExistsFile(strPicPath);
-                    if (flag)
+                    if (client.IsExistsFile(strPicPath))
                         dr["Picture"] = "有图";
                     else
                         dr["Picture"] = "无图";
@@ -255,16 +254,16 @@ namespace Velvotec.Net
         /// 判断网络状况
         /// </summary>
         /// <param name="strIP"></param>
-        /// <param name="strNum"></param>
+        /// <param name="port"></param>
         /// <returns></returns>
-        private static string cmdTelnet(string strIP, int strNum)
+        private static string cmdTelnet(string strIP, int port)
         {
             string str;
             try
             {
                 //IP地址
                 IPAddress Ip = IPAddress.Parse(strIP);
-                IPEndPoint ipe = new IPEndPoint(Ip, strNum);
+                IPEndPoint ipe = new IPEndPoint(Ip, port);
                 Socket sct = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 sct.Connect(ipe);
                 str = string.Format("连接端口{0} 成功!", ipe);
@@ -275,7 +274,7 @@ namespace Velvotec.Net
                 {
                     str = err.Message.ToString();
                 }
-                str = string.Format("连接{0} 失败", strIP + ":" + strNum);
+                str = string.Format("连接{0} 失败", strIP + ":" + port);
             }
             return str;
         }
