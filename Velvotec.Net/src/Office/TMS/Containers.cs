@@ -82,13 +82,13 @@ namespace Velvotec.Net.Office.TMS
             this.gridView1.Columns[0].OptionsFilter.AllowAutoFilter = false;
             this.gridView1.Columns[0].OptionsFilter.AllowFilter = false;
             this.gridView1.Columns[0].OptionsFilter.ImmediateUpdateAutoFilter = false;
-            string str = "|客户编号|客户名称|联系人|电话|传真|手机|电子邮箱|录入员|";
-            string[] fi = str.Split('|');
+            string columnCaption = "|客户编号|客户名称|联系人|电话|传真|手机|电子邮箱|录入员|";
+            string[] columnList = columnCaption.Split('|');
             for (int i = 0; i < this.gridView1.Columns.Count; i++)
             {
                 // Split on a string with a leading '|' yields an empty first entry, so column 0
                 // (AutoID) gets no caption. The string must keep at least one entry per column.
-                this.gridView1.Columns[i].Caption = fi[i];
+                this.gridView1.Columns[i].Caption = columnList[i];
                 this.gridView1.Columns[i].OptionsColumn.AllowEdit = false;
                 this.gridView1.Columns[i].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
             }
@@ -120,11 +120,11 @@ namespace Velvotec.Net.Office.TMS
             this.gridView2.Columns[0].OptionsFilter.ImmediateUpdateAutoFilter = false;
             // Captions map by collection index, not visible index, so 报价编号 lands on the hidden
             // BillNo column that the view groups by.
-            string ts = "|类型|报价日期|报价编号|客户名称|运费|货柜体积|汇率|利润|业务员|";
-            string[] da = ts.Split('|');
+            string quoteColumnCaption = "|类型|报价日期|报价编号|客户名称|运费|货柜体积|汇率|利润|业务员|";
+            string[] quoteColumnList = quoteColumnCaption.Split('|');
             for (int i = 0; i < this.gridView2.Columns.Count; i++)
             {
-                this.gridView2.Columns[i].Caption = da[i];
+                this.gridView2.Columns[i].Caption = quoteColumnList[i];
                 this.gridView2.Columns[i].OptionsColumn.AllowEdit = false;
                 this.gridView2.Columns[i].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
             }

@@ -167,11 +167,11 @@ namespace Velvotec.Net.Office.TMS
             // The leading '|' yields an empty first entry, which lines up with the hidden AutoID
             // column at index 0. The split must give at least Columns.Count entries, or the loop
             // below throws. Here it gives 10 entries for 9 columns.
-            string str = "|客户编号|客户名称|联系人|电话|传真|手机|电子邮箱|录入员|";
-            string[] item = str.Split('|');
+            string columnCaption = "|客户编号|客户名称|联系人|电话|传真|手机|电子邮箱|录入员|";
+            string[] columnList = columnCaption.Split('|');
             for (int i = 0; i < this.gridView1.Columns.Count; i++)
             {
-                this.gridView1.Columns[i].Caption = item[i];
+                this.gridView1.Columns[i].Caption = columnList[i];
                 gridView1.Columns[i].OptionsColumn.AllowEdit = false;
                 this.gridView1.Columns[i].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
             }
@@ -204,11 +204,11 @@ namespace Velvotec.Net.Office.TMS
             // Entries map by position to AutoID, PriceType, InDate, BillNo, ClientName, Data_01,
             // Data_03, Data_04, Data_05 and Operator. Reordering the designer columns would
             // mislabel them.
-            string sr = "|类型|报价日期|报价编号|客户名称|运费|货柜体积|汇率|利润|业务员|";
-            string[] tem = sr.Split('|');
+            string quoteColumnCaption = "|类型|报价日期|报价编号|客户名称|运费|货柜体积|汇率|利润|业务员|";
+            string[] quoteColumnList = quoteColumnCaption.Split('|');
             for (int i = 0; i < this.gridView2.Columns.Count; i++)
             {
-                this.gridView2.Columns[i].Caption = tem[i];
+                this.gridView2.Columns[i].Caption = quoteColumnList[i];
                 gridView2.Columns[i].OptionsColumn.AllowEdit = false;
                 this.gridView2.Columns[i].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
             }

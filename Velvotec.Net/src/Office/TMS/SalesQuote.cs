@@ -191,16 +191,16 @@ namespace Velvotec.Net.Office.TMS
             gridView1.Columns[0].OptionsFilter.AllowAutoFilter = false;
             gridView1.Columns[0].OptionsFilter.AllowFilter = false;
             gridView1.Columns[0].OptionsFilter.ImmediateUpdateAutoFilter = false;
-            string[] set;
+            string[] columnList;
             // The leading and trailing '|' make the split return 10 entries, with an empty string
             // first. The loop gives captions by position, so hidden column 0 (AutoID) gets "" and
             // columns 1 to 8 get the eight titles. Adding, removing or reordering designer columns
             // shifts every caption.
-            string Cloc = "|客户编号|客户名称|联系人|电话|传真|手机|电子邮箱|录入员|";
-            set = Cloc.Split('|');
+            string columnCaption = "|客户编号|客户名称|联系人|电话|传真|手机|电子邮箱|录入员|";
+            columnList = columnCaption.Split('|');
             for (int n = 0; n < gridView1.Columns.Count; n++)
             {
-                gridView1.Columns[n].Caption = set[n];
+                gridView1.Columns[n].Caption = columnList[n];
                 gridView1.Columns[n].OptionsColumn.AllowEdit = false;
                 gridView1.Columns[n].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
             }
@@ -227,15 +227,15 @@ namespace Velvotec.Net.Office.TMS
             gridView2.Columns[0].OptionsFilter.AllowAutoFilter = false;
             gridView2.Columns[0].OptionsFilter.AllowFilter = false;
             gridView2.Columns[0].OptionsFilter.ImmediateUpdateAutoFilter = false;
-            string[] Msg;
+            string[] quoteColumnList;
             // Same layout as above: 11 entries for the 10 designer columns. Index 3 is the BillNo
             // column, which is not visible, so "报价编号" only shows where that column is used for
             // grouping.
-            string CLoc = "|类型|报价日期|报价编号|客户名称|运费|货柜体积|汇率|利润|业务员|";
-            Msg = CLoc.Split('|');
+            string quoteColumnCaption = "|类型|报价日期|报价编号|客户名称|运费|货柜体积|汇率|利润|业务员|";
+            quoteColumnList = quoteColumnCaption.Split('|');
             for (int n = 0; n < gridView2.Columns.Count; n++)
             {
-                gridView2.Columns[n].Caption = Msg[n];
+                gridView2.Columns[n].Caption = quoteColumnList[n];
                 gridView2.Columns[n].OptionsColumn.AllowEdit = false;
                 gridView2.Columns[n].OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
             }
