@@ -400,31 +400,31 @@ namespace Velvotec.Net.Office.TMS {
                 // Single quotes are doubled so the number stays inside the SQL string literal. The
                 // indexes below follow this column list: PackDs (19), Price2 (26) and Timber (27)
                 // are fetched but not shown.
-                string[] resule = ConfigDatabase.getSngRecordString(string.Format("select top 1 AutoID,RootID,SortID,FillID,Number,WareID,States,Ceased,CnName,EnName,CnPack,CnUnit,Ware_l,Ware_w,Ware_h,Pack_l,Pack_w,Pack_h,PackLh,PackDs,PackSl,PackMz,PackJz,PackTj,PackCj,Price1,Price2, Timber, Explain, Remarks from View_Products where Number = '{0}'", number.Replace("'", "''")));
-                Number.Text = resule[4];
-                WareID.Text = resule[5];
-                CnName.Text = resule[8];
-                EnName.Text = resule[9];
-                CnPack.Text = resule[10];
-                CnUnit.Text = resule[11];
-                Ware_l.Text = resule[12];
-                Ware_w.Text = resule[13];
-                Ware_h.Text = resule[14];
-                Pack_l.Text = resule[15];
-                Pack_w.Text = resule[16];
-                Pack_h.Text = resule[17];
-                PackLh.Text = resule[18];
-                PackSl.Text = resule[20];
-                PackMz.Text = resule[21];
-                PackJz.Text = resule[22];
-                PackTj.Text = resule[23];
-                PackCj.Text = resule[24];
-                Price1.Text = resule[25];
+                string[] product = ConfigDatabase.getSngRecordString(string.Format("select top 1 AutoID,RootID,SortID,FillID,Number,WareID,States,Ceased,CnName,EnName,CnPack,CnUnit,Ware_l,Ware_w,Ware_h,Pack_l,Pack_w,Pack_h,PackLh,PackDs,PackSl,PackMz,PackJz,PackTj,PackCj,Price1,Price2, Timber, Explain, Remarks from View_Products where Number = '{0}'", number.Replace("'", "''")));
+                Number.Text = product[4];
+                WareID.Text = product[5];
+                CnName.Text = product[8];
+                EnName.Text = product[9];
+                CnPack.Text = product[10];
+                CnUnit.Text = product[11];
+                Ware_l.Text = product[12];
+                Ware_w.Text = product[13];
+                Ware_h.Text = product[14];
+                Pack_l.Text = product[15];
+                Pack_w.Text = product[16];
+                Pack_h.Text = product[17];
+                PackLh.Text = product[18];
+                PackSl.Text = product[20];
+                PackMz.Text = product[21];
+                PackJz.Text = product[22];
+                PackTj.Text = product[23];
+                PackCj.Text = product[24];
+                Price1.Text = product[25];
                 // Price2 shows the computed selling price from the grid, not the stored Price2
                 // column.
                 Price2.Text = gridView1.GetRowCellValue(e.FocusedRowHandle, "sPrice").ToString();
-                Explain.Text = resule[28];
-                Remarks.Text = resule[29];
+                Explain.Text = product[28];
+                Remarks.Text = product[29];
                 // The photo loads asynchronously so the grid stays responsive. A missing file
                 // shows the PictureBox error image.
                 pictureBox1.WaitOnLoad = false;
