@@ -58,9 +58,8 @@ namespace Velvotec.Net
         public void Mark(string sourceImagePath, string savePath, string markString)
         {
 
-            string sourceImagePath1 = sourceImagePath;
-            string sExt = sourceImagePath1.Substring(sourceImagePath1.LastIndexOf(".")).ToLower();
-            if (sourceImagePath1.ToString() == String.Empty)//原图片路径为空
+            string sExt = sourceImagePath.Substring(sourceImagePath.LastIndexOf(".")).ToLower();
+            if (sourceImagePath == String.Empty)//原图片路径为空
             {
                 throw new System.NullReferenceException("原图片路径为空!");
             }
@@ -68,7 +67,7 @@ namespace Velvotec.Net
             {
                 throw new System.ArgumentException("原图片文件格式不正确,支持的格式有[ " + AllowExt + " ]", "SourceImagePath");
             }
-            Image image = Image.FromFile(sourceImagePath1);
+            Image image = Image.FromFile(sourceImagePath);
             Bitmap b = new Bitmap(image.Width, image.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             Graphics g = Graphics.FromImage(b);
             g.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height));
