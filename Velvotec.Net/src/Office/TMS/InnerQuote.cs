@@ -586,7 +586,7 @@ namespace Velvotec.Net.Office.TMS
             }
             // The sequence is padded to three digits, so 42 becomes "042" and the full number
             // becomes "PI07C12-" + year digits + "042".
-            string order = type + userid + cid + "-" + year + selectsql.ToString().PadLeft(3, '0');
+            string order = type + userid + cid + "-" + year + selectsql.PadLeft(3, '0');
             return order;
         }
 
