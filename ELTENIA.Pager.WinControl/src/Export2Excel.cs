@@ -332,8 +332,8 @@ namespace ELTENIA.Pager.WinControl
                     myShap[shapeindex].Line.DashStyle = Microsoft.Office.Core.MsoLineDashStyle.msoLineSolid;
                     myShap[shapeindex].Line.Transparency = 0.0f;
                     myShap[shapeindex].Line.Visible = Microsoft.Office.Core.MsoTriState.msoTrue;
-                    myShap[shapeindex].Line.ForeColor.RGB = (Int32)0x0;
-                    myShap[shapeindex].Line.BackColor.RGB = (Int32)0xFFFFFF;
+                    myShap[shapeindex].Line.ForeColor.RGB = 0x0;
+                    myShap[shapeindex].Line.BackColor.RGB = 0xFFFFFF;
                 }
             }
             catch (Exception)
