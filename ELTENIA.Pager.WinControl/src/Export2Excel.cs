@@ -128,13 +128,13 @@ namespace ELTENIA.Pager.WinControl
                     // throws, the caller gets a message box instead.
                     OnProgressChange(prg);
                 }
-                catch (COMException c1)
+                catch (COMException comex)
                 {
                     System.Windows.Forms.MessageBox.Show("Excel文件被其他程序占用了，请关闭Excel文件后重试！");
                 }
-                catch (Exception exp2)
+                catch (Exception exp)
                 {
-                    System.Windows.Forms.MessageBox.Show("导出Excel错误:" + exp2.Message);
+                    System.Windows.Forms.MessageBox.Show("导出Excel错误:" + exp.Message);
                 }
             }
             catch (Exception exp)
