@@ -29,7 +29,7 @@ namespace ElteRia.Win.FastPrinting {
         /// Returns null under the same conditions as the base method.
         /// </summary>
         new public static IPrintingSystem GetCurrentPS() {
-            return Native.PrintHelperBase.GetCurrentPS() as IPrintingSystem;
+            return Native.PrintHelperBase.GetCurrentPS();
         }
         /// <summary>
         /// Print and dialog calls build a new document in the shared printing system, replacing
