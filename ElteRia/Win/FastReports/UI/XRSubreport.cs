@@ -94,7 +94,7 @@ namespace ElteRia.Win.FastReports.UI
       // A report loaded from an address is listed here only when an address is set and a report is
       // present; with no address the embedded report is not listed.
       if (!string.IsNullOrEmpty(ReportSourceUrl) && ReportSource != null)
-        return new IComponent[1]{ (IComponent) ReportSource };
+        return new IComponent[1]{ ReportSource };
       else
         return new IComponent[0];
     }
@@ -111,7 +111,7 @@ namespace ElteRia.Win.FastReports.UI
         return;
       // The stored layout is copied into a memory stream so the same bytes can either build a new
       // report or replace the layout of the existing one; the stream is disposed either way.
-      using (Stream stream = (Stream) new MemoryStream(ReportStorageService.GetData(ReportSourceUrl)))
+      using (Stream stream = new MemoryStream(ReportStorageService.GetData(ReportSourceUrl)))
       {
           // An existing ReportSource is reused and only its layout is replaced, so the object
           // reference held by the control stays the same across prints.
@@ -211,7 +211,7 @@ namespace ElteRia.Win.FastReports.UI
       // In design view a plain text brick stands in for the embedded report, so the grey framed
       // description box is drawn instead of the report's content.
       if (DesignMode)
-        return (VisualBrick) new TextBrick();
+        return new TextBrick();
       else
         return base.CreateBrick(childrenBricks);
     }
@@ -222,7 +222,7 @@ namespace ElteRia.Win.FastReports.UI
       // content; otherwise the control height is converted from its own Dpi to 300 units per inch,
       // e.g. 100 units at 100 dpi becomes 300.
       float height = this.CanShrink ? 0.0f : GraphicsUnitConverter.Convert(this.HeightF, this.Dpi, 300f);
-      return (SelfGeneratedDocumentBand) new SelfGeneratedSubreportDocumentBand(root, (Band) ReportSource, height, (SubreportBase) this);
+      return new SelfGeneratedSubreportDocumentBand(root, ReportSource, height, this);
     }
 
   }
