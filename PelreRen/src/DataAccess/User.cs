@@ -464,9 +464,9 @@ namespace PelreRen.DataAccess
 					}
 					if (AccountDataSet.Tables["SQLInstance"].Rows.Count <= 0)
 					{
-						DataRow dr2 = AccountDataSet.Tables["SQLInstance"].NewRow();
-						dr2["InstanceName"] = DataAccess.SQLServerInstance;
-						AccountDataSet.Tables["SQLInstance"].Rows.Add(dr2);
+						DataRow instanceRow = AccountDataSet.Tables["SQLInstance"].NewRow();
+						instanceRow["InstanceName"] = DataAccess.SQLServerInstance;
+						AccountDataSet.Tables["SQLInstance"].Rows.Add(instanceRow);
 					}
 					else
 					{
@@ -535,9 +535,9 @@ namespace PelreRen.DataAccess
 					}
 					if (AccountDataSet.Tables["SQLInstance"].Rows.Count <= 0)
 					{
-						DataRow dr2 = AccountDataSet.Tables["SQLInstance"].NewRow();
-						dr2["InstanceName"] = DataAccess.SQLServerInstance;
-						AccountDataSet.Tables["SQLInstance"].Rows.Add(dr2);
+						DataRow instanceRow = AccountDataSet.Tables["SQLInstance"].NewRow();
+						instanceRow["InstanceName"] = DataAccess.SQLServerInstance;
+						AccountDataSet.Tables["SQLInstance"].Rows.Add(instanceRow);
 					}
 					else
 					{
@@ -934,7 +934,7 @@ namespace PelreRen.DataAccess
 
 		private string GetDatabaseVersion(string strDatabaseName)
 		{
-			object result = null, result1 = null;
+			object result = null, domainName = null;
 			string strVersion = null;
 			try
 			{
@@ -947,9 +947,9 @@ namespace PelreRen.DataAccess
 						"select top 1 VersionName from Version");
 					if (result != null)
 					{
-						result1 = dba.GetDBFieldValue(strDatabaseName, 
+						domainName = dba.GetDBFieldValue(strDatabaseName, 
 							"select top 1 DomainName from Version");
-						if (result1 != null)
+						if (domainName != null)
 						{
 							strVersion = result.ToString().Trim().ToLower();
 						}
@@ -962,7 +962,7 @@ namespace PelreRen.DataAccess
 
 		private Boolean IsVersionMatching(string strDatabaseName, string strVer)
 		{
-			object result = null, result1 = null;
+			object result = null, domainName = null;
 			try
 			{
 				DataAccess dba = new DataAccess();
@@ -974,9 +974,9 @@ namespace PelreRen.DataAccess
 						"select top 1 VersionName from Version");
 					if (result != null)
 					{
-						result1 = dba.GetDBFieldValue(strDatabaseName, 
+						domainName = dba.GetDBFieldValue(strDatabaseName, 
 							"select top 1 DomainName from Version");
-						if (result1 != null)
+						if (domainName != null)
 						{
 							if (strVer == result.ToString().Trim().ToLower())
 							{
