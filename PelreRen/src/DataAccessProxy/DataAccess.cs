@@ -59,13 +59,12 @@ namespace PelreRen.DataAccessProxy
 		{
 			// The value returned is the first entry of the local host's address list as text, not
 			// the host name itself, even though callers pass it on as HostName.
-			string strL = Dns.GetHostName();
-			IPHostEntry IP = Dns.GetHostEntry(strL);
-			IPAddress[] Ax = IP.AddressList;
+			string strHostName = Dns.GetHostName();
+			IPHostEntry hostEntry = Dns.GetHostEntry(strHostName);
+			IPAddress[] addresses = hostEntry.AddressList;
 			// Index 0 throws if the address list is empty, and which address comes first (IPv4 or
 			// IPv6) depends on how the resolver orders them.
-			string strK = Ax[0].ToString();
-			return strK;
+			return addresses[0].ToString();
 		}
 
 		/// <summary>
