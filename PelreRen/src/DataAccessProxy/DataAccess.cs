@@ -310,10 +310,9 @@ namespace PelreRen.DataAccessProxy
 				PelreRen.DataAccess.DataAccess DA=new PelreRen.DataAccess.DataAccess();
 				// This overload passes no host name, so the backend chooses the target from
 				// DataBaseName alone.
-				DataSet dsTemp=DA.DataSetDirectLoad(DataBaseName,
+				return DA.DataSetDirectLoad(DataBaseName,
 					strTableName,
 					strSql);
-				return dsTemp;
 			}	
 			catch(SqlException ex)
 			{
@@ -345,8 +344,7 @@ namespace PelreRen.DataAccessProxy
 				PelreRen.DataAccess.DataAccess DA=new PelreRen.DataAccess.DataAccess();
 				// This overload forwards both HostName and DataBaseName to the backend's
 				// four-argument version.
-				DataSet dsTemp = DA.DataSetDirectLoad(HostName,DataBaseName,strTableName,strSql);
-				return dsTemp;
+				return DA.DataSetDirectLoad(HostName,DataBaseName,strTableName,strSql);
 			}
 			catch(SqlException ex)
 			{
@@ -996,8 +994,7 @@ namespace PelreRen.DataAccessProxy
 				PelreRen.DataAccess.DataAccess DA=new PelreRen.DataAccess.DataAccess();
 				// commandParameter is handed over unchanged, so its order must match the
 				// parameters the stored procedure expects.
-				DataSet dsTemp = DA.DataSetByPrm_SP(DataBaseName,spName,commandParameter);
-				return dsTemp;
+				return DA.DataSetByPrm_SP(DataBaseName,spName,commandParameter);
 			}
 			catch(SqlException ex)
 			{
