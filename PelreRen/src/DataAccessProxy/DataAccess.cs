@@ -120,8 +120,7 @@ namespace PelreRen.DataAccessProxy
 				// Any socket failure is replaced by a plain Exception carrying messageNet, and the
 				// SocketException is not attached as the inner exception, so its error code is not
 				// available to the caller.
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -152,8 +151,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -178,8 +176,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -204,8 +201,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -233,8 +229,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -261,8 +256,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -287,8 +281,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -320,8 +313,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -352,8 +344,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -382,8 +373,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -411,8 +401,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -439,8 +428,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -467,8 +455,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -497,8 +484,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -525,8 +511,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -555,8 +540,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -588,8 +572,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -620,8 +603,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -651,8 +633,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -680,8 +661,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -710,8 +690,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -738,8 +717,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -766,8 +744,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -796,8 +773,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -824,8 +800,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -852,8 +827,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -880,8 +854,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -910,8 +883,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -941,8 +913,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -970,8 +941,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -1002,8 +972,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
