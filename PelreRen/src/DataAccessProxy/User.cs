@@ -109,8 +109,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
             catch (Exception Exp)
             {
@@ -133,8 +132,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -156,8 +154,7 @@ namespace PelreRen.DataAccessProxy
             }
             catch (SocketException)
             {
-                Exception exp = new Exception(messageNet);
-                throw exp;
+                throw new Exception(messageNet);
             }
             catch (Exception Exp)
             {
@@ -180,8 +177,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -201,8 +197,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -224,8 +219,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
             catch (Exception Exp)
             {
@@ -247,8 +241,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
             catch (Exception Exp)
             {
@@ -270,8 +263,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
             catch (Exception Exp)
             {
@@ -293,8 +285,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -319,8 +310,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -342,8 +332,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -365,8 +354,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -388,8 +376,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -411,8 +398,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -435,8 +421,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -459,8 +444,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
 			catch(Exception Exp)
 			{
@@ -483,8 +467,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
             catch (Exception Exp)
             {
@@ -508,8 +491,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception exp =new Exception(messageNet);
-				throw exp;
+				throw new Exception(messageNet);
 			}
             catch (Exception Exp)
             {
