@@ -539,8 +539,7 @@ namespace PelreRen.DataAccess
 				{
 					if (connect.State == ConnectionState.Open){connect.Close();}
 				}
-				long Number=Convert.ToInt64(command.Parameters["@ID"].Value);
-				return Number;
+				return Convert.ToInt64(command.Parameters["@ID"].Value);
 			}
 
 			//ExecuteSQL函数根据SQl Statements,执行相关的SQL语句
@@ -661,15 +660,13 @@ namespace PelreRen.DataAccess
 					{
 						if (tranSQL!=null) { tranSQL.Rollback(); tranSQL=null; }
 						if (cnSQL.State == ConnectionState.Open){cnSQL.Close();}
-						Exception ex=new Exception("在数据库中找不到主表"+MainTableName);
-						throw ex;
+						throw new Exception("在数据库中找不到主表"+MainTableName);
 					}
 
 					//第六步 处理关系的儿子表格的删除记录
 					if (dsChange.Tables[MainTableName].PrimaryKey.Length==0)
 					{
-						Exception ex=new Exception("在数据集中主表："+MainTableName+"没定义主键");
-						throw ex;
+						throw new Exception("在数据集中主表："+MainTableName+"没定义主键");
 					}
 					foreach (DataRelation dr in dsChange.Tables[MainTableName].ChildRelations)
 					{
@@ -717,14 +714,12 @@ namespace PelreRen.DataAccess
 					{
 						if (tranSQL!=null) { tranSQL.Rollback(); tranSQL=null; }
 						if (cnSQL.State == ConnectionState.Open){cnSQL.Close();}
-						Exception ex=new Exception("在数据库中找不到主表"+MainTableName);
-						throw ex;
+						throw new Exception("在数据库中找不到主表"+MainTableName);
 					}
 
 					if (dsChange.Tables[MainTableName].PrimaryKey.Length==0)
 					{
-						Exception ex=new Exception("在数据集中主表："+MainTableName+"没定义主键");
-						throw ex;
+						throw new Exception("在数据集中主表："+MainTableName+"没定义主键");
 					}
 					//第七步级链式保存记录
 					{
@@ -822,8 +817,7 @@ namespace PelreRen.DataAccess
 					DataTable dtMain= dsChange.Tables[mainTable];
 					if (dsChange.Tables[mainTable].PrimaryKey.Length==0)
 					{
-						Exception ex=new Exception("在数据集中表："+mainTable+"没定义主键");
-						throw ex;
+						throw new Exception("在数据集中表："+mainTable+"没定义主键");
 					}
 					string mainPrimaryKey=dtMain.PrimaryKey[0].ColumnName;
 
@@ -934,8 +928,7 @@ namespace PelreRen.DataAccess
 					DataTable dtMain= dsChange.Tables[mainTable];
 					if (dsChange.Tables[mainTable].PrimaryKey.Length==0)
 					{
-						Exception ex=new Exception("在数据集中表："+mainTable+"没定义主键");
-						throw ex;
+						throw new Exception("在数据集中表："+mainTable+"没定义主键");
 					}
 					string mainPrimaryKey=dtMain.PrimaryKey[0].ColumnName;
 
@@ -1002,8 +995,7 @@ namespace PelreRen.DataAccess
 					DataTable dtMain= dsChange.Tables[mainTable];
 					if (dsChange.Tables[mainTable].PrimaryKey.Length==0)
 					{
-						Exception ex=new Exception("在数据集中表："+mainTable+"没定义主键");
-						throw ex;
+						throw new Exception("在数据集中表："+mainTable+"没定义主键");
 					}
 					string mainPrimaryKey=dtMain.PrimaryKey[0].ColumnName;
 
@@ -1069,8 +1061,7 @@ namespace PelreRen.DataAccess
 					DataTable dtMain= dsChange.Tables[mainTable];
 					if (dsChange.Tables[mainTable].PrimaryKey.Length==0)
 					{
-						Exception ex=new Exception("在数据集中表："+mainTable+"没定义主键");
-						throw ex;
+						throw new Exception("在数据集中表："+mainTable+"没定义主键");
 					}
 					string mainPrimaryKey=dtMain.PrimaryKey[0].ColumnName;
 
