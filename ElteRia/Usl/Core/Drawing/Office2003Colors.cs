@@ -295,8 +295,7 @@ namespace ElteRia.Usl.Core.Drawing {
 		/// The result is always opaque, whatever the alpha of the inputs.
 		/// </summary>
 		Color GetMiddleRGB(Color clr1, Color clr2, int percent) {
-			Color clr = Color.FromArgb(CalcValue(clr1.R, clr2.R, percent), CalcValue(clr1.G, clr2.G, percent), CalcValue(clr1.B, clr2.B, percent));
-			return clr;
+			return Color.FromArgb(CalcValue(clr1.R, clr2.R, percent), CalcValue(clr1.G, clr2.G, percent), CalcValue(clr1.B, clr2.B, percent));
 		}		
 		static Office2003Colors defaultColors;
 	}

@@ -41,8 +41,7 @@ namespace ElteRia.Usl.Core.ViewInfo {
             ToolTipContainerInfoArgs info = e as ToolTipContainerInfoArgs;
             // The tooltip window skin element from the current look and feel, stretched over the
             // whole tooltip.
-            ElteRia.Usl.Skins.SkinElementInfo skinInfo = new ElteRia.Usl.Skins.SkinElementInfo(ElteRia.Usl.Skins.CommonSkins.GetSkin(info.ViewInfo.LookAndFeel)[ElteRia.Usl.Skins.CommonSkins.SkinToolTipWindow], info.ViewInfo.Bounds);
-            return skinInfo;
+            return new ElteRia.Usl.Skins.SkinElementInfo(ElteRia.Usl.Skins.CommonSkins.GetSkin(info.ViewInfo.LookAndFeel)[ElteRia.Usl.Skins.CommonSkins.SkinToolTipWindow], info.ViewInfo.Bounds);
         }
     }
 
@@ -51,8 +50,7 @@ namespace ElteRia.Usl.Core.ViewInfo {
         }
         protected override ElteRia.Usl.Skins.SkinElementInfo CreateInfo(ElteRia.Usl.Core.Drawing.ObjectInfoArgs e) {
             ToolTipSeparatorInfoArgs info = e as ToolTipSeparatorInfoArgs;
-            ElteRia.Usl.Skins.SkinElementInfo skinInfo = new ElteRia.Usl.Skins.SkinElementInfo(ElteRia.Usl.Skins.CommonSkins.GetSkin(info.ViewInfo.LookAndFeel)[ElteRia.Usl.Skins.CommonSkins.SkinToolTipSeparator], info.ViewInfo.Bounds);
-            return skinInfo;
+            return new ElteRia.Usl.Skins.SkinElementInfo(ElteRia.Usl.Skins.CommonSkins.GetSkin(info.ViewInfo.LookAndFeel)[ElteRia.Usl.Skins.CommonSkins.SkinToolTipSeparator], info.ViewInfo.Bounds);
         }
         public override void DrawObject(ElteRia.Usl.Core.Drawing.ObjectInfoArgs e) {
             ElteRia.Usl.Skins.SkinElementInfo info = UpdateInfo(e);

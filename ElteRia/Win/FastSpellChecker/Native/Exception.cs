@@ -15,8 +15,7 @@ namespace ElteRia.Win.FastSpellChecker.Native {
         /// </summary>
         public static void ThrowArgumentException(string propName, Object val) {
             String s = val != null ? val.ToString() : "null";
-			String message = propName;
-			throw new ArgumentException(message);
+			throw new ArgumentException(propName);
         }
 
         /// <summary>
