@@ -744,18 +744,17 @@ namespace PelreRen.DataAccess
 			}
 			lock(typeof(User))
 			{
-				bool bolFlag = false;
+				bool bolRenewed = false;
 				foreach (UserLogin u in ul)
 				{
 					if (((u.IsWeb != true) && (u.HostName == strWebUserName)) || (u.IPAddress == strWebUserName))
 					{
-						UserLogin conn = u;
-						conn.TimeOut = TIMEOUT;
-						bolFlag = true;
+						u.TimeOut = TIMEOUT;
+						bolRenewed = true;
 						break;
 					}
 				}
-				return bolFlag;
+				return bolRenewed;
 			}
 		}
 
