@@ -235,12 +235,12 @@ namespace ElteRia.Usl.Core.Drawing {
 			Color clr = SystemColors.Highlight;
 			int r = clr.R, g = clr.G, b = clr.B;
 			int max = Math.Max(Math.Max(r, g), b);
-			int delta2 = 35 + d;
-			int delta = 255 - (max + delta2);
-			if(delta > 0) delta = 0;
-			r += delta2 + delta + 5;
-			g += delta2 + delta;
-			b += delta2 + delta;
+			int colorAddition = 35 + d;
+			int maxAddition = 255 - (max + colorAddition);
+			if(maxAddition > 0) maxAddition = 0;
+			r += colorAddition + maxAddition + 5;
+			g += colorAddition + maxAddition;
+			b += colorAddition + maxAddition;
 			if(r > 255) r = 255;
 			if(g > 255) g = 255;
 			if(b > 255) b = 255;
