@@ -128,13 +128,13 @@ namespace ELTENIA.Pager.WinControl
                     // throws, the caller gets a message box instead.
                     OnProgressChange(prg);
                 }
-                catch (COMException c1)
+                catch (COMException comex)
                 {
                     System.Windows.Forms.MessageBox.Show("Excel文件被其他程序占用了，请关闭Excel文件后重试！");
                 }
-                catch (Exception exp2)
+                catch (Exception exp)
                 {
-                    System.Windows.Forms.MessageBox.Show("导出Excel错误:" + exp2.Message);
+                    System.Windows.Forms.MessageBox.Show("导出Excel错误:" + exp.Message);
                 }
             }
             catch (Exception exp)
@@ -332,8 +332,8 @@ namespace ELTENIA.Pager.WinControl
                     myShap[shapeindex].Line.DashStyle = Microsoft.Office.Core.MsoLineDashStyle.msoLineSolid;
                     myShap[shapeindex].Line.Transparency = 0.0f;
                     myShap[shapeindex].Line.Visible = Microsoft.Office.Core.MsoTriState.msoTrue;
-                    myShap[shapeindex].Line.ForeColor.RGB = (Int32)0x0;
-                    myShap[shapeindex].Line.BackColor.RGB = (Int32)0xFFFFFF;
+                    myShap[shapeindex].Line.ForeColor.RGB = 0x0;
+                    myShap[shapeindex].Line.BackColor.RGB = 0xFFFFFF;
                 }
             }
             catch (Exception)

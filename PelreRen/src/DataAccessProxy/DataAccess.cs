@@ -59,13 +59,12 @@ namespace PelreRen.DataAccessProxy
 		{
 			// The value returned is the first entry of the local host's address list as text, not
 			// the host name itself, even though callers pass it on as HostName.
-			string strL = Dns.GetHostName();
-			IPHostEntry IP = Dns.GetHostEntry(strL);
-			IPAddress[] Ax = IP.AddressList;
+			string strHostName = Dns.GetHostName();
+			IPHostEntry hostEntry = Dns.GetHostEntry(strHostName);
+			IPAddress[] addresses = hostEntry.AddressList;
 			// Index 0 throws if the address list is empty, and which address comes first (IPv4 or
 			// IPv6) depends on how the resolver orders them.
-			string strK = Ax[0].ToString();
-			return strK;
+			return addresses[0].ToString();
 		}
 
 		/// <summary>
@@ -121,8 +120,7 @@ namespace PelreRen.DataAccessProxy
 				// Any socket failure is replaced by a plain Exception carrying messageNet, and the
 				// SocketException is not attached as the inner exception, so its error code is not
 				// available to the caller.
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -153,8 +151,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -179,8 +176,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -205,8 +201,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -234,8 +229,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -262,8 +256,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -288,8 +281,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -311,10 +303,9 @@ namespace PelreRen.DataAccessProxy
 				PelreRen.DataAccess.DataAccess DA=new PelreRen.DataAccess.DataAccess();
 				// This overload passes no host name, so the backend chooses the target from
 				// DataBaseName alone.
-				DataSet dsTemp=DA.DataSetDirectLoad(DataBaseName,
+				return DA.DataSetDirectLoad(DataBaseName,
 					strTableName,
 					strSql);
-				return dsTemp;
 			}	
 			catch(SqlException ex)
 			{
@@ -322,8 +313,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -346,8 +336,7 @@ namespace PelreRen.DataAccessProxy
 				PelreRen.DataAccess.DataAccess DA=new PelreRen.DataAccess.DataAccess();
 				// This overload forwards both HostName and DataBaseName to the backend's
 				// four-argument version.
-				DataSet dsTemp = DA.DataSetDirectLoad(HostName,DataBaseName,strTableName,strSql);
-				return dsTemp;
+				return DA.DataSetDirectLoad(HostName,DataBaseName,strTableName,strSql);
 			}
 			catch(SqlException ex)
 			{
@@ -355,8 +344,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -385,8 +373,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -414,8 +401,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -442,8 +428,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -470,8 +455,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -500,8 +484,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -528,8 +511,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -558,8 +540,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -591,8 +572,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -623,8 +603,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -654,8 +633,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -683,8 +661,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -713,8 +690,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -741,8 +717,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -769,8 +744,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -799,8 +773,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{
@@ -827,8 +800,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -855,8 +827,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -883,8 +854,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -913,8 +883,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -944,8 +913,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -973,8 +941,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{	
@@ -997,8 +964,7 @@ namespace PelreRen.DataAccessProxy
 				PelreRen.DataAccess.DataAccess DA=new PelreRen.DataAccess.DataAccess();
 				// commandParameter is handed over unchanged, so its order must match the
 				// parameters the stored procedure expects.
-				DataSet dsTemp = DA.DataSetByPrm_SP(DataBaseName,spName,commandParameter);
-				return dsTemp;
+				return DA.DataSetByPrm_SP(DataBaseName,spName,commandParameter);
 			}
 			catch(SqlException ex)
 			{
@@ -1006,8 +972,7 @@ namespace PelreRen.DataAccessProxy
 			}
 			catch(SocketException)
 			{	
-				Exception ex=new Exception(messageNet);
-				throw ex;
+				throw new Exception(messageNet);
 			}
 			catch(Exception ex)
 			{

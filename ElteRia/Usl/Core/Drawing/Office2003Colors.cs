@@ -235,12 +235,12 @@ namespace ElteRia.Usl.Core.Drawing {
 			Color clr = SystemColors.Highlight;
 			int r = clr.R, g = clr.G, b = clr.B;
 			int max = Math.Max(Math.Max(r, g), b);
-			int delta2 = 35 + d;
-			int delta = 255 - (max + delta2);
-			if(delta > 0) delta = 0;
-			r += delta2 + delta + 5;
-			g += delta2 + delta;
-			b += delta2 + delta;
+			int colorAddition = 35 + d;
+			int maxAddition = 255 - (max + colorAddition);
+			if(maxAddition > 0) maxAddition = 0;
+			r += colorAddition + maxAddition + 5;
+			g += colorAddition + maxAddition;
+			b += colorAddition + maxAddition;
 			if(r > 255) r = 255;
 			if(g > 255) g = 255;
 			if(b > 255) b = 255;
@@ -295,8 +295,7 @@ namespace ElteRia.Usl.Core.Drawing {
 		/// The result is always opaque, whatever the alpha of the inputs.
 		/// </summary>
 		Color GetMiddleRGB(Color clr1, Color clr2, int percent) {
-			Color clr = Color.FromArgb(CalcValue(clr1.R, clr2.R, percent), CalcValue(clr1.G, clr2.G, percent), CalcValue(clr1.B, clr2.B, percent));
-			return clr;
+			return Color.FromArgb(CalcValue(clr1.R, clr2.R, percent), CalcValue(clr1.G, clr2.G, percent), CalcValue(clr1.B, clr2.B, percent));
 		}		
 		static Office2003Colors defaultColors;
 	}
