@@ -243,7 +243,7 @@ namespace Velvotec.Net
         {
             try
             {
-                RegistryKey lmSoftware = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
+                RegistryKey lmSoftware = Registry.CurrentUser.OpenSubKey("SOFTWARE", true);
                 lmSoftware = lmSoftware.CreateSubKey("CheckManage", RegistryKeyPermissionCheck.Default);
                 if (remember)
                 {
@@ -274,7 +274,7 @@ namespace Velvotec.Net
         {
             try
             {
-                RegistryKey lmSoftware = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\CheckManage", true);
+                RegistryKey lmSoftware = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\CheckManage", true);
                 object username = lmSoftware.GetValue("username");
                 if (username != null)
                 {

@@ -134,6 +134,10 @@ namespace Velvotec.Tests
             {
                 Assert.Contains(own, Names(clients, "gridControl1"));
                 Assert.DoesNotContain(other, Names(clients, "gridControl1"));
+                // the same when the customers of one country are listed
+                Focus(clients, "treeList1", "美国");
+                Assert.Contains(own, Names(clients, "gridControl1"));
+                Assert.DoesNotContain(other, Names(clients, "gridControl1"));
             }
         }
 

@@ -7,8 +7,11 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
+using Microsoft.Win32;
 using ElteRia.Win.FastGrid;
 using ElteRia.Win.FastGrid.Views.Grid;
+using ElteRia.Win.FastTreeList;
+using ElteRia.Win.FastTreeList.Nodes;
 using PelreRen.Net.Data;
 using Velvotec.Net;
 using Velvotec.Net.Office.Web;
@@ -35,9 +38,24 @@ namespace Velvotec.Tests
                 Assert.Equal("", LoginInfo.CurrentUser.Account);
 
                 Field<Control>(login, "passWord").Text = "123456";
+                Field<ElteRia.Win.FastEditors.CheckEdit>(login, "checkPass").Checked = true;
                 Assert.Null(Answer(() => Call(login, "Login_Click", null, EventArgs.Empty)));
                 Assert.Equal(DialogResult.OK, login.DialogResult);
                 Assert.Equal(Account, LoginInfo.CurrentUser.Account);
+            }
+            try
+            {
+                // the remembered login is the user's own: another user of the machine does not find it
+                Assert.Null(Registry.LocalMachine.OpenSubKey(@"SOFTWARE\CheckManage")?.GetValue("password"));
+                using (Web_Login login = new Web_Login())
+                {
+                    Assert.Equal(Account, Field<Control>(login, "userName").Text);
+                    Assert.Equal("123456", Field<Control>(login, "passWord").Text);
+                }
+            }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\CheckManage", false);
             }
         }
 
@@ -95,6 +113,39 @@ namespace Velvotec.Tests
             finally
             {
                 Site("delete from WI_TMS_Goods where Number in (@n, @d, @e)", a, b, kept);
+            }
+        }
+
+        [Fact]
+        public void SampleAdminListsOnlyTheAccountsOwnSamples()
+        {
+            LoginInfo.CurrentUser.Account = Account;
+            string own = SiteGoods(), other = Unique("PT"), root = Unique("PT");
+            Site("insert into WI_TMS_Goods (Number, FillID, SortID, CnName, SaveDate) values (@n, 'F002', 2, N'别家', @d)", other, DateTime.Today);
+            Site("insert into WI_TMS_Goods (Number, FillID, SortID, CnName, SaveDate) values (@n, 'F001', 1, N'根分类', @d)", root, DateTime.Today.AddDays(-40));
+            try
+            {
+                using (GoodsAdmin form = new GoodsAdmin())
+                {
+                    // an empty search box lists today's samples
+                    Call(form, "barSearch_ItemClick", null, null);
+                    List<string> numbers = Column(form, "gridControl1", "Number");
+                    Assert.Contains(own, numbers);
+                    Assert.DoesNotContain(other, numbers);
+                    // a ticked top-level class lists its own samples and its sub-classes'
+                    TreeList tree = Field<TreeList>(form, "treeList1");
+                    TreeListNode toys = tree.Nodes.First(n => Convert.ToString(n["Chinese"]) == "玩具");
+                    toys.CheckState = CheckState.Checked;
+                    Call(form, "treeList1_AfterCheckNode", tree, new NodeEventArgs(toys));
+                    numbers = Column(form, "gridControl1", "Number");
+                    Assert.Contains(root, numbers);
+                    Assert.Contains("VT000003", numbers);
+                    Assert.DoesNotContain(other, numbers);
+                }
+            }
+            finally
+            {
+                Site("delete from WI_TMS_Goods where Number in (@n, @d, @e)", own, other, root);
             }
         }
 

@@ -49,6 +49,20 @@ namespace Velvotec.Tests
                 Call(list, "SearchGoodsList");
                 Assert.Contains("总记录：【" + Count("select count(*) from View_Products") + "】", Text(list, "PageCode"));
 
+                // a ticked top-level class finds the samples filed under it too
+                Scalar("insert into WI_TMS_Goods (Number, SortID, CnName) values ('VTROOT01', 4, N'根分类')");
+                try
+                {
+                    Tick(list, "礼品", CheckState.Checked);
+                    Call(list, "SearchGoodsList");
+                    Assert.Contains("总记录：【" + Count("select count(*) from View_Products where SortID in (4, 5)") + "】", Text(list, "PageCode"));
+                    Tick(list, "礼品", CheckState.Unchecked);
+                }
+                finally
+                {
+                    Scalar("delete from WI_TMS_Goods where Number='VTROOT01'");
+                }
+
                 Field<Control>(list, "Fill_m").Text = "500200";     // 厂家手机
                 Call(list, "SearchGoodsList");
                 Assert.Contains("总记录：【" + Count("select count(*) from View_Products where MobilePhone like '%500200%'") + "】", Text(list, "PageCode"));

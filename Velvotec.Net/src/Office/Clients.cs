@@ -1148,12 +1148,18 @@ namespace Velvotec.Net.Office
 		{
 			System.Data.DataSet ds = null;
 			string strSql = "select AutoID, ClientID,ShortName,ClientArea, ClientLevel, ClientNexus, ClientSource, Corporation,ClientTels,ClientFaxs,ClientMail,MobilePhone,Address,PostCode from WT_CRM_Client where ClientType='Clients'";
+			// As in LoadClients, users without the TMS_ClientInfo_V1 permission see only their own
+			// customers.
+			if (new UserManage().CheckPurview(Convert.ToInt32(LoginInfo.CurrentUser.LoginID), "TMS_ClientInfo_V1") == -1)
+			{
+				strSql += " and Operator = @Operator";
+			}
 
 			WaitDialogForm frmWait = new WaitDialogForm("请等待......", "数据正在加载中：", new System.Drawing.Size(200, 50));
 
 			// Customers are matched on ClientArea equal to the focused node's Chinese text, newest
 			// AutoID first. Quotes in that text are doubled.
-			ds = PelreRen.Net.Data.ConfigDatabase.fillDataSet(string.Format("{0} and ClientArea='{1}' order by AutoID desc ", strSql, Convert.ToString(e.Node["Chinese"]).Replace("'", "''")));
+			ds = PelreRen.Net.Data.ConfigDatabase.fillDataSet(string.Format("{0} and ClientArea='{1}' order by AutoID desc ", strSql, Convert.ToString(e.Node["Chinese"]).Replace("'", "''")), new System.Data.SqlClient.SqlParameter("@Operator", "" + LoginInfo.CurrentUser.UserName));
 
 			// This binds the table itself, while LoadClients binds its DefaultView.
 			this.gridControl1.DataSource = ds.Tables[0];

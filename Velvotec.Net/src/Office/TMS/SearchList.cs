@@ -278,6 +278,11 @@ namespace Velvotec.Net.Office.TMS
             {
                 foreach (TreeListNode node in this.treeList1.Nodes)
                 {
+                    // A ticked root class counts itself, as its child classes do.
+                    if (node.CheckState == System.Windows.Forms.CheckState.Checked)
+                    {
+                        this.lstCheckedOfficeID.Add((int)((DataRowView)this.treeList1.GetDataRecordByNode(node))["AutoID"]);
+                    }
                     this.GetCheckedOfficeID(node);
                 }
             }

@@ -266,7 +266,10 @@ namespace Velvotec.Net.Office.Web {
             if (treeList1.Nodes.Count > 0)
             {
                 foreach (TreeListNode tn in treeList1.Nodes)
-                {   // 获取每个 “根节点”，用来调用递归方法
+                {   // 获取每个 “根节点”，用来调用递归方法；选中的根节点本身也算
+                    if (tn.CheckState == CheckState.Checked) {
+                        lstCheckedOfficeID.Add((int)((DataRowView)treeList1.GetDataRecordByNode(tn))["AutoID"]);
+                    }
                     GetCheckedOfficeID(tn);
                 }
             }
@@ -275,7 +278,11 @@ namespace Velvotec.Net.Office.Web {
             {
                 strID += officeID + ",";
             }
-            gridControl1.DataSource = LoadData(0, "View_Products", ssql, string.Format(" where SortID in ({0} 0) order by AutoID desc ", strID), "AutoID", "Number");
+            if (LoginInfo.CurrentUser.Account == "Admin" || LoginInfo.CurrentUser.Account == "sampleadmin" || LoginInfo.CurrentUser.Account == "Master") {
+                gridControl1.DataSource = LoadData(0, "View_Products", ssql, string.Format(" where SortID in ({0} 0) order by AutoID desc ", strID), "AutoID", "Number");
+            } else {
+                gridControl1.DataSource = LoadData(0, "View_Products", ssql, string.Format(" where FillID=(select ISPClient From U_UserInfo where LoginName='{1}') and SortID in ({0} 0) order by AutoID desc ", strID, LoginInfo.CurrentUser.Account.Replace("'", "''")), "AutoID", "Number");
+            }
             wf.Close();
         }
 
@@ -445,7 +452,11 @@ namespace Velvotec.Net.Office.Web {
         private void SearchGoods() {
             WaitDialogForm wf = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
             if (string.IsNullOrEmpty(this.barEditItem2.EditValue.ToString())) {
-                gridControl1.DataSource = LoadData(0, "View_Products", ssql, " where 1=1 and SaveDate='" + DateTime.Today.ToString("yyyy-MM-dd") + "' Order by AutoID desc ", "AutoID", "Number");
+                if (LoginInfo.CurrentUser.Account == "Admin" || LoginInfo.CurrentUser.Account == "sampleadmin" || LoginInfo.CurrentUser.Account == "Master") {
+                    gridControl1.DataSource = LoadData(0, "View_Products", ssql, " where 1=1 and SaveDate='" + DateTime.Today.ToString("yyyy-MM-dd") + "' Order by AutoID desc ", "AutoID", "Number");
+                } else {
+                    gridControl1.DataSource = LoadData(0, "View_Products", ssql, " where 1=1 and FillID=(select ISPClient From U_UserInfo where LoginName='" + LoginInfo.CurrentUser.Account.Replace("'", "''") + "') and SaveDate='" + DateTime.Today.ToString("yyyy-MM-dd") + "' Order by AutoID desc ", "AutoID", "Number");
+                }
             } else {
                 switch (barEditItem1.EditValue.ToString()) {
                     // 模糊搜索
