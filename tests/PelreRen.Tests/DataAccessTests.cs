@@ -3,6 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading;
 using Xunit;
 
@@ -237,7 +239,10 @@ namespace PelreRen.Tests
 			string path = AppDomain.CurrentDomain.BaseDirectory + "sa.txt";
 			File.WriteAllText(path, "a-much-longer-old-password-here\n");
 			Book.Connect();
-			Assert.Equal(Book.Password, File.ReadAllText(path).TrimEnd('\r', '\n'));
+			// kept for the user who ran the test, not in plain text
+			string saved = File.ReadAllText(path).TrimEnd('\r', '\n');
+			Assert.DoesNotContain(Book.Password, saved);
+			Assert.Equal(Book.Password, Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser)));
 		}
 
 		[Fact]

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Security.Cryptography;
 namespace PelreRen.DataAccess
 {
 	/// <summary>
@@ -148,7 +149,7 @@ namespace PelreRen.DataAccess
 				return sqlconnection;
 			}
 
-			///测试用于Sql连接的密码,如果成功,并把密码存储在程序目录的sa.txt里面
+			///测试用于Sql连接的密码,如果成功,并把密码按当前用户加密(DPAPI)后存储在程序目录的sa.txt里面
 			public bool TestSqlServerConnect(string strPassword)
 			{
 				string strDatabaseName= "master";
@@ -190,7 +191,7 @@ namespace PelreRen.DataAccess
 					{
 						lgfile= new FileStream(path, FileMode.Create,FileAccess.Write);
 						sw    = new StreamWriter(lgfile);
-						sw.WriteLine(strPassword);
+						sw.WriteLine(Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(strPassword), null, DataProtectionScope.CurrentUser)));
 					}
 					catch
 					{
