@@ -31,6 +31,10 @@ namespace Velvotec.Tests
             {
                 SetEditValue(form, "textEdit5", 1);
                 Assert.Equal(6.8m, decimal.Parse(Field<Control>(form, "textEdit6").Text));
+                // a cleared currency empties its rates; picked again, they come back
+                SetEditValue(form, "textEdit5", null);
+                Assert.Equal(0m, decimal.Parse(Field<Control>(form, "textEdit6").Text));
+                SetEditValue(form, "textEdit5", 1);
 
                 OptasQuote picked = new OptasQuote();
                 picked.Tag = new List<string> { GoodsId("VT000003") };
@@ -39,6 +43,9 @@ namespace Velvotec.Tests
                 Assert.Equal("请选择客户", PortalTests.Answer(() => Assert.False((bool)Invoke(form, "SaveData", 1))));
                 SetEditValue(form, "textEdit12", 1);
                 Assert.Equal("Hamburg Trading GmbH", Field<Control>(form, "textEdit13").Text);
+                SetEditValue(form, "textEdit12", null);
+                Assert.Equal("", Field<Control>(form, "textEdit13").Text);
+                SetEditValue(form, "textEdit12", 1);
                 bill = Field<Control>(form, "textEdit1").Text;
                 Assert.StartsWith("PI0C001-" + DateTime.Now.ToString("yy"), bill);
                 GridView view = Field<GridView>(form, "gridView1");

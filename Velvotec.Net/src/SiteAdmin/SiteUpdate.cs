@@ -178,15 +178,13 @@ namespace Velvotec.Net.SiteAdmin
         private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
         {
             GetLocalGoods gg = new GetLocalGoods(this);
-            System.Threading.Thread th = new System.Threading.Thread(gg.ReaderClass);
-            th.Start();
+            gg.ReaderClass();
         }
 
         private void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e)
         {
             GetLocalGoods gg = new GetLocalGoods(this);
-            System.Threading.Thread th = new System.Threading.Thread(gg.UpdateGallery);
-            th.Start();
+            gg.UpdateGallery();
         }
 
         private void checkAll_Click(object sender, EventArgs e)

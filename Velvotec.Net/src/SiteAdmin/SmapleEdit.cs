@@ -1458,13 +1458,12 @@ namespace Velvotec.Net.SiteAdmin
 		}
 
 		/// <summary>
-		/// Starts UpdateGallery on its own thread. The same method is used by barButtonItem4.
+		/// Runs UpdateGallery. The same method is used by barButtonItem4.
 		/// </summary>
 		private void toolStripButton2_Click(object sender, System.EventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.UpdateGallery));		
-			mThread.Start();
+			obj.UpdateGallery();
 		}
 
 		/// <summary>
@@ -1480,10 +1479,9 @@ namespace Velvotec.Net.SiteAdmin
 		//获取分类
 		private void getClass_Click(object sender, System.EventArgs e)
 		{
-			// Starts ReaderClass on a new thread. The same method is used by barButtonItem3.
+			// Runs ReaderClass. The same method is used by barButtonItem3.
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.ReaderClass));		
-			mThread.Start();
+			obj.ReaderClass();
 		}
 
 		/// <summary>
@@ -1509,15 +1507,13 @@ namespace Velvotec.Net.SiteAdmin
 		private void barButtonItem3_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.ReaderClass));		
-			mThread.Start();
+			obj.ReaderClass();
 		}
 
 		private void barButtonItem4_ItemClick(object sender, ElteRia.Win.FastBars.ItemClickEventArgs e)
 		{
 			GetLocalGoodss obj =new GetLocalGoodss(this);
-			Thread mThread = new Thread(new ThreadStart(obj.UpdateGallery));		
-			mThread.Start();
+			obj.UpdateGallery();
 		}
 	}
 }

@@ -517,8 +517,9 @@ namespace Velvotec.Net.Office.TMS
                 Flow1.ForeColor = Color.FromArgb(255, 128, 0);//;设置字体颜色
             }
             // The first returned field is RateRMB and goes to textEdit6. The second is RateUSD and
-            // goes to textEdit7.
-            string[] wfls = ConfigDatabase.getSngRecordString("select RateRMB,RateUSD FROM WY_MIS_Bank where AutoID=" + textEdit5.EditValue.ToString());
+            // goes to textEdit7. A cleared currency reads as AutoID 0, which finds no row and
+            // empties both.
+            string[] wfls = ConfigDatabase.getSngRecordString("select RateRMB,RateUSD FROM WY_MIS_Bank where AutoID=" + Convert.ToInt32(textEdit5.EditValue));
             textEdit6.Text = wfls[0];
             textEdit7.Text = wfls[1];
         }
@@ -539,8 +540,8 @@ namespace Velvotec.Net.Office.TMS
 
             }
             // Field 0 (ClientID) is read but not shown. Fields 1 to 5 fill the name, corporation,
-            // phone, address and mail boxes in that order.
-            string[] wfls = ConfigDatabase.getSngRecordString("select ClientID, ClientName, Corporation, ClientTels, Address, ClientMail FROM WT_CRM_Client where AutoID=" + textEdit12.EditValue.ToString());
+            // phone, address and mail boxes in that order; a cleared client (AutoID 0) empties them.
+            string[] wfls = ConfigDatabase.getSngRecordString("select ClientID, ClientName, Corporation, ClientTels, Address, ClientMail FROM WT_CRM_Client where AutoID=" + Convert.ToInt32(textEdit12.EditValue));
             textEdit13.Text = wfls[1];
             textEdit14.Text = wfls[2];
             textEdit15.Text = wfls[3];
