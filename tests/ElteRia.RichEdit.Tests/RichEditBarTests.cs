@@ -86,5 +86,12 @@ namespace ElteRia.RichEdit.Tests {
 				Assert.Empty(Items(component));
 			}
 		}
+
+		[Fact]
+		public void CaptionsGroupUpdatesTheTablesOfFigures() {
+			List<BarItem> items = new List<BarItem>();
+			new RichEditCaptionsItemBuilder().PopulateItems(items);
+			Assert.IsType<UpdateTableOfFiguresItem>(items.Last());
+		}
 	}
 }

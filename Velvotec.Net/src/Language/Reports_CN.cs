@@ -397,28 +397,28 @@ namespace Language
                 // Each spacing command has its own id. The horizontal and vertical groups are
                 // looked up independently, so a change to one case affects only that one command.
                 case ElteRia.Win.FastReports.Localization.ReportStringId.DesignerWindow_Menu_Object_HorizSpaceMakeEqual:
-                    return "将垂直间距设为相等";
+                    return "将水平间距设为相等";
 
                 case ElteRia.Win.FastReports.Localization.ReportStringId.DesignerWindow_Menu_Object_HorizSpaceIncrease:
-                    return "增加垂直间距";
+                    return "增加水平间距";
 
                 case ElteRia.Win.FastReports.Localization.ReportStringId.DesignerWindow_Menu_Object_HorizSpaceDecrease:
-                    return "减少垂直间距";
+                    return "减少水平间距";
 
                 case ElteRia.Win.FastReports.Localization.ReportStringId.DesignerWindow_Menu_Object_HorizSpaceRemove:
-                    return "移除垂直间距";
+                    return "移除水平间距";
 
                 case ElteRia.Win.FastReports.Localization.ReportStringId.DesignerWindow_Menu_Object_VertSpaceMakeEqual:
                     return "将垂直间距设为相等";
 
                 case ElteRia.Win.FastReports.Localization.ReportStringId.DesignerWindow_Menu_Object_VertSpaceIncrease:
-                    return "增加水平间距";
+                    return "增加垂直间距";
 
                 case ElteRia.Win.FastReports.Localization.ReportStringId.DesignerWindow_Menu_Object_VertSpaceDecrease:
-                    return "减少水平间距";
+                    return "减少垂直间距";
 
                 case ElteRia.Win.FastReports.Localization.ReportStringId.DesignerWindow_Menu_Object_VertSpaceRemove:
-                    return "移除水平间距";
+                    return "移除垂直间距";
 
                 case ElteRia.Win.FastReports.Localization.ReportStringId.DesignerWindow_Menu_Object_CenterHorizontally:
                     return "水平置中";

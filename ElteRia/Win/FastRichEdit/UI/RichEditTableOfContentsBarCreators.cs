@@ -54,9 +54,9 @@ namespace ElteRia.Win.FastRichEdit.UI {
 			base_subItem.AddBarItem(tableTablesItem);
 			base_subItem.AddBarItem(tableEquationsItem);
 			 
-			// The captions group gets its own update item, a separate instance from the one in the
-			// table of contents group.
-			items.Add(new UpdateTableOfContentsItem());
+			// The captions group gets its own update item, which updates the tables of figures,
+			// tables and equations rather than the table of contents.
+			items.Add(new UpdateTableOfFiguresItem());
 		}
 	}
 	 

@@ -12,6 +12,6 @@ namespace ElteRia.Win.FastRichEdit.Commands {
 		ShowInsertMergeFieldForm, ShowAllFieldCodes, ShowAllFieldResults, ToggleViewMergedData,
 		InsertTableOfContents, UpdateTableOfContents, AddParagraphsToTableOfContents, SetParagraphHeadingLevel,
 		InsertCaptionPlaceholder, InsertFiguresCaption, InsertTablesCaption, InsertEquationsCaption,
-		InsertTableOfFiguresPlaceholder, InsertTableOfFigures, InsertTableOfTables, InsertTableOfEquations
+		InsertTableOfFiguresPlaceholder, InsertTableOfFigures, InsertTableOfTables, InsertTableOfEquations, UpdateTableOfFigures
 	}
 }

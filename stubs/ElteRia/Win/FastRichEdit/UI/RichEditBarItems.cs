@@ -113,4 +113,5 @@ namespace ElteRia.Win.FastRichEdit.UI {
 	public class InsertTableOfFiguresItems : RichEditFormattingButtonItemBase { protected internal override RichEditCommandId CommandId { get { return RichEditCommandId.InsertTableOfFigures; } } }
 	public class InsertTableOfTablesItems : RichEditFormattingButtonItemBase { protected internal override RichEditCommandId CommandId { get { return RichEditCommandId.InsertTableOfTables; } } }
 	public class InsertTableOfEquationsItems : RichEditFormattingButtonItemBase { protected internal override RichEditCommandId CommandId { get { return RichEditCommandId.InsertTableOfEquations; } } }
+	public class UpdateTableOfFiguresItem : RichEditFormattingButtonItemBase { protected internal override RichEditCommandId CommandId { get { return RichEditCommandId.UpdateTableOfFigures; } } }
 }
