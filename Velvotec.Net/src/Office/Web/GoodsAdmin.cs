@@ -267,7 +267,8 @@ namespace Velvotec.Net.Office.Web {
             {
                 foreach (TreeListNode tn in treeList1.Nodes)
                 {   // 获取每个 “根节点”，用来调用递归方法；选中的根节点本身也算
-                    if (tn.CheckState == CheckState.Checked) {
+                    if (tn.CheckState == CheckState.Checked)
+                    {
                         lstCheckedOfficeID.Add((int)((DataRowView)treeList1.GetDataRecordByNode(tn))["AutoID"]);
                     }
                     GetCheckedOfficeID(tn);
