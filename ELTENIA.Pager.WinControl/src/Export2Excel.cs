@@ -180,9 +180,8 @@ namespace ELTENIA.Pager.WinControl
                 }
                 catch (COMException comex)
                 {
-                    // A failure to quit is only written to the console, and the final 100 progress
-                    // event is not raised.
-                    Console.WriteLine("无法退出Excel");
+                    // The final 100 progress event is not raised.
+                    MessageBox.Show("Excel文件被其他程序占用了，请关闭Excel文件后重试！");
                 }
             }
             catch (Exception exp)

@@ -137,15 +137,16 @@ namespace Pager.Tests
         }
 
         [Fact]
-        public void TemplateThatCannotBeSavedRaisesNoFinalProgress()
+        public void TemplateThatCannotBeSavedTellsTheUserAndRaisesNoFinalProgress()
         {
             Export2Excel export = new Export2Excel();
             List<int> progress = new List<int>();
             export.OnProgressHandler += (s, e) => progress.Add(e.ProgressValue);
             string path = Path.Combine(dir, "missing", "out.xls");
 
-            export.UseTemplate(path, Template(), new string[,] { { "a" } });
+            string templatePath = Template();
 
+            Assert.Equal("Excel文件被其他程序占用了，请关闭Excel文件后重试！", MessageBoxes.Answer(() => export.UseTemplate(path, templatePath, new string[,] { { "a" } })));
             Assert.False(File.Exists(path));
             Assert.Single(progress);
         }

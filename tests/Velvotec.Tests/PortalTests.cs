@@ -34,12 +34,12 @@ namespace Velvotec.Tests
             {
                 Field<Control>(login, "userName").Text = Account;
                 Field<Control>(login, "passWord").Text = "654321";
-                Assert.Equal("登录名或密码错误!", Answer(() => Call(login, "Login_Click", null, EventArgs.Empty)));
+                Assert.Equal("登录名或密码错误!", MessageBoxes.Answer(() => Call(login, "Login_Click", null, EventArgs.Empty)));
                 Assert.Equal("", LoginInfo.CurrentUser.Account);
 
                 Field<Control>(login, "passWord").Text = "123456";
                 Field<ElteRia.Win.FastEditors.CheckEdit>(login, "checkPass").Checked = true;
-                Assert.Null(Answer(() => Call(login, "Login_Click", null, EventArgs.Empty)));
+                Assert.Null(MessageBoxes.Answer(() => Call(login, "Login_Click", null, EventArgs.Empty)));
                 Assert.Equal(DialogResult.OK, login.DialogResult);
                 Assert.Equal(Account, LoginInfo.CurrentUser.Account);
             }
@@ -100,7 +100,7 @@ namespace Velvotec.Tests
                     Tick(view, b);
                     view.FocusedRowHandle = Row(view, kept);
                     int listed = view.RowCount;
-                    Assert.Equal("样品删除成功！", Answer(() => Call(form, "DelSamples_ItemClick", null, null)));
+                    Assert.Equal("样品删除成功！", MessageBoxes.Answer(() => Call(form, "DelSamples_ItemClick", null, null)));
 
                     Assert.Equal(0, Count("select count(*) from WI_TMS_Goods where Number in (@n, @d)", a, b));
                     List<string> numbers = Column(form, "gridControl1", "Number");
@@ -197,7 +197,7 @@ namespace Velvotec.Tests
                     Assert.Equal(new[] { number }, list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
                     Call(form, "barButtonItem2_ItemClick", null, null);
                 }
-                Assert.Equal(1, Count("select count(*) from WI_TMS_Goods where Number=@n", number));
+                Assert.Equal(1, Count("select count(*) from WI_TMS_Goods where Number=@n and Explain=N'' and Remarks=N''", number));
             }
             finally
             {
@@ -216,9 +216,9 @@ namespace Velvotec.Tests
             {
                 using (Config form = new Config())
                 {
-                    Assert.Equal("数据库连接测试成功！", Answer(() => Call(form, "TestRemote_Click", null, EventArgs.Empty)));
+                    Assert.Equal("数据库连接测试成功！", MessageBoxes.Answer(() => Call(form, "TestRemote_Click", null, EventArgs.Empty)));
                     Field<Control>(form, "siteAdmin").Text = "http://127.0.0.1/admin2";
-                    Answer(() => Call(form, "SaveConfig_Click", null, EventArgs.Empty));
+                    MessageBoxes.Answer(() => Call(form, "SaveConfig_Click", null, EventArgs.Empty));
                 }
                 Assert.Equal("http://127.0.0.1/admin2", ConfigDatabase.ReadXml("siteAdmin"));
                 Assert.Equal("Data Source=127.0.0.1,14330;Initial catalog=VelvotecSite;User ID=sa;Password=Velvotec2026;Persist Security Info=True;Pooling=true;",
@@ -242,7 +242,7 @@ namespace Velvotec.Tests
                     edits[0].Text = number;
                     edits[4].Text = "新样品";
                     edits[27].Text = "3.5";
-                    Assert.Equal("样品保存成功！", Answer(() => Call(form, "Save_Click", null, EventArgs.Empty)));
+                    Assert.Equal("样品保存成功！", MessageBoxes.Answer(() => Call(form, "Save_Click", null, EventArgs.Empty)));
                 }
                 Assert.Equal(1, Count("select count(*) from WI_TMS_Goods where Number=@n and CnName=@d and Price1=3.5", number, "新样品"));
             }
@@ -303,35 +303,6 @@ namespace Velvotec.Tests
             {
                 throw e.InnerException;
             }
-        }
-
-        // Runs the action, closing every message box it shows; returns the last box's text (null: none).
-        internal static string Answer(Action action)
-        {
-            string shown = null;
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (f.GetType().Name != "MessageBoxForm") continue;
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    shown = text == null ? f.Text : (string)text.GetValue(f);
-                    f.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return shown;
         }
 
         static List<string> Column(object form, string grid, string field)

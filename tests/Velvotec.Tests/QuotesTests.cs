@@ -40,7 +40,7 @@ namespace Velvotec.Tests
                 picked.Tag = new List<string> { GoodsId("VT000003") };
                 Invoke(form, "fillGoodsData", 0, picked);
                 // without a customer nothing is saved (退出 then keeps the form open)
-                Assert.Equal("请选择客户", PortalTests.Answer(() => Assert.False((bool)Invoke(form, "SaveData", 1))));
+                Assert.Equal("请选择客户", MessageBoxes.Answer(() => Assert.False((bool)Invoke(form, "SaveData", 1))));
                 SetEditValue(form, "textEdit12", 1);
                 Assert.Equal("Hamburg Trading GmbH", Field<Control>(form, "textEdit13").Text);
                 SetEditValue(form, "textEdit12", null);

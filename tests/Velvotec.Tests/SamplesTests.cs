@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ElteRia.Win.FastGrid;
+using ElteRia.Win.FastGrid.Views.Grid;
 using ElteRia.Win.FastTreeList;
 using ElteRia.Win.FastTreeList.Nodes;
 using PelreRen.Net.Data;
@@ -48,6 +49,15 @@ namespace Velvotec.Tests
                 Tick(list, "毛绒玩具", CheckState.Unchecked);
                 Call(list, "SearchGoodsList");
                 Assert.Contains("总记录：【" + Count("select count(*) from View_Products") + "】", Text(list, "PageCode"));
+
+                // a row's button opens that row's sample, whatever other row is selected
+                GridView view = (GridView)Field<GridControl>(list, "gridControl1").MainView;
+                view.FocusedRowHandle = 2;
+                view.SelectRow(0);
+                list.repositoryItemButtonEdit_ButtonClick(null, null);
+                SampleNews opened = Application.OpenForms.OfType<SampleNews>().Single();
+                Assert.Equal(Convert.ToString(view.GetRowCellValue(2, "Number")), Edit(opened, "Number").Text);
+                opened.Close();
 
                 // a ticked top-level class finds the samples filed under it too
                 Scalar("insert into WI_TMS_Goods (Number, SortID, CnName) values ('VTROOT01', 4, N'根分类')");
@@ -150,7 +160,7 @@ namespace Velvotec.Tests
             string rowId = Scalar("select RowID from WY_MIS_SystemInfo");
             using (SetNumber form = new SetNumber())
             {
-                Assert.Equal("请输入标识符，需以字母开头！", PortalTests.Answer(() => Call(form, "NumID_KeyPress", Field<Control>(form, "NumID"), new KeyPressEventArgs('\r'))));
+                Assert.Equal("请输入标识符，需以字母开头！", MessageBoxes.Answer(() => Call(form, "NumID_KeyPress", Field<Control>(form, "NumID"), new KeyPressEventArgs('\r'))));
             }
             Assert.Equal(rowId, Scalar("select RowID from WY_MIS_SystemInfo"));
         }

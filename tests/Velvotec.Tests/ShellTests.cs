@@ -114,7 +114,7 @@ namespace Velvotec.Tests
             Set(img, "txtMark", "WWWW");
             Click(img, "btnMark_Click");
             Set(img, "txtSave", Path.ChangeExtension(source, ".tif"));      // the open dialog offers .tif too
-            Assert.Null(PortalTests.Answer(() => Click(img, "btnMark_Click")));
+            Assert.Null(MessageBoxes.Answer(() => Click(img, "btnMark_Click")));
             img.Close();
 
             using (Bitmap marked = new Bitmap(target))

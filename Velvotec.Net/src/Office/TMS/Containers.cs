@@ -58,8 +58,7 @@ namespace Velvotec.Net.Office.TMS
         public void repositoryItemButtonEdit_ButtonClick(object sender, ElteRia.Win.FastEditors.Controls.ButtonPressedEventArgs e)
         {
             ElteRia.Usl.Core.WaitDialogForm g = new ElteRia.Usl.Core.WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
-            // Throws if no row is selected.
-            string op = this.gridView1.GetRowCellValue(this.gridView1.GetSelectedRows()[0], "AutoID").ToString();
+            string op = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "AutoID").ToString();
             MessageBox.Show("此功能即将开放使用...");
             g.Close();
         }

@@ -135,7 +135,7 @@ namespace Velvotec.Net.Office.TMS
         public void repositoryItemButtonEdit_ButtonClick(object sender,ButtonPressedEventArgs e)
         {
             WaitDialogForm waitForm = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
-            string id = gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "AutoID").ToString();
+            string id = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID").ToString();
             MessageBox.Show("此功能即将开放使用...");
             waitForm.Close();
         }

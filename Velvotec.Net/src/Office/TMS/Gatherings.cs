@@ -65,7 +65,7 @@ namespace Velvotec.Net.Office.TMS
         {
             //打开等待动画
             WaitDialogForm frmWait = new WaitDialogForm("请等待......", "数据正在加载中：", new System.Drawing.Size(200, 50));
-            string autoid = gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "AutoID").ToString();
+            string autoid = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID").ToString();
             MessageBox.Show("此功能即将开放使用...");
             frmWait.Close();
         }

@@ -772,7 +772,7 @@ namespace Velvotec.Net.Office.TMS
         public void repositoryItemButtonEdit_ButtonClick(Object sender, ElteRia.Win.FastEditors.Controls.ButtonPressedEventArgs e)
         {
             WaitDialogForm wait = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
-            string autoid = this.gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "AutoID").ToString();
+            string autoid = this.gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID").ToString();
             MessageBox.Show("此功能即将开放使用...");
             wait.Close();
         }

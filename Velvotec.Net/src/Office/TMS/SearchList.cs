@@ -142,7 +142,7 @@ namespace Velvotec.Net.Office.TMS
         public void repositoryItemButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             WaitDialogForm wf = new WaitDialogForm("请等待......", "数据正在加载中：", new Size(200, 50));
-            string AutoID = gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "AutoID").ToString();
+            string AutoID = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "AutoID").ToString();
             SampleNews singlein = new SampleNews(AutoID);
             singlein.Show();
             wf.Close();
